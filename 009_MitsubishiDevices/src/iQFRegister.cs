@@ -1,0 +1,23 @@
+namespace MitsubishiDevices
+{
+    using SBSeries.Common.Register;
+
+    /// <summary>
+    /// Register for the iQ-F list. Its display name comes from the resource "Register_" plus the
+    /// symbol.
+    /// </summary>
+    public class iQFRegister : Register
+    {
+        /// <summary>
+        /// ResourceManager.GetString returns null when no "Register_{Symbol}" key exists, so each
+        /// symbol in the list needs a matching resource entry.
+        /// </summary>
+        public override string Name => Properties.Resources.ResourceManager
+            .GetString($"Register_{Symbol}");
+
+        public iQFRegister(string symbol, byte type, short b,
+            byte data, int count) : base(symbol, type, b, data, count)
+        {
+        }
+    }
+}

@@ -1,0 +1,162 @@
+namespace RennoFen.Panel
+{
+	partial class RunningPanel
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RunningPanel));
+			this.splitContainer = new System.Windows.Forms.SplitContainer();
+			this.flexGrid = new C1.Win.C1FlexGrid.C1FlexGrid();
+			this.channelFlexGrid = new C1.Win.C1FlexGrid.C1FlexGrid();
+			this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+			this.titleLabel = new System.Windows.Forms.Label();
+			this.toolStrip = new RennoFen.Controls.CSToolStrip();
+			this.readButton = new System.Windows.Forms.ToolStripButton();
+			this.writeButton = new System.Windows.Forms.ToolStripButton();
+			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+			this.ResetEventButton = new System.Windows.Forms.ToolStripButton();
+			((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
+			this.splitContainer.Panel1.SuspendLayout();
+			this.splitContainer.Panel2.SuspendLayout();
+			this.splitContainer.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.flexGrid)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.channelFlexGrid)).BeginInit();
+			this.tableLayoutPanel.SuspendLayout();
+			this.toolStrip.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// splitContainer
+			// 
+			resources.ApplyResources(this.splitContainer, "splitContainer");
+			this.splitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+			this.splitContainer.Name = "splitContainer";
+			// 
+			// splitContainer.Panel1
+			// 
+			resources.ApplyResources(this.splitContainer.Panel1, "splitContainer.Panel1");
+			this.splitContainer.Panel1.Controls.Add(this.flexGrid);
+			// 
+			// splitContainer.Panel2
+			// 
+			resources.ApplyResources(this.splitContainer.Panel2, "splitContainer.Panel2");
+			this.splitContainer.Panel2.Controls.Add(this.channelFlexGrid);
+			// 
+			// flexGrid
+			// 
+			resources.ApplyResources(this.flexGrid, "flexGrid");
+			this.flexGrid.EditOptions = ((C1.Win.C1FlexGrid.EditFlags)(95));
+			this.flexGrid.ExtendLastCol = true;
+			this.flexGrid.Name = "flexGrid";
+			this.flexGrid.Rows.Count = 1;
+			this.flexGrid.Rows.DefaultSize = 24;
+			this.flexGrid.StyleInfo = resources.GetString("flexGrid.StyleInfo");
+			// 
+			// channelFlexGrid
+			// 
+			resources.ApplyResources(this.channelFlexGrid, "channelFlexGrid");
+			this.channelFlexGrid.EditOptions = ((C1.Win.C1FlexGrid.EditFlags)(95));
+			this.channelFlexGrid.Name = "channelFlexGrid";
+			this.channelFlexGrid.Rows.Count = 1;
+			this.channelFlexGrid.Rows.DefaultSize = 24;
+			this.channelFlexGrid.StyleInfo = resources.GetString("channelFlexGrid.StyleInfo");
+			// 
+			// tableLayoutPanel
+			// 
+			resources.ApplyResources(this.tableLayoutPanel, "tableLayoutPanel");
+			this.tableLayoutPanel.Controls.Add(this.titleLabel, 0, 0);
+			this.tableLayoutPanel.Controls.Add(this.splitContainer, 0, 1);
+			this.tableLayoutPanel.Name = "tableLayoutPanel";
+			// 
+			// titleLabel
+			// 
+			resources.ApplyResources(this.titleLabel, "titleLabel");
+			this.titleLabel.BackColor = System.Drawing.SystemColors.Control;
+			this.titleLabel.Name = "titleLabel";
+			// 
+			// toolStrip
+			// 
+			resources.ApplyResources(this.toolStrip, "toolStrip");
+			this.toolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+			this.toolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
+			this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.readButton,
+			this.writeButton,
+			this.toolStripSeparator1,
+			this.ResetEventButton});
+			this.toolStrip.Name = "toolStrip";
+			// 
+			// readButton
+			// 
+			resources.ApplyResources(this.readButton, "readButton");
+			this.readButton.Image = global::RennoFen.Properties.Resources.DeviceLoad;
+			this.readButton.Name = "readButton";
+			this.readButton.Click += new System.EventHandler(this.ReadButton_Click);
+			// 
+			// writeButton
+			// 
+			resources.ApplyResources(this.writeButton, "writeButton");
+			this.writeButton.Image = global::RennoFen.Properties.Resources.DeviceSave;
+			this.writeButton.Name = "writeButton";
+			this.writeButton.Click += new System.EventHandler(this.WriteButton_Click);
+			// 
+			// toolStripSeparator1
+			// 
+			resources.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
+			this.toolStripSeparator1.Name = "toolStripSeparator1";
+			// 
+			// ResetEventButton
+			// 
+			resources.ApplyResources(this.ResetEventButton, "ResetEventButton");
+			this.ResetEventButton.Image = global::RennoFen.Properties.Resources.AlarmOff;
+			this.ResetEventButton.Name = "ResetEventButton";
+			this.ResetEventButton.Click += new System.EventHandler(this.ResetEventButton_Click);
+			// 
+			// RunningPanel
+			// 
+			resources.ApplyResources(this, "$this");
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.tableLayoutPanel);
+			this.Controls.Add(this.toolStrip);
+			this.DoubleBuffered = true;
+			this.Name = "RunningPanel";
+			this.splitContainer.Panel1.ResumeLayout(false);
+			this.splitContainer.Panel2.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
+			this.splitContainer.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.flexGrid)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.channelFlexGrid)).EndInit();
+			this.tableLayoutPanel.ResumeLayout(false);
+			this.toolStrip.ResumeLayout(false);
+			this.toolStrip.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+
+		#endregion
+
+		private RennoFen.Controls.CSToolStrip toolStrip;
+		private System.Windows.Forms.ToolStripButton readButton;
+		private System.Windows.Forms.ToolStripButton writeButton;
+		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
+		private System.Windows.Forms.Label titleLabel;
+		private System.Windows.Forms.ToolStripButton ResetEventButton;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private System.Windows.Forms.SplitContainer splitContainer;
+		private C1.Win.C1FlexGrid.C1FlexGrid flexGrid;
+		private C1.Win.C1FlexGrid.C1FlexGrid channelFlexGrid;
+	}
+}

@@ -1,0 +1,126 @@
+namespace RennoFen.Panel
+{
+    partial class SystemSetupPanel
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SystemSetupPanel));
+            this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+            this.titleLabel = new System.Windows.Forms.Label();
+            this.slaveFlexGrid = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.toolStrip = new RennoFen.Controls.CSToolStrip();
+            this.readButton = new System.Windows.Forms.ToolStripButton();
+            this.writeButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.allReadButton = new System.Windows.Forms.ToolStripButton();
+            this.allWriteButton = new System.Windows.Forms.ToolStripButton();
+            this.tableLayoutPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.slaveFlexGrid)).BeginInit();
+            this.toolStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tableLayoutPanel
+            // 
+            resources.ApplyResources(this.tableLayoutPanel, "tableLayoutPanel");
+            this.tableLayoutPanel.Controls.Add(this.titleLabel, 0, 0);
+            this.tableLayoutPanel.Controls.Add(this.slaveFlexGrid, 0, 1);
+            this.tableLayoutPanel.Name = "tableLayoutPanel";
+            // 
+            // titleLabel
+            // 
+            this.titleLabel.BackColor = System.Drawing.SystemColors.Control;
+            resources.ApplyResources(this.titleLabel, "titleLabel");
+            this.titleLabel.Name = "titleLabel";
+            // 
+            // slaveFlexGrid
+            // 
+            this.slaveFlexGrid.AllowMergingFixed = C1.Win.C1FlexGrid.AllowMergingEnum.Custom;
+            resources.ApplyResources(this.slaveFlexGrid, "slaveFlexGrid");
+            this.slaveFlexGrid.EditOptions = ((C1.Win.C1FlexGrid.EditFlags)((((((C1.Win.C1FlexGrid.EditFlags.AutoSearch | C1.Win.C1FlexGrid.EditFlags.MultiCheck) 
+            | C1.Win.C1FlexGrid.EditFlags.CycleOnDoubleClick) 
+            | C1.Win.C1FlexGrid.EditFlags.ExitOnLeftRightKeys) 
+            | C1.Win.C1FlexGrid.EditFlags.UseNumericEditor) 
+            | C1.Win.C1FlexGrid.EditFlags.DelayedCommit)));
+            this.slaveFlexGrid.Name = "slaveFlexGrid";
+            this.slaveFlexGrid.Rows.Count = 52;
+            this.slaveFlexGrid.Rows.DefaultSize = 22;
+            this.slaveFlexGrid.Rows.Fixed = 2;
+            this.slaveFlexGrid.StyleInfo = resources.GetString("slaveFlexGrid.StyleInfo");
+            this.slaveFlexGrid.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.SlaveFlexGrid_AfterEdit);
+            this.slaveFlexGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SlaveFlexGrid_KeyDown);
+            // 
+            // toolStrip
+            // 
+            this.toolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip.ImageScalingSize = new System.Drawing.Size(48, 48);
+            this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.readButton,
+            this.writeButton,
+            this.toolStripSeparator1,
+            this.allReadButton,
+            this.allWriteButton});
+            resources.ApplyResources(this.toolStrip, "toolStrip");
+            this.toolStrip.Name = "toolStrip";
+            // 
+            // readButton
+            // 
+            resources.ApplyResources(this.readButton, "readButton");
+            this.readButton.Image = global::RennoFen.Properties.Resources.DeviceLoad;
+            this.readButton.Name = "readButton";
+            this.readButton.Click += new System.EventHandler(this.ReadButton_Click);
+            // 
+            // writeButton
+            // 
+            resources.ApplyResources(this.writeButton, "writeButton");
+            this.writeButton.Image = global::RennoFen.Properties.Resources.DeviceSave;
+            this.writeButton.Name = "writeButton";
+            this.writeButton.Click += new System.EventHandler(this.WriteButton_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            resources.ApplyResources(this.toolStripSeparator1, "toolStripSeparator1");
+            // 
+            // allReadButton
+            // 
+            resources.ApplyResources(this.allReadButton, "allReadButton");
+            this.allReadButton.Image = global::RennoFen.Properties.Resources.Load_48px;
+            this.allReadButton.Name = "allReadButton";
+            this.allReadButton.Click += new System.EventHandler(this.AllReadButton_Click);
+            // 
+            // allWriteButton
+            // 
+            resources.ApplyResources(this.allWriteButton, "allWriteButton");
+            this.allWriteButton.Image = global::RennoFen.Properties.Resources.Save_48px;
+            this.allWriteButton.Name = "allWriteButton";
+            this.allWriteButton.Click += new System.EventHandler(this.AllWriteButton_Click);
+            // 
+            // SystemSetupPanel
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tableLayoutPanel);
+            this.Controls.Add(this.toolStrip);
+            this.DoubleBuffered = true;
+            this.Name = "SystemSetupPanel";
+            this.tableLayoutPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.slaveFlexGrid)).EndInit();
+            this.toolStrip.ResumeLayout(false);
+            this.toolStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private RennoFen.Controls.CSToolStrip toolStrip;
+        private System.Windows.Forms.ToolStripButton readButton;
+        private System.Windows.Forms.ToolStripButton writeButton;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton allReadButton;
+        private System.Windows.Forms.ToolStripButton allWriteButton;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel;
+        private C1.Win.C1FlexGrid.C1FlexGrid slaveFlexGrid;
+        private System.Windows.Forms.Label titleLabel;
+    }
+}

@@ -1,0 +1,13 @@
+namespace RennoFen.Parameter.Controls
+{
+	/// <summary>
+	/// パラメータレコードをクリアできるコントロールのインターフェイス
+	/// </summary>
+	public interface IParameterClearControl
+	{
+		/// <summary>
+		/// パラメータレコードをクリアします
+		/// </summary>
+		void ClearParameterRecord();
+	}
+}
