@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using NamedPipeService;
 using Xunit;
 
@@ -8,6 +9,12 @@ namespace Tests
     {
         [Fact]
         public void ServerAnswersClientReadRequestWithItsReply()
+        {
+            // The pipes start their loops with Task.Factory.StartNew: run on the default scheduler, not the runner's.
+            Assert.True(Task.Run(() => Exchange()).Wait(20000));
+        }
+
+        static void Exchange()
         {
             var id = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (var server = new NamedPipeServer(id))

@@ -97,6 +97,16 @@ namespace NamedPipeService
         OpenError = 3,
         NoCommunication = 4,
         PortError = 5,
+        Success = 6,
+        Timeout = 7,
+        CommError = 8,
+        Error = 9,
+        Normal = 10,
+        Pause = 11,
+        OpenFailed = 12,
+        CommunicationFailed = 13,
+        NotCommunicated = 14,
+        Waitting = 15,
 
     }
 

@@ -13,10 +13,8 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using CSLibrary;
 using CSLibrary.Communicator;
-using Common;
 using NamedPipeService;
 
 ///******************************************************************
@@ -141,7 +139,7 @@ public class CollectForm : Form, IRemoteObject {
 			// reasons, such as Application.Exit, fall through to OnFormClosed, which stops the
 			// worker.
 			PropertyInfo property = GetType().GetProperty("CloseReason", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.SetProperty);
-			property.SetValue(this, CloseReason.None, null);
+			property?.SetValue(this, CloseReason.None, null);
 			HideWindow();
 			e.Cancel = true;
 		}
