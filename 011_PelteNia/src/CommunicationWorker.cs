@@ -286,9 +286,9 @@ namespace PelteNia
 					// Holding-register blocks go to ConfigStorage and input-register blocks to
 					// RealStorage. Any other function leaves storage null, and SetData then
 					// throws, which ends the whole cycle as Pause.
-					if (func == DeviceFunction.ReadHoldingRegisters || func == DeviceFunction.ReadHoldingRegistersForComposite)
+					if (func == DeviceFunction.AnalogConfigRead || func == DeviceFunction.LargeAnalogConfigRead)
 						storage = ConfigStorage;
-					if (func == DeviceFunction.ReadInputRegisters || func == DeviceFunction.ReadInputRegistersForComposite)
+					if (func == DeviceFunction.AnalogInputRead || func == DeviceFunction.LargeAnalogInputRead)
 						storage = RealStorage;
 
 
@@ -359,13 +359,13 @@ namespace PelteNia
 			// Counts over 64 are sent with the composite function code, but only when the link
 			// allows more than 64 values per request.
 			if (64 < count && 64 < maxCount)
-				if (funcCode == DeviceFunction.ReadHoldingRegisters)
+				if (funcCode == DeviceFunction.AnalogConfigRead)
 				{
-					funcCode |= DeviceFunction.ReadHoldingRegistersForComposite;
+					funcCode |= DeviceFunction.LargeAnalogConfigRead;
 				}
-				else if (funcCode == DeviceFunction.ReadInputRegisters)
+				else if (funcCode == DeviceFunction.AnalogInputRead)
 				{
-					funcCode |= DeviceFunction.ReadInputRegistersForComposite;
+					funcCode |= DeviceFunction.LargeAnalogInputRead;
 				}
 
 			// Splits a block into chunks of at most maxCount. Example: count 100 with maxCount 64
@@ -394,12 +394,12 @@ namespace PelteNia
 			// The payload starts after the header: 3 bytes for standard reads and 4 for composite
 			// reads. Each word is then byte-swapped from big-endian to the host order.
 			int idx = 3;
-			if (func == DeviceFunction.ReadHoldingRegisters || func == DeviceFunction.ReadInputRegisters)
+			if (func == DeviceFunction.AnalogConfigRead || func == DeviceFunction.AnalogInputRead)
 			{
 				idx = 3;
 			}
-			else if (func == DeviceFunction.ReadHoldingRegistersForComposite
-				|| func == DeviceFunction.ReadInputRegistersForComposite)
+			else if (func == DeviceFunction.LargeAnalogConfigRead
+				|| func == DeviceFunction.LargeAnalogInputRead)
 			{
 				idx = 4;
 			}
@@ -453,13 +453,13 @@ namespace PelteNia
 				// and a single write at 13.
 				if (head != null && head.ReferenceCode + cnt != entry.ReferenceCode || maxCount <= cnt)
 				{
-					DeviceFunction fcode = DeviceFunction.WriteSingleRegister;  //6
+					DeviceFunction fcode = DeviceFunction.AnalogConfigWrite;  //6
 					// One register uses a single write, 2 to 64 registers a multiple write, and
 					// more than 64 the composite multiple write.
 					if (2 <= cnt && cnt <= 64)
-						fcode = DeviceFunction.ForceMultipleRegisters;          //16
+						fcode = DeviceFunction.MultiAnalogWrite;          //16
 					else if (64 < cnt)
-						fcode = DeviceFunction.ForceMultipleRegistersForComposite; // 32
+						fcode = DeviceFunction.LargeMultiAnalogWrite; // 32
 					var cmd = CreateWriteCommand(slave, fcode, head.ReferenceCode, writedatas, cnt);
 					try
 					{
@@ -481,11 +481,11 @@ namespace PelteNia
 			if (head != null)
 			{
 				// remain
-				DeviceFunction fcode = DeviceFunction.WriteSingleRegister;  //6
+				DeviceFunction fcode = DeviceFunction.AnalogConfigWrite;  //6
 				if (2 <= cnt && cnt <= 64)
-					fcode = DeviceFunction.ForceMultipleRegisters;          //16
+					fcode = DeviceFunction.MultiAnalogWrite;          //16
 				else if (64 < cnt)
-					fcode = DeviceFunction.ForceMultipleRegistersForComposite; // 32
+					fcode = DeviceFunction.LargeMultiAnalogWrite; // 32
 				var cmd = CreateWriteCommand(slave, fcode, head.ReferenceCode, writedatas, cnt);
 				if (cmd.Any()) datas.Add(head.ReferenceCode, cmd.ToArray());
 			}
@@ -500,7 +500,7 @@ namespace PelteNia
 			cmd.Add((byte)func);
 			var relatecode = func.GetRelativeCode(refCode);
 			cmd.AddRange(BitConverter.GetBytes(relatecode).Reverse());
-			if (func.Equals(DeviceFunction.ForceMultipleRegisters))
+			if (func.Equals(DeviceFunction.MultiAnalogWrite))
 			{
 				cmd.AddRange(BitConverter.GetBytes(count).Reverse()); // Count 寫入暫存器的數量
 				// The byte count fits in one byte here because the count is at most 64, so at most
@@ -508,7 +508,7 @@ namespace PelteNia
 				byte lenByte = (byte)(count * 2);
 				cmd.Add(lenByte); //bytes_length
 			}
-			else if (func.Equals(DeviceFunction.ForceMultipleRegistersForComposite))
+			else if (func.Equals(DeviceFunction.LargeMultiAnalogWrite))
 			{
 				cmd.AddRange(BitConverter.GetBytes(count).Reverse()); // Count 寫入暫存器的數量
 				Int16 lenByte = (Int16)(count * 2);

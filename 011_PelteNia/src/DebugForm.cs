@@ -683,7 +683,7 @@ public class CollectForm : Form, IRemoteObject {
 			foreach (var deviceNo in deviceNos) {
 				// One 400-register block from 40004 is read per device, and GetValue finds the
 				// alarm types, alarm values and decimal points in it.
-				receives.Add(deviceNo, Worker.ReadDevice(comm, deviceNo, DeviceFunction.ReadMultipleHoldingRegisters, 40004, 400));
+				receives.Add(deviceNo, Worker.ReadDevice(comm, deviceNo, DeviceFunction.AnalogConfigRead, 40004, 400));
 			}
 
 			Translate(command, receives);
@@ -737,7 +737,7 @@ public class CollectForm : Form, IRemoteObject {
 				if (!receives.ContainsKey(item.DeviceNo)) {
 					// The device block is read once per device and reused for every item of that
 					// device.
-					receives.Add(item.DeviceNo, Worker.ReadDevice(comm, item.DeviceNo, DeviceFunction.ReadMultipleHoldingRegisters, 40004, 400));
+					receives.Add(item.DeviceNo, Worker.ReadDevice(comm, item.DeviceNo, DeviceFunction.AnalogConfigRead, 40004, 400));
 				}
 				// Every value is converted before anything is written, so one bad value fails the
 				// whole request with nothing sent.

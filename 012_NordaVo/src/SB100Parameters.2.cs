@@ -3,9 +3,9 @@ using SBSeries.Common.Parameter;
 namespace NordaVo
 {
     /// <summary>
-    /// Holds no parameter list. Unlike the SB500 and SB600 classes, it has no factory methods.
+    /// This part holds no parameter list; the factory methods are in the other parts.
     /// </summary>
-    class SB100Parameters
+    partial class SB100Parameters
     {
         public SB100Parameters()
         {

@@ -52,7 +52,6 @@ namespace RennoFen
                 var config = CommunicationConfig.Load();
                 var systemCfg = SystemConfig.Load();
                 var path = Path.Combine(Application.StartupPath, "Devices");
-                RennoFen.SB710.Register.RegisterFactory.Load(path, SearchOption.TopDirectoryOnly);
                 RennoFen.LANMETIX.Register.RegisterFactory.Load(path, SearchOption.TopDirectoryOnly);
 
                 var form = new MainForm(config, systemCfg);

@@ -1,6 +1,6 @@
 using System;
-using System.Security.AccessControl;
-using System.Security.Principal;
+using System.Diagnostics;
+using System.IO;
 using System.Threading;
 
 namespace CSLibrary.Communicator
@@ -11,11 +11,11 @@ namespace CSLibrary.Communicator
         /// <summary>コネクションストリング</summary>
         public string ConnectionString { get; protected set; }
 
-        /// <summary>ミューテックス</summary>
-        private Mutex _mutex = null;
-
-        /// <summary>セキュリティミューテックス</summary>
-        private MutexSecurity _security = null;
+        /// <summary>ロックファイル</summary>
+        /// <remarks>A named Global\ mutex does not exclude other processes under Mono, so the lock is
+        /// a file in the temp folder opened with FileShare.None (plus an advisory Lock); the system
+        /// frees it when the process ends.</remarks>
+        private FileStream _lock = null;
 
         /// <summary>通信実行権待ち</summary>
         /// <remarks>同期方法が待券型の為comStart-comFinishを同時ってない限りブロックしない！</remarks>
@@ -32,46 +32,47 @@ namespace CSLibrary.Communicator
         /// <returns>真の場合、ブロック待ちに成功した。偽の場合、ブロックされたかタイムアウトした。</returns>
         public bool Wait(int waitmsec)
         {
-            // The mutex is created lazily on first wait, so ConnectionString must be set before
-            // then. Its value then becomes fixed for the life of this object.
-            if (_mutex == null)
+            if (_lock != null) return true;
+            // Every process that uses the same connection string shares one lock file.
+            string name = ConnectionString;
+            foreach (var c in Path.GetInvalidFileNameChars())
+                name = name.Replace(c, '_');
+            string path = Path.Combine(Path.GetTempPath(), string.Format("Global_{0}.lock", name));
+            var sw = Stopwatch.StartNew();
+            while (true)
             {
-                _security = new MutexSecurity();
-                // Everyone is granted Modify and Synchronize so that processes running as other
-                // users or in other sessions can open and take the same mutex.
-                _security.AddAccessRule(new MutexAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), MutexRights.Modify | MutexRights.Synchronize, AccessControlType.Allow));
-                // The Global prefix makes the name visible across sessions, so every process that
-                // uses the same connection string shares one lock.
-                string name = string.Format(@"Global\{0}", ConnectionString);
-                bool createNew = false;
-                _mutex = new Mutex(false, name, out createNew, _security);
+                FileStream stream = null;
+                try
+                {
+                    stream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    stream.Lock(0, 1);
+                    _lock = stream;
+                    return true;
+                }
+                catch (IOException)
+                {
+                    stream?.Dispose();
+                }
+                // The file is polled until the lock is free or the wait times out.
+                if (waitmsec != Timeout.Infinite && sw.ElapsedMilliseconds >= waitmsec)
+                    return false;
+                Thread.Sleep(10);
             }
-            // Returns true when ownership is taken. The lock is held per thread, so Release must
-            // be called on the same thread.
-            return _mutex.WaitOne(waitmsec);
         }
 
         /// <summary>ブロックされてる通信を開放する</summary>
         /// <remarks>同期方法が待券型の為comStart-comFinishを同時ってない限りブロックしない！</remarks>
         public void Release()
         {
-            // Release is only valid after a successful Wait on the same thread; otherwise
-            // ReleaseMutex throws.
-            _mutex.ReleaseMutex();
+            // Nothing to do without a successful Wait.
+            _lock?.Dispose();
+            _lock = null;
         }
 
         /// <summary>リソース解放</summary>
         public virtual void Dispose()
         {
-            if (_mutex != null)
-            {
-                // ReleaseMutex throws if this thread does not currently hold the lock, so Dispose
-                // assumes a Wait without a matching Release.
-                _mutex.ReleaseMutex();
-                _mutex.Close();
-                _mutex.Dispose();
-                _mutex = null;
-            }
+            Release();
         }
     }
 }

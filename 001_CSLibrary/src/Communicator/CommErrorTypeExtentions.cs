@@ -24,6 +24,12 @@ namespace CSLibrary.Communicator
                 case CommErrorType.ReadCommandError:
                     return Properties.Resources.CommErrorType_ReadCommandErrorMessage;
 
+                case CommErrorType.InvalidResponse:
+                    return Properties.Resources.CommErrorType_InvalidResponseErrorMessage;
+
+                case CommErrorType.ReceiveMismatch:
+                    return Properties.Resources.CommErrorType_ReceiveMismatchErrorMessage;
+
                 default:
                     throw new InvalidEnumArgumentException(nameof(commErrorType), (int)commErrorType, typeof(CommErrorType));
             }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.Contracts;
-using System.Diagnostics.Eventing.Reader;
 using System.Drawing.Design;
 using System.IO.Ports;
 using System.Xml.Serialization;
@@ -298,7 +297,7 @@ namespace CSLibrary.Communicator
         [LocalizeCategory("Category_SerialCommunication")]
         [LocalizeDisplayName("Property_Protocol")]
         [LocalizeDescription("Description_Protocol")]
-        [DefaultValue(ProtocolType.RTU)]
+        [DefaultValue(ProtocolType.ModbusRTU)]
         public ProtocolType Protocol
         {
             get { return _protocol; }
@@ -310,7 +309,7 @@ namespace CSLibrary.Communicator
                 ProtocolChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        private ProtocolType _protocol = ProtocolType.RTU;
+        private ProtocolType _protocol = ProtocolType.ModbusRTU;
         private Nullable<ProtocolType> _oldProtocol = null;
 
         [Browsable(false)]
@@ -463,7 +462,7 @@ namespace CSLibrary.Communicator
             _oldParity = null;
             _stopBits = StopBits.One;
             _oldStopBits = null;
-            _protocol = ProtocolType.RTU;
+            _protocol = ProtocolType.ModbusRTU;
             _oldProtocol = null;
             _retryCount = 3;
             _oldRetryCount = null;

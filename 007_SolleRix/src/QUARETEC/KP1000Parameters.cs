@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SBSeries.Common.Parameter;
-using SBSeries.Common.BusinessInterface;
 
 namespace SolleRix.QUARETEC
 {

@@ -1,4 +1,3 @@
-using SBSeries.Common.Binary;
 using SBSeries.Common.Parameter;
 using System.Collections.Generic;
 

@@ -65,7 +65,7 @@ namespace PelteNia.Parameter
             IEnumerable<byte> command = null;
             // Only HoldingRegister and Holding32Register build a command. For any other Function,
             // command stays null and ToArray throws.
-            if (Function == DeviceFunction.HoldingRegister)
+            if (Function == DeviceFunction.AnalogConfigRead)
             {
                 // Multi-byte fields are reversed from BitConverter's little-endian order into
                 // big-endian. The byte count is Count*2, so 3 registers give 6.
@@ -77,7 +77,7 @@ namespace PelteNia.Parameter
                     .Concat((byte)(Count * 2))
                     .Concat(Data);
             }
-            else if (Function == DeviceFunction.Holding32Register)
+            else if (Function == DeviceFunction.LargeAnalogConfigRead)
             {
                 // Same layout as above, except the byte count is sent as two big-endian bytes.
                 command = Enumerable.Empty<byte>()
@@ -109,14 +109,14 @@ namespace PelteNia.Parameter
             var headerSize = 3;
 
             // Function 3,4の場合
-            if (function == DeviceFunction.HoldingRegister || function == DeviceFunction.InputRegister)
+            if (function == DeviceFunction.AnalogConfigRead || function == DeviceFunction.AnalogInputRead)
             {
                 // For functions 3 and 4, byte 2 is taken as the count.
                 entry.Count = receive[2];
                 headerSize = 3;
             }
             // Function 19,20の場合
-            else if (function == DeviceFunction.Holding32Register || function == DeviceFunction.Input32Register)
+            else if (function == DeviceFunction.LargeAnalogConfigRead || function == DeviceFunction.LargeAnalogInputRead)
             {
                 // For functions 19 and 20, bytes 2 and 3 are a big-endian 16-bit count, so the
                 // header is 4 bytes.

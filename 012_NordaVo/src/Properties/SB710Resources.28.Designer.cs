@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace NordaVo.Properties {
-    using Common;
     using System.Runtime.CompilerServices;
     
     

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RennoFen.Parameter;
-using RennoFen.SB710.Register;
+using RennoFen.LANMETIX.Register;
 using SBSeries.Common.Register;
 using System.Xml.Serialization;
 

@@ -225,7 +225,7 @@ namespace RennoFen.Controls
 
 		[
 		Category("動作"),
-		DefaultValue(ValidateRangeAction.ReplaceMinMax),
+		DefaultValue(ValidateRangeAction.Clamp),
 		Description("入力範囲の検証方法を示します。"),
 		]
 		public ValidateRangeAction ValidateAction

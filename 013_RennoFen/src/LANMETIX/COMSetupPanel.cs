@@ -306,12 +306,12 @@ namespace RennoFen.LANMETIX
                         if (device.Device == DeviceType.COM2)
                         {
                             //COM2 から 読み出し
-                            manager.ReadDevice(comm, 400252, DeviceFunction.ReadHoldingRegister, device.Address, 4);
+                            manager.ReadDevice(comm, 400252, DeviceFunction.AnalogConfigRead, device.Address, 4);
                         }
                         else
                         {
                             //SB-7102 から 読み出し
-                            manager.ReadDevice(comm, 40252, DeviceFunction.ReadHoldingRegister, device.Address, 4);
+                            manager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, device.Address, 4);
                         }
                         // Grid updates are suspended only while the read values are copied into
                         // the collection, not during bus traffic.

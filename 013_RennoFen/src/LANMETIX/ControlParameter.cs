@@ -146,10 +146,10 @@ namespace RennoFen.LANMETIX {
           throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
         // Reads one register starting at 400215.
-        manager.ReadDevice(comm, 400215, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 0x0001, this.Device.Collection);
+        manager.ReadDevice(comm, 400215, DeviceFunction.AnalogConfigRead, this.Device.Address, 0x0001, this.Device.Collection);
 
         // Reads 0x000e registers starting at 400410, which is 14 registers.
-        manager.ReadDevice(comm, 400410, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 0x000e, this.Device.Collection);
+        manager.ReadDevice(comm, 400410, DeviceFunction.AnalogConfigRead, this.Device.Address, 0x000e, this.Device.Collection);
 
         this.Panel?.BeginUpdate();
 

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using Communicator;
 using C1.Win.C1FlexGrid;
 
 using RennoFen.Parameter;

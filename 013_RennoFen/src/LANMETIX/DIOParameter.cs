@@ -250,7 +250,7 @@ namespace RennoFen.LANMETIX
                 // Reads 200 holding registers starting at reference 400501 from the device at
                 // Device.Address into a fresh ParameterManager. Only after this succeeds is the
                 // panel put into update mode.
-                prms.ReadDevice(comm, 400501, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegisters, Device.Address, 200, Device.Collection);
+                prms.ReadDevice(comm, 400501, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
 
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(prms.Parameters);

@@ -701,7 +701,7 @@ namespace RennoFen.LANMETIX
 					// RowChangeEnable reads the write-type cell, the result-device cell and the
 					// type cached in UserData, so it may run only after every cell of the row
 					// exists.
-					this.RowChangeEnable(grid, row.Index, (TransferType)row.UserData);
+					this.RowChangeEnable(grid, row.Index, (Type2.TransferType)row.UserData);
 				}
 			}
 			finally
@@ -714,7 +714,7 @@ namespace RennoFen.LANMETIX
 		{
 			var cell = new ParameterNumericTextCell(grid, row, column, record);
 			// The value is rounded and cached in the row's UserData for the enable logic.
-			var type = (TransferType)(Int16)Math.Round(cell.Value);
+			var type = (Type2.TransferType)(Int16)Math.Round(cell.Value);
 			grid.Rows[row].UserData = type;
 			this.Parameter.Parameters.AddRange(cell.Parameters);
 
@@ -1234,7 +1234,7 @@ namespace RennoFen.LANMETIX
 			}
 		}
 
-		private void RowChangeEnable(C1FlexGrid grid, Int32 row, TransferType type)
+		private void RowChangeEnable(C1FlexGrid grid, Int32 row, Type2.TransferType type)
 		{
 			if (grid == null)
 				return;
@@ -1269,11 +1269,11 @@ namespace RennoFen.LANMETIX
 				if (cell2 == null)
 					continue;
 
-				Boolean enable = type != TransferType.None;
+				Boolean enable = type != Type2.TransferType.Unuse;
 				if (TriggerNoColumn == column)
 				{
 					// The trigger number applies only to Trigger rows.
-					enable = enable && (type == TransferType.Trigger);
+					enable = enable && (type == Type2.TransferType.Trigger);
 				}
 				else if (column == ResDevNoColumn)
 				{
@@ -1346,7 +1346,7 @@ namespace RennoFen.LANMETIX
 
 			// UserData holds the TransferType cached by the type cell. A type of 0 closes the
 			// result columns whatever device is chosen.
-			var typeEnable = ((TransferType)grid.Rows[row].UserData != 0);
+			var typeEnable = ((Type2.TransferType)grid.Rows[row].UserData != 0);
 			var deviceNoNotNone = (devNo != 0);
 			var enable = typeEnable && deviceNoNotNone;
 
@@ -1414,7 +1414,7 @@ namespace RennoFen.LANMETIX
 			foreach (var device in this.Parameter.DeviceList)
 			{
 				// Only local devices in the PLC group can receive results.
-				if (device.DeviceType.GetGroupType() == DeviceGroup.PLC)
+				if (device.DeviceType.GetGroupType() == Type.DeviceGroup.PLC)
 				{
 					devices.Add(Tuple.Create((Int16)device.DeviceNo, String.Format("{0}:{1}", device.DisplayNo, device.Name)));
 				}
@@ -2174,7 +2174,7 @@ namespace RennoFen.LANMETIX
 					devType = (RegistDeviceType)devNo;
 				}
 
-				if (devType.GetGroupType() != DeviceGroup.PLC)
+				if (devType.GetGroupType() != Type.DeviceGroup.PLC)
 					return;
 
 				devName = address.DeviceName;
@@ -2222,7 +2222,7 @@ namespace RennoFen.LANMETIX
 			}
 			cell.UpdateStyle();
 
-			var type = (TransferType)(Int16)Math.Round(cell.Value);
+			var type = (Type2.TransferType)(Int16)Math.Round(cell.Value);
 			// UserData must be refreshed here, because ResDeviceNoChangeEnable reads the type from
 			// it later rather than from the cell.
 			cell.Grid.Rows[cell.Row].UserData = type;

@@ -200,12 +200,12 @@ namespace RennoFen.LANMETIX
             try
             {
                 var manager = new ParameterManager();
-                manager.ReadDevice(comm, 410001, DeviceFunction.ReadMultipleRegisters, Device.Address, 310, Device.Collection);
-                manager.ReadDevice(comm, 430001, DeviceFunction.ReadMultipleRegisters, Device.Address, 31, Device.Collection);
+                manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, Device.Address, 310, Device.Collection);
+                manager.ReadDevice(comm, 430001, DeviceFunction.AnalogConfigRead, Device.Address, 31, Device.Collection);
                 // Three register blocks are read in turn: 310 registers from 410001, 31 from
                 // 430001 and 10000 from 420001. If any read throws, the collection is left
                 // unchanged.
-                manager.ReadDevice(comm, 420001, DeviceFunction.ReadMultipleRegisters, Device.Address, 10000, Device.Collection);
+                manager.ReadDevice(comm, 420001, DeviceFunction.AnalogConfigRead, Device.Address, 10000, Device.Collection);
 
                 // Updates are suspended only around the collection refresh, not during the slow
                 // device reads.

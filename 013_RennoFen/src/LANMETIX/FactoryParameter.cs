@@ -12,7 +12,6 @@ using RennoFen.Data2;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.Parameter.Date;
 using RennoFen.Type;
 using System.Xml.Serialization;
 using RennoFen.Properties;
@@ -106,13 +105,13 @@ namespace RennoFen.LANMETIX
 
 				// Five blocks are read into the same manager before anything reaches the
 				// collection, so the collection is only updated if every block succeeds.
-				manager.ReadDevice(comm, 409543, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 1, this.Device.Collection);
-				manager.ReadDevice(comm, 409551, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 50, this.Device.Collection);
-				manager.ReadDevice(comm, 409851, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 6, this.Device.Collection);
-				manager.ReadDevice(comm, 409901, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 100, this.Device.Collection);
+				manager.ReadDevice(comm, 409543, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+				manager.ReadDevice(comm, 409551, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+				manager.ReadDevice(comm, 409851, DeviceFunction.AnalogConfigRead, this.Device.Address, 6, this.Device.Collection);
+				manager.ReadDevice(comm, 409901, DeviceFunction.AnalogConfigRead, this.Device.Address, 100, this.Device.Collection);
 				// This block uses the input-register function, unlike the four holding-register
 				// reads before it.
-				manager.ReadDevice(comm, 300021, DeviceFunction.READ_INPUT_REGISTER, this.Device.Address, 6, this.Device.Collection);
+				manager.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, this.Device.Address, 6, this.Device.Collection);
 
 				this.Panel?.BeginUpdate();
 				this.Device.Collection.ReadDevice(manager.Parameters);

@@ -146,10 +146,10 @@ namespace RennoFen.LANMETIX {
           throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
         // Reads 0x0003 registers starting at 400011.
-        manager.ReadDevice(comm, 400011, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 0x0003, this.Device.Collection);
+        manager.ReadDevice(comm, 400011, DeviceFunction.AnalogConfigRead, this.Device.Address, 0x0003, this.Device.Collection);
 
         // Reads one register starting at 400210.
-        manager.ReadDevice(comm, 400210, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 0x00001, this.Device.Collection);
+        manager.ReadDevice(comm, 400210, DeviceFunction.AnalogConfigRead, this.Device.Address, 0x00001, this.Device.Collection);
 
         this.Panel?.BeginUpdate();
 

@@ -18,7 +18,6 @@ using RennoFen.Parameter;
 using RennoFen.Panel;
 using RennoFen.Parameter.Controls;
 using RennoFen.Panel2.MonitorControls;
-using RennoFen.Parameter.IO;
 
 namespace RennoFen.LANMETIX
 {

@@ -17,7 +17,6 @@ namespace RennoFen.LANMETIX
     using RennoFen.Parameter.Command;
     using RennoFen.Properties;
     using RennoFen.Type;
-    using RennoFen.EventMonitoring;
     using CSLibrary;
     using System.Drawing.Printing;
     using C1.Win.C1FlexGrid;
@@ -150,21 +149,21 @@ namespace RennoFen.LANMETIX
                 if (!man.ValidateAddress(comm, Device.Address))
                     throw new InvalidOperationException(Resources.Exception_InvallidMonitorAddress);
                 //Report
-                man.ReadDevice(comm, 409551, DeviceFunction.ReadHoldingRegisters, Device.Address, 20, Device.Collection);
-                man.ReadDevice(comm, 409801, DeviceFunction.ReadHoldingRegisters, Device.Address, 21, Device.Collection);
+                man.ReadDevice(comm, 409551, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                man.ReadDevice(comm, 409801, DeviceFunction.AnalogConfigRead, Device.Address, 21, Device.Collection);
 
                 //Details
-                man.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisters, Device.Address, 1, Device.Collection);
-                man.ReadDevice(comm, 400302, DeviceFunction.ReadHoldingRegisters, Device.Address, 20, Device.Collection);
-                man.ReadDevice(comm, 400405, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
+                man.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 400302, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                man.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 
                 //Troubleshotting
-                man.ReadDevice(comm, 300001, DeviceFunction.ReadInputRegisters, Device.Address, 10, Device.Collection);
-                man.ReadDevice(comm, 300021, DeviceFunction.ReadInputRegisters, Device.Address, 1, Device.Collection);
-                man.ReadDevice(comm, 300103, DeviceFunction.ReadInputRegisters, Device.Address, 50, Device.Collection);
+                man.ReadDevice(comm, 300001, DeviceFunction.AnalogInputRead, Device.Address, 10, Device.Collection);
+                man.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 300103, DeviceFunction.AnalogInputRead, Device.Address, 50, Device.Collection);
 
                 //Pickup
-                var tagParam = man.ReadDevice(comm, 445001, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
+                var tagParam = man.ReadDevice(comm, 445001, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
                 //그래프화면 코드 드로잉 모드 패턴 데이터 전송
                 ReadProgramPattern(comm, man);
                 GraphicMonitor graphicMonitor = Panel as GraphicMonitor;
@@ -205,15 +204,15 @@ namespace RennoFen.LANMETIX
             {
                 // A subset of the initial read. Block 400405 is read with 35 registers here
                 // instead of 50, and 400319 is added.
-                man.ReadDevice(comm, 300021, DeviceFunction.ReadInputRegisters, Device.Address, 1, Device.Collection);
-                man.ReadDevice(comm, 300103, DeviceFunction.ReadInputRegisters, Device.Address, 50, Device.Collection);
-                man.ReadDevice(comm, 400319, DeviceFunction.ReadHoldingRegisters, Device.Address, 1, Device.Collection);
-                man.ReadDevice(comm, 400405, DeviceFunction.ReadHoldingRegisters, Device.Address, 35, Device.Collection);
-                man.ReadDevice(comm, 409801, DeviceFunction.ReadHoldingRegisters, Device.Address, 21, Device.Collection);
+                man.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 300103, DeviceFunction.AnalogInputRead, Device.Address, 50, Device.Collection);
+                man.ReadDevice(comm, 400319, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, Device.Address, 35, Device.Collection);
+                man.ReadDevice(comm, 409801, DeviceFunction.AnalogConfigRead, Device.Address, 21, Device.Collection);
 
                 if (VisiblePickup)
                 {
-                    man.ReadDevice(comm, 450001, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
+                    man.ReadDevice(comm, 450001, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
                 }
 
                 Panel?.BeginUpdate();
@@ -257,7 +256,7 @@ namespace RennoFen.LANMETIX
                         throw new InvalidOperationException(Resources.Exception_InvallidMonitorAddress);
 
                     int baseAddress = 404501 + ((index - 1) * 88);
-                    man.ReadDevice(comm, baseAddress, DeviceFunction.ReadHoldingRegisters, Device.Address, 88, Device.Collection);
+                    man.ReadDevice(comm, baseAddress, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
 
                     GraphicMonitor panel = Panel as GraphicMonitor;
                     panel?.BeginUpdate();
@@ -301,7 +300,7 @@ namespace RennoFen.LANMETIX
             {
                 int baseAddress = 404501 + ((count - 1) * 88);
 
-                man.ReadDevice(comm, baseAddress, DeviceFunction.ReadHoldingRegisters, Device.Address, 88, Device.Collection);
+                man.ReadDevice(comm, baseAddress, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
             }
         }
 

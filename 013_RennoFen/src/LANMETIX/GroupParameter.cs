@@ -134,9 +134,9 @@ namespace RennoFen.LANMETIX
                 // The three reads must finish before the panel update begins, so a failed read
                 // throws before the collection is touched, and the finally block still ends the
                 // update.
-                command.ReadDevice(comm, 400010, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                command.ReadDevice(comm, 401801, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 800, Device.Collection);
-                command.ReadDevice(comm, 401651, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 120, Device.Collection);
+                command.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                command.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, Device.Address, 800, Device.Collection);
+                command.ReadDevice(comm, 401651, DeviceFunction.AnalogConfigRead, Device.Address, 120, Device.Collection);
                 
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(command.Parameters);

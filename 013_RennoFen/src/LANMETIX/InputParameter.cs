@@ -157,8 +157,8 @@ namespace RennoFen.LANMETIX
                     throw new System.InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 
                 // READ INPUT REGISTER
-                mgr.ReadDevice(comm, 400004, DeviceFunction.READ_INPUT_REGISTER, this.Device.Address, 50, this.Device.Collection);
-                mgr.ReadDevice(comm, 409579, DeviceFunction.READ_INPUT_REGISTER, this.Device.Address, 1, this.Device.Collection);
+                mgr.ReadDevice(comm, 400004, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                mgr.ReadDevice(comm, 409579, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // BeginUpdate is called only after both reads succeed, yet EndUpdate in finally
                 // runs even when a read throws before it.

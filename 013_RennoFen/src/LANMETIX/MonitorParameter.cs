@@ -107,16 +107,16 @@ namespace RennoFen.LANMETIX
                 {
                     throw new InvalidOperationException(RennoFen.Properties.Resources.Exception_InvallidMonitorAddress);
                 }
-                pm.ReadDevice(comm, 300001, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 50, Device.Collection);
+                pm.ReadDevice(comm, 300001, DeviceFunction.AnalogInputRead, Device.Address, 50, Device.Collection);
 
                 /// SETTING
-                pm.ReadDevice(comm, 409551, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 20, Device.Collection);
-                pm.ReadDevice(comm, 400010, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 50, Device.Collection);
-                pm.ReadDevice(comm, 400319, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                pm.ReadDevice(comm, 400405, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 30, Device.Collection);
-                pm.ReadDevice(comm, 400580, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 4, Device.Collection);
+                pm.ReadDevice(comm, 409551, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                pm.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                pm.ReadDevice(comm, 400319, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                pm.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, Device.Address, 30, Device.Collection);
+                pm.ReadDevice(comm, 400580, DeviceFunction.AnalogConfigRead, Device.Address, 4, Device.Collection);
 
-                pm.ReadDevice(comm, 300101, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 50, Device.Collection);
+                pm.ReadDevice(comm, 300101, DeviceFunction.AnalogInputRead, Device.Address, 50, Device.Collection);
                 // The panel update is opened only after all blocks are read, so the display is
                 // held for the collection update alone, not for the serial traffic.
                 Panel?.BeginUpdate();
@@ -146,13 +146,13 @@ namespace RennoFen.LANMETIX
             try
             {
                 var pm = new ParameterManager();
-                pm.ReadDevice(comm, 400010, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 50, Device.Collection);
-                pm.ReadDevice(comm, 400319, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                pm.ReadDevice(comm, 400405, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 30, Device.Collection);
-                pm.ReadDevice(comm, 400580, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 4, Device.Collection);
-                pm.ReadDevice(comm, 300021, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 1, Device.Collection);
+                pm.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                pm.ReadDevice(comm, 400319, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                pm.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, Device.Address, 30, Device.Collection);
+                pm.ReadDevice(comm, 400580, DeviceFunction.AnalogConfigRead, Device.Address, 4, Device.Collection);
+                pm.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, Device.Address, 1, Device.Collection);
 
-                pm.ReadDevice(comm, 300101, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 50, Device.Collection);
+                pm.ReadDevice(comm, 300101, DeviceFunction.AnalogInputRead, Device.Address, 50, Device.Collection);
 
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(pm.Parameters);

@@ -330,11 +330,11 @@ namespace RennoFen.LANMETIX
 
                 // One register is read at 400010 and a block of 800 is read at 401801, together
                 // with this pattern's own block.
-                pm.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
-                pm.ReadDevice(comm, 401801, DeviceFunction.ReadHoldingRegister, Device.Address, 800, Device.Collection);
+                pm.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                pm.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, Device.Address, 800, Device.Collection);
                 // This pattern's block starts at 404501 and moves 88 registers per pattern. For
                 // example, pattern 2 starts at 404589.
-                pm.ReadDevice(comm, 404501 + ((PatternNo - 1) * 88), DeviceFunction.ReadHoldingRegister, Device.Address, 88, Device.Collection);
+                pm.ReadDevice(comm, 404501 + ((PatternNo - 1) * 88), DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
 
                 // The collection is updated only after all three reads succeed, so a failed read
                 // leaves it unchanged.

@@ -574,7 +574,7 @@ namespace RennoFen.LANMETIX
 
                 // The cell reads input registers counted from readNo, which is 300001 for COM2 and
                 // 30001 otherwise.
-                var cell = CreateReferenceCell2(grid, rowIndex, col4, deviceInfo.Device, DeviceFunction.InputRegister, address, readNo);
+                var cell = CreateReferenceCell2(grid, rowIndex, col4, deviceInfo.Device, DeviceFunction.AnalogInputRead, address, readNo);
                 cell.SetParameterRecord(collection);
                 grid[rowIndex, col4] = cell;
 
@@ -866,7 +866,7 @@ namespace RennoFen.LANMETIX
 
                     // The cell is bound to register devAddr + row, so row 0 of devIndex 1 uses
                     // 407001.
-                    var cell = CreateReferenceCell2(grid, rowIndex, col3, dev.Device, DeviceFunction.HoldingRegister, devAddr + row, referenceAddr);
+                    var cell = CreateReferenceCell2(grid, rowIndex, col3, dev.Device, DeviceFunction.AnalogConfigRead, devAddr + row, referenceAddr);
                     cell.SetParameterRecord(collection);
                     grid[rowIndex, col3] = cell;
 
@@ -947,7 +947,7 @@ namespace RennoFen.LANMETIX
                     grid[rowIndex, tag] = dev.TagManager.GetTag(tagNumber);
                     grid.SetUserData(rowIndex, tag, tagNumber);
 
-                    var cell = CreateReferenceCell2(grid, rowIndex, referenceCol, dev.Device, DeviceFunction.HoldingRegister, devAddr + row, referenceAddr);
+                    var cell = CreateReferenceCell2(grid, rowIndex, referenceCol, dev.Device, DeviceFunction.AnalogConfigRead, devAddr + row, referenceAddr);
                     cell.SetParameterRecord(collection);
 
                     grid[rowIndex, referenceCol] = cell;
@@ -1142,7 +1142,7 @@ namespace RennoFen.LANMETIX
             {
                 DecimalDigits = 1,
                 DecimalPlace = 0,
-                ValidateAction = ValidateRangeAction.Set,
+                ValidateAction = ValidateRangeAction.Clamp,
                 Maximum = 4,
                 Minimum = 0,
             };

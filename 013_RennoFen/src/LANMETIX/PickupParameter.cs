@@ -201,18 +201,18 @@ namespace RennoFen.LANMETIX
 
                 // Every block is read from the bus before the panel is touched. A failed read
                 // therefore leaves the collection and the grid unchanged.
-                mng.ReadDevice(comm, 406601, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 200, this.Device.Collection);
+                mng.ReadDevice(comm, 406601, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
                 if (!this.IsNewSB711)
                 {
-                    mng.ReadDevice(comm, 407001, DeviceFunction.ReadHoldingRegisters, this.Device.Address, parentId * 50, this.Device.Collection);
+                    mng.ReadDevice(comm, 407001, DeviceFunction.AnalogConfigRead, this.Device.Address, parentId * 50, this.Device.Collection);
                 }
                 else
                 {
                     // Each call's count is the number of holding registers read, starting at the
                     // given address.
-                    mng.ReadDevice(comm, 409537, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 4, this.Device.Collection);
-                    mng.ReadDevice(comm, 445001, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 50, this.Device.Collection);
-                    mng.ReadDevice(comm, 445201, DeviceFunction.ReadHoldingRegisters, this.Device.Address, (parentId - 1) * 200, this.Device.Collection);
+                    mng.ReadDevice(comm, 409537, DeviceFunction.AnalogConfigRead, this.Device.Address, 4, this.Device.Collection);
+                    mng.ReadDevice(comm, 445001, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                    mng.ReadDevice(comm, 445201, DeviceFunction.AnalogConfigRead, this.Device.Address, (parentId - 1) * 200, this.Device.Collection);
                 }
 
                 // Grid updates are suspended only while the read values are applied. The finally

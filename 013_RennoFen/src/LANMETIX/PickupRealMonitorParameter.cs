@@ -10,7 +10,6 @@ using RennoFen.Data;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.Parameter.Type;
 using RennoFen.Type;
 
 namespace RennoFen.LANMETIX
@@ -230,7 +229,7 @@ namespace RennoFen.LANMETIX
                 // Reads from register 302001 with a count of 200 into the device's collection; the
                 // address is checked first so a mismatched device fails before any data is
                 // requested.
-                manager.ReadDevice(comm, 302001, DeviceFunction.READ, Device.Address, 200, Device.Collection);
+                manager.ReadDevice(comm, 302001, DeviceFunction.AnalogInputRead, Device.Address, 200, Device.Collection);
                 // BeginUpdate is called only after the read succeeds, yet EndUpdate in finally
                 // runs on every path, including a failed validation or read.
                 Panel?.BeginUpdate();

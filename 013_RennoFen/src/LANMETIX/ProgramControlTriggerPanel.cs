@@ -355,7 +355,7 @@ namespace RennoFen.LANMETIX
             epEditor1.UseParameterProperty = false;
             epEditor1.Validating -= new EventHandler<EventArgs>(ParameterNumericTextCellEditor_Validating);
             epEditor1.Validating += new EventHandler<EventArgs>(ParameterNumericTextCellEditor_Validating);
-            epEditor1.ValidateAction = ValidateRangeAction.Digits;
+            epEditor1.ValidateAction = ValidateRangeAction.Clamp;
             this.flexGrid.Cols[StartPatternColumn].Editor = epEditor1;
 
             ParameterNumericTextCellEditor epEditor2 = new ParameterNumericTextCellEditor();
@@ -367,7 +367,7 @@ namespace RennoFen.LANMETIX
             epEditor2.UseParameterProperty = false;
             epEditor2.Validating -= new EventHandler<EventArgs>(ParameterNumericTextCellEditor_Validating);
             epEditor2.Validating += new EventHandler<EventArgs>(ParameterNumericTextCellEditor_Validating);
-            epEditor2.ValidateAction = ValidateRangeAction.Digits;
+            epEditor2.ValidateAction = ValidateRangeAction.Clamp;
             this.flexGrid.Cols[EndPatternColumn].Editor = epEditor2;
             this.flexGrid.Cols[BackupColumn].Editor = new ParameterComboBoxCellEditor();
 

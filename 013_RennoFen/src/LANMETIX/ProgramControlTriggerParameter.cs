@@ -2,12 +2,10 @@ using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
 using CSLibrary.Extensions;
 using RennoFen.Data;
-using RennoFen.Messages;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Panel;
 using RennoFen.Properties;
-using RennoFen.SB6301;
 using RennoFen.LANMETIX.Register;
 using RennoFen.Type;
 using System.Collections.Generic;
@@ -211,9 +209,9 @@ namespace RennoFen.LANMETIX
 				// Reads three blocks: 90 registers from 410001, 31 from 430001, and 10000 from
 				// 430101. The blocks are collected first and applied to the collection together
 				// afterwards.
-				manager.ReadDevice(comm, 410001, DeviceFunction.HoldingRegister, Device.Address, 90, Device.Collection);
-				manager.ReadDevice(comm, 430001, DeviceFunction.HoldingRegister, Device.Address, 31, Device.Collection);
-				manager.ReadDevice(comm, 430101, DeviceFunction.HoldingRegister, Device.Address, 10000, Device.Collection);
+				manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, Device.Address, 90, Device.Collection);
+				manager.ReadDevice(comm, 430001, DeviceFunction.AnalogConfigRead, Device.Address, 31, Device.Collection);
+				manager.ReadDevice(comm, 430101, DeviceFunction.AnalogConfigRead, Device.Address, 10000, Device.Collection);
 				// Updates are suspended only after the reads finish, so a failed read leaves the
 				// grid untouched; EndUpdate in finally still balances it.
 				Panel?.BeginUpdate();

@@ -9,7 +9,6 @@ using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
 using RennoFen.Data;
 using RennoFen.Panel;
-using RennoFen.Panel.ReadWrite;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Properties;
@@ -209,13 +208,13 @@ namespace RennoFen.LANMETIX
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
                 //  ÉvÉçÉOÉâÉÄÅ@ï˚ñ@
-                manager.ReadDevice(comm, 400010, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 33, this.Device.Collection);
+                manager.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 33, this.Device.Collection);
 
                 //  ÉvÉçÉOÉâÉÄÅ@ÉpÉ^Å[ÉìëIëÅ¶ì¡éÍ
-                manager.ReadDevice(comm, 400406, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 1, this.Device.Collection);
+                manager.ReadDevice(comm, 400406, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 //  ÉZÉ`Éģâ
-                manager.ReadDevice(comm, 406559, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 3, this.Device.Collection);
+                manager.ReadDevice(comm, 406559, DeviceFunction.AnalogConfigRead, this.Device.Address, 3, this.Device.Collection);
 
                 // Grid refresh is held only while the results are copied into the collection.
                 this.Panel?.BeginUpdate();
@@ -250,18 +249,18 @@ namespace RennoFen.LANMETIX
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
                 //  ÉvÉçÉOÉâÉÄÅ@ï˚ñ@
-                manager.ReadDevice(comm, 400010, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 33, this.Device.Collection);
+                manager.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 33, this.Device.Collection);
 
                 //  ÉvÉçÉOÉâÉÄÅ@ÉpÉ^Å[ÉìëIëÅ¶ì¡éÍ
-                manager.ReadDevice(comm, 400406, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 1, this.Device.Collection);
+                manager.ReadDevice(comm, 400406, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // 1696 registers starting at 401801 cover 401801 to 403496.
-                manager.ReadDevice(comm, 401801, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 1696, this.Device.Collection);
+                manager.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, this.Device.Address, 1696, this.Device.Collection);
 
                 //  ÉZÉ`Éģâ
-                manager.ReadDevice(comm, 406559, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 3, this.Device.Collection);
+                manager.ReadDevice(comm, 406559, DeviceFunction.AnalogConfigRead, this.Device.Address, 3, this.Device.Collection);
                 //  ÉZÉ`Éģâ
-                manager.ReadDevice(comm, 404501, DeviceFunction.ReadMultipleHoldingRegister, this.Device.Address, 1760, this.Device.Collection);
+                manager.ReadDevice(comm, 404501, DeviceFunction.AnalogConfigRead, this.Device.Address, 1760, this.Device.Collection);
 
                 //  åãâ ÇÃê›íË
                 this.Device.Collection.ReadDevice(manager.Parameters);

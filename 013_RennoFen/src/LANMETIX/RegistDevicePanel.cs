@@ -1840,7 +1840,7 @@ namespace RennoFen.LANMETIX
                 // UserData is a RegistDeviceType here because it is set from the type cell in
                 // InitializePLCGrid and in TypeParameter_ParameterChanged.
                 var type = (RegistDeviceType)grid.Rows[e.Row].UserData;
-                if (type.GetGroupType() != DeviceGroup.PLC)
+                if (type.GetGroupType() != Type.DeviceGroup.PLC)
                 {
                     return;
                 }

@@ -5,7 +5,6 @@ using RennoFen.Data;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.LANMETIX.Data;
 using RennoFen.Type;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using static RennoFen.LANMETIX.Register;
+using RennoFen.LANMETIX.Register;
 
 namespace RennoFen.LANMETIX
 {
@@ -133,7 +132,7 @@ namespace RennoFen.LANMETIX
 
                 // WriteAll follows the same pause and resume protocol as Write. It also writes the
                 // general parameters of every other node in the tree.
-                lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1);
+                lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
 				var val = (short)lRead.FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete).GetValue();
 				if(val == 1)
                 {
@@ -177,7 +176,7 @@ namespace RennoFen.LANMETIX
 						while(val == 0)
 						{
 							System.Threading.Thread.Sleep(250);
-							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1);
+							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
 							val = (short)lRead.FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete).GetValue();
 							if(35000 <= sw.ElapsedMilliseconds)
 								throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
@@ -243,11 +242,11 @@ namespace RennoFen.LANMETIX
 				// Reads the quantity, the transfer state and the per-device block into
 				// Device.Collection. Only the SB711 model also has the middleware area of 31
 				// registers.
-				pmgr.ReadDevice(comm, (int)Registers.User_DeviceQuantity_Code, DeviceFunction.R_HOLDING_REGI, Device.Address, (int)Registers.User_DeviceQuantity_Quantity, Device.Collection);
-				pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, (int)Registers.Command_RegistComplete_Quantity, Device.Collection);
-				pmgr.ReadDevice(comm, (int)Registers.Device1_Parameter_Code, DeviceFunction.R_HOLDING_REGI, Device.Address, (int)Registers.Device_Parameter_Quantity, Device.Collection);
+				pmgr.ReadDevice(comm, (int)Registers.User_DeviceQuantity_Code, DeviceFunction.AnalogConfigRead, Device.Address, (int)Registers.User_DeviceQuantity_Quantity, Device.Collection);
+				pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, (int)Registers.Command_RegistComplete_Quantity, Device.Collection);
+				pmgr.ReadDevice(comm, (int)Registers.Device1_Parameter_Code, DeviceFunction.AnalogConfigRead, Device.Address, (int)Registers.Device_Parameter_Quantity, Device.Collection);
 				if(Device.IsSB711)
-					pmgr.ReadDevice(comm, (int)Registers.TransferMiddleWare_Data, DeviceFunction.R_HOLDING_REGI, Device.Address, MaxRTUDeviceCount, Device.Collection);
+					pmgr.ReadDevice(comm, (int)Registers.TransferMiddleWare_Data, DeviceFunction.AnalogConfigRead, Device.Address, MaxRTUDeviceCount, Device.Collection);
 
 				Panel?.BeginUpdate();
 				Device.Collection.ReadDevice(pmgr.Parameters);
@@ -274,7 +273,7 @@ namespace RennoFen.LANMETIX
 				// A value of 1 on this register means transfer is already paused, so settings go
 				// out directly. Any other value triggers the pause, wait and resume sequence in
 				// the else branch.
-				lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1);
+				lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
 				var val = (short)lRead.FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete).GetValue();
 				if(val == 1)
 				{
@@ -310,7 +309,7 @@ namespace RennoFen.LANMETIX
 						while(val == 0)
 						{
 							System.Threading.Thread.Sleep(250);
-							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1);
+							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
 							val = (short)lRead.FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete).GetValue();
 							if(35000 <= sw.ElapsedMilliseconds)
 								throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
@@ -388,14 +387,14 @@ namespace RennoFen.LANMETIX
                 sp.SetValue(val);
 				pmgr.WriteDevice(comm, Device.Address, sp);
 
-                sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
+                sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
                 val = (short)sp.GetValue();
 
                 Stopwatch sw = Stopwatch.StartNew();
 				while(val != (short)UserRegistCheck.ENUM_START)
 				{
 					System.Threading.Thread.Sleep(250);
-                    sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
+                    sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
                     val = (short)sp.GetValue();
 					if(35000 <= sw.ElapsedMilliseconds)
 						throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
@@ -431,7 +430,7 @@ namespace RennoFen.LANMETIX
 				sp.SetValue(val);
 				pmgr.WriteDevice(comm, Device.Address, sp);
 
-                sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
+                sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
                 val = (short)sp.GetValue();
 
                 Stopwatch sw = Stopwatch.StartNew();
@@ -440,7 +439,7 @@ namespace RennoFen.LANMETIX
 				while(val != 1)
 				{
 					System.Threading.Thread.Sleep(250);
-                    sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.R_HOLDING_REGI, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
+                    sp = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)Registers.Command_RegistComplete);
                     val = (short)sp.GetValue();
 					if(35000 <= sw.ElapsedMilliseconds)
 						throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);

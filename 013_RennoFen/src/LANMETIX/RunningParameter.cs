@@ -240,13 +240,13 @@ namespace RennoFen.LANMETIX
                 }
                 // All three reads add to the same manager's Parameters list. Nothing reaches the
                 // grid until line 240 applies the combined result in one pass.
-                p.ReadDevice(comm, 400010, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
+                p.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // read informations.
-                p.ReadDevice(comm, 400301, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 50, Device.Collection);
+                p.ReadDevice(comm, 400301, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 
                 // read setting.
-                p.ReadDevice(comm, 400401, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 10, Device.Collection);
+                p.ReadDevice(comm, 400401, DeviceFunction.AnalogConfigRead, Device.Address, 10, Device.Collection);
 
                 // update grid value.
                 Panel?.BeginUpdate();

@@ -14,7 +14,6 @@ using RennoFen.Parameter.Controls;
 using RennoFen.Panel;
 using RennoFen.Properties;
 
-using CSProject.CSData2;
 
 namespace RennoFen.LANMETIX
 {

@@ -198,10 +198,10 @@ namespace RennoFen.LANMETIX
 
                 // Reads single holding registers 400219 and 400298, a 50-register block from
                 // 409501, and input register 300034 into the device collection.
-                mgr.ReadDevice(comm, 400219, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);
-                mgr.ReadDevice(comm, 400298, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);
-                mgr.ReadDevice(comm, 409501, DeviceFunction.ReadHoldingRegister, this.Device.Address, 50, this.Device.Collection);
-                mgr.ReadDevice(comm, 300034, DeviceFunction.ReadInputRegister, this.Device.Address, 1, this.Device.Collection);
+                mgr.ReadDevice(comm, 400219, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                mgr.ReadDevice(comm, 400298, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                mgr.ReadDevice(comm, 409501, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                mgr.ReadDevice(comm, 300034, DeviceFunction.AnalogInputRead, this.Device.Address, 1, this.Device.Collection);
 
                 // BeginUpdate comes only after all reads succeed; the finally still calls
                 // EndUpdate even when a read threw before BeginUpdate.

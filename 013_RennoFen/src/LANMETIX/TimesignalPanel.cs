@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using RennoFen.Controls.Extensions;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Panel;

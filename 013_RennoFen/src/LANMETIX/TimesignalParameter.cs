@@ -146,7 +146,7 @@ namespace RennoFen.LANMETIX
 
                 //timesignal
                 //00651
-                man.ReadDevice(comm, 401651, DeviceFunction.ReadHoldingRegisters, Device.Address, 120, Device.Collection);
+                man.ReadDevice(comm, 401651, DeviceFunction.AnalogConfigRead, Device.Address, 120, Device.Collection);
 
                 // The panel's update is begun only after the transfer succeeds, but EndUpdate in
                 // the finally block runs on every path. EndUpdate can therefore run without a

@@ -285,7 +285,7 @@ namespace RennoFen.LANMETIX
 				manager.WriteDevice(comm, Device.Address, param);
 
 				// 시작한 결과를 받아옵니다.
-				param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadHoldingRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+				param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 				start = (Int16)param.GetValue();
 
 				var sw = Stopwatch.StartNew();
@@ -295,7 +295,7 @@ namespace RennoFen.LANMETIX
 				while (start != 0)
 				{
 					Thread.Sleep(250);
-					param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadHoldingRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+					param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 					start = (Int16)param.GetValue();
 					if (35000/* 35sec */ <= sw.ElapsedMilliseconds)
 						throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
@@ -335,7 +335,7 @@ namespace RennoFen.LANMETIX
 				manager.WriteDevice(comm, Device.Address, param);
 
 				// 종료한 결과를 받아옵니다.
-				param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadHoldingRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+				param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 				start = (Int16)param.GetValue();
 
 				var sw = Stopwatch.StartNew();
@@ -344,7 +344,7 @@ namespace RennoFen.LANMETIX
 				while (start != 1)
 				{
 					Thread.Sleep(250);
-					param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadHoldingRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+					param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 					start = (Int16)param.GetValue();
 					if (35000/* 35sec */ <= sw.ElapsedMilliseconds)
 						throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
@@ -380,10 +380,10 @@ namespace RennoFen.LANMETIX
 					throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 
 				//시작 기록 레코드 정보
-				manager.ReadDevice(comm, 400282, DeviceFunction.ReadHoldingRegister, Device.Address, 0x14/*20*/, Device.Collection);
+				manager.ReadDevice(comm, 400282, DeviceFunction.AnalogConfigRead, Device.Address, 0x14/*20*/, Device.Collection);
 
 				// 추적 여부 정보
-				manager.ReadDevice(comm, 409545, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
+				manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
 				// 읽어들인 패킷을 모두 출력합니다.
 				Panel?.BeginUpdate();

@@ -377,7 +377,7 @@ namespace RennoFen.LANMETIX
                 var row = grid.Rows.Add();
 
                 //  行の有効・無効フラグ
-                var rowEnable = TriggerType.Unuse;
+                var rowEnable = Type2.TriggerType.Unuse;
 
                 //  機種名
                 var deviceName = string.Empty;
@@ -407,7 +407,7 @@ namespace RennoFen.LANMETIX
 
                         // Read before the other columns are built so RowChangeEnable at the end of
                         // the row can use it.
-                        rowEnable = (TriggerType)(short)paramCell.Parameter.RawValue;
+                        rowEnable = (Type2.TriggerType)(short)paramCell.Parameter.RawValue;
 
                         cell = paramCell;
                     }
@@ -702,7 +702,7 @@ namespace RennoFen.LANMETIX
         /// </summary>
         /// <param name="row"></param>
         /// <param name="type"></param>
-        private void RowChangeEnable(C1FlexGrid grid, int row, TriggerType type)
+        private void RowChangeEnable(C1FlexGrid grid, int row, Type2.TriggerType type)
         {
             if (grid == null) return;
 
@@ -722,7 +722,7 @@ namespace RennoFen.LANMETIX
                 var cell = grid[row, i] as IParameterCell;
                 if (cell != null)
                 {
-                    var rowEnable = type != TriggerType.Unuse;
+                    var rowEnable = type != Type2.TriggerType.Unuse;
 
                     if (i == ResetColumn)
                         rowEnable = devEnable && rowEnable;
@@ -1251,7 +1251,7 @@ namespace RennoFen.LANMETIX
             target.UpdateStyle();
 
             //  パラの描画切り替え
-            var type = (TriggerType)(short)ev.Value?.RawValue;
+            var type = (Type2.TriggerType)(short)ev.Value?.RawValue;
             // The trigger type is kept in the row's UserData, and DeviceNoCell_ParameterChanged
             // reads it back to decide whether reset may be edited. Only this handler writes it.
             target.Grid.Rows[target.Row].UserData = type;
@@ -1328,7 +1328,7 @@ namespace RennoFen.LANMETIX
             if (resetCell != null)
             {
                 //  リセット編集可能か
-                var enable = (TriggerType)flexGrid.Rows[target.Row].UserData != TriggerType.Unuse && resetEnable;
+                var enable = (Type2.TriggerType)flexGrid.Rows[target.Row].UserData != Type2.TriggerType.Unuse && resetEnable;
                 resetCell.Enable = enable;
                 resetCell.UpdateStyle();
             }

@@ -2,12 +2,10 @@ using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
 using CSLibrary.Extensions;
 using RennoFen.Data;
-using RennoFen.Messages;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Panel;
 using RennoFen.Properties;
-using RennoFen.SB6301;
 using RennoFen.LANMETIX.Register;
 using RennoFen.Type;
 using System.Collections.Generic;
@@ -200,8 +198,8 @@ namespace RennoFen.LANMETIX
 				ParameterManager manager = new ParameterManager();
 				// Reads two blocks: 310 registers from 410001 and 2500 from 411001. Both are
 				// collected before being applied to the collection.
-				manager.ReadDevice(comm, 410001, DeviceFunction.HoldingRegister, Device.Address, 310, Device.Collection);
-				manager.ReadDevice(comm, 411001, DeviceFunction.HoldingRegister, Device.Address, 2500, Device.Collection);
+				manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, Device.Address, 310, Device.Collection);
+				manager.ReadDevice(comm, 411001, DeviceFunction.AnalogConfigRead, Device.Address, 2500, Device.Collection);
 				// Updates are suspended only after the reads finish; EndUpdate in finally may
 				// therefore run without a matching BeginUpdate.
 				Panel?.BeginUpdate();

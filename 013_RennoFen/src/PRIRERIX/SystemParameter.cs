@@ -11,7 +11,7 @@ using RennoFen.Parameter.Command;
 using RennoFen.Properties;
 using RennoFen.Type;
 
-namespace RennoFen.PRIRERIX
+namespace RennoFen.SB710
 {
     /// <summary>系统参数</summary>
     public class SystemParameter : INodeParameter
@@ -165,7 +165,7 @@ namespace RennoFen.PRIRERIX
                 if (!mgr.ValidateAddress(comm, Device.Address)) throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
                 //读取参数
-                mgr.ReadDevice(comm, 409501, DeviceFunction.HoldingRegister, Device.Address, 50, Device.Collection);
+                mgr.ReadDevice(comm, 409501, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 
                 // Grid updates are suspended only around the collection refresh, not during the
                 // device transfer.

@@ -292,12 +292,12 @@ namespace RennoFen.Panel
                             // COM devices are read over a fresh engineering connection at address
                             // 1, and only in an Ethernet workspace; other devices are read through
                             // the given connection at their own address.
-                            manager.ReadDevice(engComm, 40252, DeviceFunction.READ_ANALOG_OUTPUT_REGISTER, 1, 4);
+                            manager.ReadDevice(engComm, 40252, DeviceFunction.AnalogConfigRead, 1, 4);
                         }
                     }
                     else
                     {
-                        manager.ReadDevice(comm, 40252, DeviceFunction.READ_ANALOG_OUTPUT_REGISTER, device.Address, 4);
+                        manager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, device.Address, 4);
                     }
 
                     BeginUpdate();

@@ -5,7 +5,6 @@ using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
 using RennoFen.Type;
-using RennoFen.UI;
 using System;
 using System.Collections;
 using System.Collections.Generic;

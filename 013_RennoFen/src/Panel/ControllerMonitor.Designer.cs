@@ -505,7 +505,7 @@ namespace RennoFen.Panel
             0});
             this.intervalSpin.Name = "intervalSpin";
             this.intervalSpin.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
-            this.intervalSpin.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.CorrectValue;
+            this.intervalSpin.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             this.intervalSpin.Validated += new System.EventHandler(this.IntervalSpin_Validated);
             // 
             // resetButton

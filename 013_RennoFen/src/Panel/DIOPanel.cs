@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using RennoFen.Controls;
 using RennoFen.Controls.C1.Win.FlexGrid.Controls;
 using RennoFen.Data;

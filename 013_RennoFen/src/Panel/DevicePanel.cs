@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CSLibrary;
-using RennoFen.UI;
 
 namespace RennoFen.Panel
 {

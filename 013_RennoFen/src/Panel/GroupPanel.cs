@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using C1.Win.C1FlexGrid.Util;
 using CSLibrary;
 using RennoFen.Controls;
 using RennoFen.Data;

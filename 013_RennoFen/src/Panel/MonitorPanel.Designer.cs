@@ -415,7 +415,7 @@ namespace RennoFen.Panel
             0});
             this.intervalSpin.Name = "intervalSpin";
             this.intervalSpin.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
-            this.intervalSpin.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.SetToRange;
+            this.intervalSpin.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             this.intervalSpin.Validated += new System.EventHandler(this.IntervalSpin_Validated);
             // 
             // resetButton

@@ -9,7 +9,6 @@ namespace RennoFen.Panel
     using CSLibrary;
     using CSLibrary.Communicator;
     using CSLibrary.Windows.Forms;
-    using RennoFen.Communicator;
     using RennoFen.Data;
     using RennoFen.Editor;
     using RennoFen.Parameter;

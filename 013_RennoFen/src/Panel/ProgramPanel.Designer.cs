@@ -8,7 +8,6 @@ using RennoFen.Data;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
-using RennoFen.Protocol;
 
 namespace RennoFen.Panel
 {

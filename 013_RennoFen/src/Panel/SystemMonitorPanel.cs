@@ -12,12 +12,11 @@ using C1.Win.C1FlexGrid;
 namespace RennoFen.Panel
 {
     using CSLibrary.Communicator;
-    using RennoFen.Config.PicupTagNames;
+    using static RennoFen.Config.PicupTagNames;
     using RennoFen.Data;
     using RennoFen.Parameter;
     using RennoFen.Parameter.Command;
     using RennoFen.Parameter.Controls;
-    using RennoFen.Parameter.Tools;
     using RennoFen.Properties;
     using RennoFen.Type;
 

@@ -11,6 +11,7 @@ using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
 using Resources = RennoFen.Properties.Resources;
+using SystemParameter = RennoFen.Data.SystemParameter;
 
 namespace RennoFen.Panel
 {

@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using CSLibrary.Communicator;
 using CSLibrary.Windows.Forms;
 using RennoFen.Controls;
@@ -362,7 +361,7 @@ namespace RennoFen.Panel
                 flex[rowIndex, colIndex1] = dev.TagManager.GetTag(tagIndex);
                 flex.SetUserData(rowIndex, colIndex1, tagIndex);
 
-                var cell = this.CreateReferenceCell2(this.slaveFlexGrid, rowIndex, colIndex2, dev.Device, DeviceFunction.EnhancedSetupParameter, function);
+                var cell = this.CreateReferenceCell2(this.slaveFlexGrid, rowIndex, colIndex2, dev.Device, DeviceFunction.AnalogConfigRead, function);
                 cell.SetParameterRecord(collection);
                 flex[rowIndex, colIndex2] = cell;
 

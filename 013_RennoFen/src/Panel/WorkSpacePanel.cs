@@ -8,14 +8,12 @@ using C1.Win.C1FlexGrid;
 using RennoFen.Type;
 using CSLibrary.Communicator;
 using System.ComponentModel;
-using RennoFen.Communicator;
 using System.Drawing;
 using RennoFen.Controls.C1.Win.FlexGrid.Controls;
 using CSLibrary.Windows.Forms;
 using RennoFen.Controls;
 using RennoFen.Data;
 using RennoFen.Parameter;
-using RennoFen.Device;
 using System.Threading;
 using RennoFen.Properties;
 

@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using CSLibrary.Communicator;
 using RennoFen.Controls;
 using RennoFen.Data;
-using RennoFen.Key;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Parameter.Controls;
-using RennoFen.Parameter.Devices;
 using RennoFen.Panel;
 using RennoFen.Properties;
 using RennoFen.Type;
@@ -281,12 +279,12 @@ namespace RennoFen.Panel2
 
                         using (ICommunication c = space.ConnectConfig.Ethernet.CreateEngineer())
                         {
-                            pManager.ReadDevice(c, 40252, DeviceFunction.HoldingRegister, 1, 4);
+                            pManager.ReadDevice(c, 40252, DeviceFunction.AnalogConfigRead, 1, 4);
                         }
                     }
                     else
                     {
-                        pManager.ReadDevice(comm, 40252, DeviceFunction.HoldingRegister, device.Address, 4);
+                        pManager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, device.Address, 4);
                     }
 
                     // The wait cursor and the suspended grid cover only the collection update, not

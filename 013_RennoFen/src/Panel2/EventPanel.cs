@@ -11,11 +11,8 @@ using System.Collections;
 using RennoFen.Properties;
 using RennoFen.Controls;
 using RennoFen.Panel;
-using RennoFen.Common;
-using RennoFen.Common.Utility;
 using RennoFen.Parameter.Controls;
 using RennoFen.Parameter;
-using RennoFen.Device;
 using RennoFen.Type2;
 using System.Diagnostics;
 

@@ -12,6 +12,7 @@ namespace RennoFen.Panel2
     using RennoFen.Controls;
     using RennoFen.Data;
     using RennoFen.Data2;
+    using InputParameter = RennoFen.Data2.InputParameter;
     using RennoFen.Parameter;
     using RennoFen.Panel;
     using RennoFen.Parameter.Controls;

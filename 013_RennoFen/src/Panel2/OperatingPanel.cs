@@ -7,6 +7,7 @@ using C1.Win.C1FlexGrid;
 using RennoFen.Controls;
 using RennoFen.Data;
 using RennoFen.Data2;
+using OperatingParameter = RennoFen.Data2.OperatingParameter;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;

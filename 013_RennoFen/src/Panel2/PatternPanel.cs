@@ -10,6 +10,7 @@ using System.Drawing;
 using C1.Win.C1FlexGrid;
 using RennoFen.Data;
 using RennoFen.Data2;
+using PatternParameter = RennoFen.Data2.PatternParameter;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Config;

@@ -404,7 +404,7 @@ namespace RennoFen.Panel2
         grid[rowIndex, tagColumn] = dev.TagManager.GetTag (address);
         grid.SetUserData (rowIndex, tagColumn, address);
 
-        var cell3 = CreateReferenceCell2 (grid, rowIndex, refColumn, dev.Device, DeviceFunction.InputRegister, address, 30001);
+        var cell3 = CreateReferenceCell2 (grid, rowIndex, refColumn, dev.Device, DeviceFunction.AnalogInputRead, address, 30001);
         cell3.SetParameterRecord (collection);
         grid[rowIndex, refColumn] = cell3;
         // Each parameter goes into Parameter.Parameters only once. Initialize empties that list
@@ -516,7 +516,7 @@ namespace RennoFen.Panel2
         grid[rowIndex, tagColumn] = dev.TagManager.GetTag (offset);
         grid.SetUserData (rowIndex, tagColumn, offset);
 
-        var cell3 = CreateReferenceCell2 (grid, rowIndex, refColumn, dev.Device, DeviceFunction.HoldingRegister, address, 40001);
+        var cell3 = CreateReferenceCell2 (grid, rowIndex, refColumn, dev.Device, DeviceFunction.AnalogConfigRead, address, 40001);
         cell3.SetParameterRecord (collection);
         grid[rowIndex, refColumn] = cell3;
         foreach (var p in cell3.Parameters)
@@ -652,7 +652,7 @@ namespace RennoFen.Panel2
       {
         DecimalDigits = 1,
         DecimalPlace = 0,
-        ValidateAction = ValidateRangeAction.Adjust,
+        ValidateAction = ValidateRangeAction.Clamp,
         Maximum = 4,
         Minimum = 0
       };

@@ -3,10 +3,10 @@
 using C1.Win.C1FlexGrid;
 using RennoFen.Data;
 using RennoFen.Data2;
+using RunningParameter = RennoFen.Data2.RunningParameter;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
-using RennoFen.Parameter.Parameters;
 using RennoFen.Properties;
 using System;
 using System.Collections.Generic;

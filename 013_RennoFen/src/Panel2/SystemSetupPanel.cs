@@ -12,7 +12,6 @@ using C1.Win.C1FlexGrid;
 using CSLibrary;
 using CSLibrary.Communicator;
 using SBSeries.Common;
-using SBSeries.Common.Extensions;
 using RennoFen.Controls;
 using RennoFen.Data;
 using RennoFen.Data2;
@@ -20,7 +19,6 @@ using RennoFen.Extensions;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.Parameter.Command.Adapter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
 using RennoFen.LANMETIX.Register;
@@ -359,7 +357,7 @@ namespace RennoFen.Panel2
 				grid[r, tagCol] = this.Device.TagManager.GetTag(ReferenceCode);
 				grid.SetUserData(r, tagCol, ReferenceCode);
 
-				var refCell = CreateReferenceCell2(grid, r, referCol, this.Device.Device, DeviceFunction.Holding, ReferenceCode);
+				var refCell = CreateReferenceCell2(grid, r, referCol, this.Device.Device, DeviceFunction.AnalogInputRead, ReferenceCode);
 				refCell.SetParameterRecord(collection);
 				grid[r, referCol] = refCell;
 				foreach (var param in refCell.Parameters)
@@ -455,7 +453,7 @@ namespace RennoFen.Panel2
 				this.slaveFlexGrid[r, tagCol] = dev.TagManager.GetTag(uiCode);
 				this.slaveFlexGrid.SetUserData(r, tagCol, uiCode);
 
-				var refCell = CreateReferenceCell2(slaveFlexGrid, r, referCol, dev.Device, DeviceFunction.InputRegister, ReferenceCode);
+				var refCell = CreateReferenceCell2(slaveFlexGrid, r, referCol, dev.Device, DeviceFunction.AnalogConfigRead, ReferenceCode);
 				refCell.SetParameterRecord(collection);
 				this.slaveFlexGrid[r, referCol] = refCell;
 				foreach (var param in refCell.Parameters)
@@ -571,7 +569,7 @@ namespace RennoFen.Panel2
 			col.TextAlignFixed = TextAlignEnum.CenterCenter;
 			col.Width = 50;
 			col.UserData = dev;
-			col.Editor = new NumericTextBoxCellEditor() { DecimalDigits = 1, DecimalPlace = 0, ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Range, Maximum = 4, Minimum = 0 };
+			col.Editor = new NumericTextBoxCellEditor() { DecimalDigits = 1, DecimalPlace = 0, ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp, Maximum = 4, Minimum = 0 };
 
 
 			return col.Index;

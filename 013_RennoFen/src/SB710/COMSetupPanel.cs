@@ -380,12 +380,12 @@ namespace RennoFen.SB710
                     {
                         // The count is 400256 - 400252 = 4 registers, covering references 400252
                         // to 400255, the same range Write selects.
-                        mgr.ReadDevice(comm, 400252, DeviceFunction.ReadHoldingRegisters, device.Address, (ushort)(400256 - 400252));
+                        mgr.ReadDevice(comm, 400252, DeviceFunction.AnalogConfigRead, device.Address, (ushort)(400256 - 400252));
                     }
                     else
                     {
                         // Same four registers, read at the 40252 alias used by non-COM2 devices.
-                        mgr.ReadDevice(comm, 40252, DeviceFunction.ReadHoldingRegisters, device.Address, (ushort)(400256 - 400252));
+                        mgr.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, device.Address, (ushort)(400256 - 400252));
                     }
 
                     BeginUpdate();

@@ -160,10 +160,10 @@ namespace RennoFen.SB710
                 if (!upper.ValidateAddress(comm, this.Device.Address)) throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
  
                 // 基板情報リード
-                upper.ReadDevice(comm, 400215, CSLibrary.Communicator.DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 1, this.Device.Collection);
+                upper.ReadDevice(comm, 400215, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // 制御情報リード
-                upper.ReadDevice(comm, 400410, CSLibrary.Communicator.DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 10, this.Device.Collection);
+                upper.ReadDevice(comm, 400410, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, this.Device.Address, 10, this.Device.Collection);
 
                 // 画面操作禁止
                 this.Panel?.BeginUpdate();

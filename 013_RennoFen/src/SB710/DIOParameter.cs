@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
 using RennoFen.Data;
-using RennoFen.Extension;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
@@ -203,7 +202,7 @@ namespace RennoFen.SB710
                 // Reads 200 settings starting at register 400501 from the device's address into
                 // the collection.
                 mgr.ReadDevice(comm, 400501,
-                    DeviceFunction.DevReadSetting, Device.Address, 200, Device.Collection);
+                    DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
                 // BeginUpdate comes after the device read, yet EndUpdate runs in finally even when
                 // the read throws first.
                 Panel?.BeginUpdate();

@@ -22,6 +22,7 @@ using RennoFen.Parameter.Controls;
 using RennoFen.Panel;
 using RennoFen.SB710.Register;
 using RennoFen.Type;
+using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 namespace RennoFen.SB710
 {

@@ -254,8 +254,8 @@ namespace RennoFen.SB710
                 // Two holding-register blocks are read into one manager: 310 registers from
                 // 410001, then 10000 registers from 420001. Both land in manager.Parameters before
                 // the collection is updated, so the update sees the whole set at once.
-                manager.ReadDevice(comm, 410001, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 310, Device.Collection); // Device 설정
-                manager.ReadDevice(comm, 420001, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 10000, Device.Collection); // Device 설정
+                manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, Device.Address, 310, Device.Collection); // Device 설정
+                manager.ReadDevice(comm, 420001, DeviceFunction.AnalogConfigRead, Device.Address, 10000, Device.Collection); // Device 설정
                 // BeginUpdate is called only after both reads succeed. If a read throws, the
                 // finally block still calls EndUpdate, so the panel may get an EndUpdate without a
                 // matching BeginUpdate.

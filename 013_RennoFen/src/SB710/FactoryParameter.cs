@@ -168,7 +168,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     409543,//SB710_MODEL,
-                    DeviceFunction.READ_REGISTER,
+                    DeviceFunction.AnalogConfigRead,
                     this.Device.Address,
                     1,
                     this.Device.Collection);
@@ -177,7 +177,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     409551,//SB710_OS_VER,
-                    DeviceFunction.READ_REGISTER,
+                    DeviceFunction.AnalogConfigRead,
                     this.Device.Address,
                     50,
                     this.Device.Collection);
@@ -186,7 +186,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     409901,//SB710_SERIAL_ID,
-                    DeviceFunction.READ_REGISTER,
+                    DeviceFunction.AnalogConfigRead,
                     this.Device.Address,
                     100,
                     this.Device.Collection);
@@ -195,7 +195,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     300021,//SB710_SYSTEM_DATE,
-                    DeviceFunction.READ_EVENT,
+                    DeviceFunction.AnalogInputRead,
                     this.Device.Address,
                     6,
                     this.Device.Collection);

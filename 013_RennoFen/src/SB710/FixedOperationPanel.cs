@@ -9,7 +9,6 @@ using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
-using RennoFen.Utility;
 
 namespace RennoFen.SB710
 {

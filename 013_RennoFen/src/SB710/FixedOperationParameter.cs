@@ -182,7 +182,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     400011,//SB710_FIXED_LEAKTEST_OPERATION,
-                    DeviceFunction.READ_REGISTER,
+                    DeviceFunction.AnalogConfigRead,
                     this.Device.Address,
                     3,
                     this.Device.Collection);
@@ -191,7 +191,7 @@ namespace RennoFen.SB710 {
                 prmMgr.ReadDevice(
                     comm,
                     400210,//SB710_FIXED_ALARM_OUT_TYPE,
-                    DeviceFunction.READ_REGISTER,
+                    DeviceFunction.AnalogConfigRead,
                     this.Device.Address,
                     1,
                     this.Device.Collection);

@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using CSLibrary.Communicator;
 using RennoFen.Data;
-using RennoFen.Device;
-using RennoFen.Excel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Panel;
@@ -125,18 +123,18 @@ namespace RennoFen.SB710
                     throw new InvalidOperationException(Resources.Exception_InvallidMonitorAddress);
                 }
                 // 등록 정수
-                pm.ReadDevice(comm, 409551, DeviceFunction.ReadReg, this.Device.Address, 20, this.Device.Collection); // F55.101 ~ F55.120
+                pm.ReadDevice(comm, 409551, DeviceFunction.AnalogConfigRead, this.Device.Address, 20, this.Device.Collection); // F55.101 ~ F55.120
                 // Timer Ready
-                pm.ReadDevice(comm, 409801, DeviceFunction.ReadReg, this.Device.Address, 12, this.Device.Collection); // F58.01 ~ F58.12
+                pm.ReadDevice(comm, 409801, DeviceFunction.AnalogConfigRead, this.Device.Address, 12, this.Device.Collection); // F58.01 ~ F58.12
 
-                pm.ReadDevice(comm, 400010, DeviceFunction.ReadReg, this.Device.Address, 1, this.Device.Collection);  // F01.10
-                pm.ReadDevice(comm, 400302, DeviceFunction.ReadReg, this.Device.Address, 20, this.Device.Collection); // F03.02 ~ F03.21
-                pm.ReadDevice(comm, 400405, DeviceFunction.ReadReg, this.Device.Address, 50, this.Device.Collection); // F04.05 ~ F04.54
-                pm.ReadDevice(comm, 300001, DeviceFunction.ReadInput, this.Device.Address, 10, this.Device.Collection); // 특수모니터 입력 10개
-                pm.ReadDevice(comm, 300021, DeviceFunction.ReadInput, this.Device.Address, 1, this.Device.Collection); // 입력상태 1개
-                pm.ReadDevice(comm, 300103, DeviceFunction.ReadInput, this.Device.Address, 50, this.Device.Collection); // I01.03 ~ (I10.41 + 10bit)
+                pm.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);  // F01.10
+                pm.ReadDevice(comm, 400302, DeviceFunction.AnalogConfigRead, this.Device.Address, 20, this.Device.Collection); // F03.02 ~ F03.21
+                pm.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection); // F04.05 ~ F04.54
+                pm.ReadDevice(comm, 300001, DeviceFunction.AnalogInputRead, this.Device.Address, 10, this.Device.Collection); // 특수모니터 입력 10개
+                pm.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, this.Device.Address, 1, this.Device.Collection); // 입력상태 1개
+                pm.ReadDevice(comm, 300103, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection); // I01.03 ~ (I10.41 + 10bit)
 
-                var mv = pm.ReadDevice(comm, 407001, DeviceFunction.ReadReg, this.Device.Address, 50, this.Device.Collection); // F70.01 ~ F70.50
+                var mv = pm.ReadDevice(comm, 407001, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection); // F70.01 ~ F70.50
                 // This runs after the input block that contains 300104 and 300126 has been read
                 // into pm, and it appends the 88 pattern registers to the same batch.
                 ReadProgramPattern(comm, pm);
@@ -172,20 +170,20 @@ namespace RennoFen.SB710
             try
             {
                 // 입력 상태 1개
-                pm.ReadDevice(comm, 300021, DeviceFunction.ReadInput, this.Device.Address, 1, this.Device.Collection); // 입력상태 1개
+                pm.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, this.Device.Address, 1, this.Device.Collection); // 입력상태 1개
                 // 입력 정수
-                pm.ReadDevice(comm, 300103, DeviceFunction.ReadInput, this.Device.Address, 50, this.Device.Collection); // I01.03 ~ (I10.41 + 10bit)
+                pm.ReadDevice(comm, 300103, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection); // I01.03 ~ (I10.41 + 10bit)
                 // 출력 상태 1개
-                pm.ReadDevice(comm, 400319, DeviceFunction.ReadReg, this.Device.Address, 1, this.Device.Collection);        // F03.19
+                pm.ReadDevice(comm, 400319, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);        // F03.19
                 // 출력 정수
-                pm.ReadDevice(comm, 400405, DeviceFunction.ReadReg, this.Device.Address, 35, this.Device.Collection); // F04.05 ~ F04.35
+                pm.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, this.Device.Address, 35, this.Device.Collection); // F04.05 ~ F04.35
                 // Timer Ready
-                pm.ReadDevice(comm, 409801, DeviceFunction.ReadReg, this.Device.Address, 12, this.Device.Collection); // F58.01 ~ F58.12
+                pm.ReadDevice(comm, 409801, DeviceFunction.AnalogConfigRead, this.Device.Address, 12, this.Device.Collection); // F58.01 ~ F58.12
                 // The 50 pickup registers from 408251 are polled only while pickup display is on,
                 // which keeps each cycle shorter when pickup is hidden.
                 if (this.VisiblePickup)
                 {
-                    pm.ReadDevice(comm, 408251, DeviceFunction.ReadReg, this.Device.Address, 50, this.Device.Collection);
+                    pm.ReadDevice(comm, 408251, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
                 }
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(pm.Parameters);
@@ -227,7 +225,7 @@ namespace RennoFen.SB710
                     // so pattern 1 starts at 404501, pattern 2 at 404589 and pattern 20 at 406173.
                     baseAddress += (num - 1) * 88; // 프로그램 그래프용 88개
 
-                    pm.ReadDevice(comm, baseAddress, DeviceFunction.ReadReg, this.Device.Address, 88, this.Device.Collection);
+                    pm.ReadDevice(comm, baseAddress, DeviceFunction.AnalogConfigRead, this.Device.Address, 88, this.Device.Collection);
                     GraphicMonitor gm = this.Panel as GraphicMonitor;
                     gm?.BeginUpdate();
                     this.Device.Collection.ReadDevice(pm.Parameters);
@@ -270,7 +268,7 @@ namespace RennoFen.SB710
                 int baseAddress = 404501;
                 baseAddress += (num - 1) * 88; // 프로그램 그래프용 88개
 
-                man.ReadDevice(comm, baseAddress, DeviceFunction.ReadReg, this.Device.Address, 88, this.Device.Collection);
+                man.ReadDevice(comm, baseAddress, DeviceFunction.AnalogConfigRead, this.Device.Address, 88, this.Device.Collection);
             }
         }
 

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using RennoFen.Communicator;
-using RennoFen.CSharpSupporter;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;

@@ -14,9 +14,7 @@ namespace RennoFen.SB710
     using Panel;
     using Parameter;
     using Parameter.Command;
-    using Drawing;
     using Properties;
-    using Argument;
 
     public class GroupParameter : INodeParameter, INode
     {
@@ -132,9 +130,9 @@ namespace RennoFen.SB710
                 // Three blocks are read, each starting at a fixed register number with a length of
                 // 1, 800 and 120 registers; every result goes into the manager's Parameters before
                 // one shared apply step.
-                manager.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 1, this.Device.Collection);
-                manager.ReadDevice(comm, 401801, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 800, this.Device.Collection);
-                manager.ReadDevice(comm, 401651, DeviceFunction.ReadHoldingRegisters, this.Device.Address, 120, this.Device.Collection);
+                manager.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                manager.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, this.Device.Address, 800, this.Device.Collection);
+                manager.ReadDevice(comm, 401651, DeviceFunction.AnalogConfigRead, this.Device.Address, 120, this.Device.Collection);
                 // BeginUpdate comes only after all three reads succeed, yet EndUpdate in finally
                 // runs even when a read or the address check throws, so the panel may see
                 // EndUpdate without a matching BeginUpdate.

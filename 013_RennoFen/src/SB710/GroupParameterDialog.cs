@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using CSLibrary;
-using RennoFen.Application;
 using RennoFen.Parameter;
 using RennoFen.Properties;
 using RennoFen.Parameter.Controls;

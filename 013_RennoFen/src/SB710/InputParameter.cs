@@ -213,10 +213,10 @@ namespace RennoFen.SB710
                 // Two separate reads are made: a 50-register block starting at 400004 and one
                 // single register at 409579. Both results are collected in m.Parameters before the
                 // collection is updated.
-                m.ReadDevice(comm, 400004, DeviceFunction.READ_HOLDING_REGISTER,
+                m.ReadDevice(comm, 400004, DeviceFunction.AnalogConfigRead,
                              this.Device.Address, 50, this.Device.Collection);
 
-                m.ReadDevice(comm, 409579, DeviceFunction.READ_HOLDING_REGISTER,
+                m.ReadDevice(comm, 409579, DeviceFunction.AnalogConfigRead,
                              this.Device.Address, 1, this.Device.Collection);
 
                 this.Panel?.BeginUpdate();

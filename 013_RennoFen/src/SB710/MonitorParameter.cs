@@ -193,12 +193,12 @@ namespace RennoFen.SB710
                 // Each block is read into cmd. The shared collection is updated from
                 // cmd.Parameters only after every block has returned, so a failed block leaves the
                 // displayed values as they were.
-                cmd.ReadDevice(comm, 300001, DeviceFunction.ReadInputRegisterSlow, this.Device.Address, 50, this.Device.Collection);
-                cmd.ReadDevice(comm, 409551, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 20, this.Device.Collection);
-                cmd.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 50, this.Device.Collection);
-                cmd.ReadDevice(comm, 400405, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 30, this.Device.Collection);
-                cmd.ReadDevice(comm, 400580, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 4, this.Device.Collection);
-                cmd.ReadDevice(comm, 300101, DeviceFunction.ReadInputRegisterSlow, this.Device.Address, 50, this.Device.Collection);
+                cmd.ReadDevice(comm, 300001, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection);
+                cmd.ReadDevice(comm, 409551, DeviceFunction.AnalogConfigRead, this.Device.Address, 20, this.Device.Collection);
+                cmd.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                cmd.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, this.Device.Address, 30, this.Device.Collection);
+                cmd.ReadDevice(comm, 400580, DeviceFunction.AnalogConfigRead, this.Device.Address, 4, this.Device.Collection);
+                cmd.ReadDevice(comm, 300101, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection);
 
                 // EndUpdate in the finally block runs even when a read throws before BeginUpdate
                 // is reached.
@@ -233,11 +233,11 @@ namespace RennoFen.SB710
 
                 ParameterManager cmd = new ParameterManager();
                 
-                cmd.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 50, this.Device.Collection);
-                cmd.ReadDevice(comm, 400405, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 30, this.Device.Collection);
-                cmd.ReadDevice(comm, 400580, DeviceFunction.ReadHoldingRegisterSlow, this.Device.Address, 4, this.Device.Collection);
-                cmd.ReadDevice(comm, 300021, DeviceFunction.ReadInputRegisterSlow, this.Device.Address, 1, this.Device.Collection);
-                cmd.ReadDevice(comm, 300101, DeviceFunction.ReadInputRegisterSlow, this.Device.Address, 50, this.Device.Collection);
+                cmd.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                cmd.ReadDevice(comm, 400405, DeviceFunction.AnalogConfigRead, this.Device.Address, 30, this.Device.Collection);
+                cmd.ReadDevice(comm, 400580, DeviceFunction.AnalogConfigRead, this.Device.Address, 4, this.Device.Collection);
+                cmd.ReadDevice(comm, 300021, DeviceFunction.AnalogInputRead, this.Device.Address, 1, this.Device.Collection);
+                cmd.ReadDevice(comm, 300101, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection);
 
                 this.Panel?.BeginUpdate();
 

@@ -1426,7 +1426,7 @@ namespace RennoFen.SB710
 		{
 			try
 			{
-				using PatternConfigForm patternConfigForm = new PatternConfigForm(Parameter.Config, null);
+				using Panel.PatternConfigForm patternConfigForm = new Panel.PatternConfigForm(Parameter.Config, null);
 				// Runs the same device and step-count checks as UpdateCompareConfig while the
 				// dialog is still open. A bad setting is refused there instead of throwing after
 				// OK.

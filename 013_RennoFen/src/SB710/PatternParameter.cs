@@ -222,9 +222,9 @@ namespace RennoFen.SB710 {
                 // Three reads are made: one register at 400010, a block of 800 from 401801, and
                 // this pattern's own 88-register block starting at 404501. The results are loaded
                 // into the device collection together, inside a single panel update.
-                prm.ReadDevice(comm, 400010, DeviceFunction.HOLD, Device.Address, 1, Device.Collection);
-                prm.ReadDevice(comm, 401801, DeviceFunction.HOLD, Device.Address, 800, Device.Collection);
-                prm.ReadDevice(comm, 404501 + (PatternNo - 1) * 88, DeviceFunction.HOLD, Device.Address, 88, Device.Collection);
+                prm.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                prm.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, Device.Address, 800, Device.Collection);
+                prm.ReadDevice(comm, 404501 + (PatternNo - 1) * 88, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
 
                 Device.Collection.ReadDevice(prm.Parameters);
             }

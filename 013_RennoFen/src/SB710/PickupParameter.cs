@@ -142,7 +142,7 @@ namespace RennoFen.SB710
                 // The read length scales with the unit count: 50 registers per unit, starting at
                 // 407001. For example, a master with 3 non-COM devices reads 150 registers; a
                 // non-master reads 50.
-                manager.ReadDevice(comm, 407001, DeviceFunction.HoldingRegister, Device.Address, slaveAddress * 50, Device.Collection);
+                manager.ReadDevice(comm, 407001, DeviceFunction.AnalogConfigRead, Device.Address, slaveAddress * 50, Device.Collection);
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(manager.Parameters);
             }

@@ -159,9 +159,9 @@ namespace RennoFen.SB710
 				if (!commands.ValidateAddress(comm, Device.Address)) throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
 				// デバイス固有設定
-				commands.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisters, Device.Address, 33, Device.Collection);
-				commands.ReadDevice(comm, 400406, DeviceFunction.ReadHoldingRegisters, Device.Address, 1, Device.Collection);
-				commands.ReadDevice(comm, 406559, DeviceFunction.ReadHoldingRegisters, Device.Address, 3, Device.Collection);
+				commands.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 33, Device.Collection);
+				commands.ReadDevice(comm, 400406, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+				commands.ReadDevice(comm, 406559, DeviceFunction.AnalogConfigRead, Device.Address, 3, Device.Collection);
 
 				// BeginUpdate comes after the reads, so if validation or a read throws, the
 				// finally block calls EndUpdate without a matching BeginUpdate.
@@ -196,13 +196,13 @@ namespace RennoFen.SB710
 				if (!commands.ValidateAddress(comm, Device.Address)) throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
 				// デバイス固有設定
-				commands.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegisters, Device.Address, 33, Device.Collection);
-				commands.ReadDevice(comm, 400406, DeviceFunction.ReadHoldingRegisters, Device.Address, 1, Device.Collection);
+				commands.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, Device.Address, 33, Device.Collection);
+				commands.ReadDevice(comm, 400406, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 				// The two large blocks read here are what separate this from Read, which fetches
 				// only the device-specific settings.
-				commands.ReadDevice(comm, 401801, DeviceFunction.ReadHoldingRegisters, Device.Address, 1696, Device.Collection);
-				commands.ReadDevice(comm, 406559, DeviceFunction.ReadHoldingRegisters, Device.Address, 3, Device.Collection);
-				commands.ReadDevice(comm, 404501, DeviceFunction.ReadHoldingRegisters, Device.Address, 1760, Device.Collection);
+				commands.ReadDevice(comm, 401801, DeviceFunction.AnalogConfigRead, Device.Address, 1696, Device.Collection);
+				commands.ReadDevice(comm, 406559, DeviceFunction.AnalogConfigRead, Device.Address, 3, Device.Collection);
+				commands.ReadDevice(comm, 404501, DeviceFunction.AnalogConfigRead, Device.Address, 1760, Device.Collection);
 
 				Device.Collection.ReadDevice(commands.Parameters);
 			}

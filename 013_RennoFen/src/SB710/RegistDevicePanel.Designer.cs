@@ -14,6 +14,7 @@ using System.Drawing.Printing;
 using RennoFen.SB710.Register;
 using SBSeries.Common.Register;
 using RennoFen.Type;
+using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 namespace RennoFen.SB710
 {

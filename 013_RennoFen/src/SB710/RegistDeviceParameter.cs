@@ -183,7 +183,7 @@ namespace RennoFen.SB710
                 if (!manager.ValidateDevice(comm, this.Device.Address, this.Device.Model, panel))
                     return;
 
-                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1);
 
                 // A single register is read. A value of 1 selects the direct path, and any other
@@ -248,7 +248,7 @@ namespace RennoFen.SB710
                         {
                             Thread.Sleep(250);
                             transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
-                                DeviceFunction.ReadHoldingRegisters,
+                                DeviceFunction.AnalogConfigRead,
                                 this.Device.Address, 1);
 
                             value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
@@ -335,13 +335,13 @@ namespace RennoFen.SB710
 
                 // Three block reads: 30 registers from 400251, 13 from the transfer register, and
                 // 86 from 410001. Each read fills Device.Collection directly.
-                manager.ReadDevice(comm, 400251, DeviceFunction.ReadHoldingRegisters, this.Device.Address,
+                manager.ReadDevice(comm, 400251, DeviceFunction.AnalogConfigRead, this.Device.Address,
                     30, this.Device.Collection);
 
-                manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 13, this.Device.Collection);
 
-                manager.ReadDevice(comm, 410001, DeviceFunction.ReadHoldingRegisters, this.Device.Address,
+                manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, this.Device.Address,
                     86, this.Device.Collection);
 
                 this.Panel?.BeginUpdate();
@@ -372,7 +372,7 @@ namespace RennoFen.SB710
                 if (!manager.ValidateDevice(comm, this.Device.Address, this.Device.Model, this.Panel))
                     return;
 
-                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1);
 
                 short value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
@@ -415,7 +415,7 @@ namespace RennoFen.SB710
                         {
                             Thread.Sleep(250);
                             transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
-                                DeviceFunction.ReadHoldingRegisters,
+                                DeviceFunction.AnalogConfigRead,
                                 this.Device.Address, 1);
 
                             value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
@@ -499,7 +499,7 @@ namespace RennoFen.SB710
                 param.SetValue(value);
                 manager.WriteDevice(comm, this.Device.Address, param);
 
-                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                    this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
                 // The readback is checked once before the loop, so no sleep happens if the
                 // controller already reports the requested value.
@@ -509,7 +509,7 @@ namespace RennoFen.SB710
                 while (value != 0)
                 {
                     Thread.Sleep(250);
-                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                         this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
 
                     value = (short)param.GetValue();
@@ -552,7 +552,7 @@ namespace RennoFen.SB710
                 param.SetValue(value);
                 manager.WriteDevice(comm, this.Device.Address, param);
 
-                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
                 value = (short)param.GetValue();
 
@@ -562,7 +562,7 @@ namespace RennoFen.SB710
                 while (value != 1)
                 {
                     Thread.Sleep(250);
-                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.ReadHoldingRegisters,
+                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                         this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
 
                     value = (short)param.GetValue();

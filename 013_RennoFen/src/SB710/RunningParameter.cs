@@ -202,9 +202,9 @@ namespace RennoFen.SB710
                 // Three separate block reads: one register at 400010, fifty from 400301 and three
                 // from 400401. The count is the number of consecutive holding registers, so 400301
                 // with 50 covers 400301 through 400350.
-                manager.ReadDevice(comm, 400010, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);
-                manager.ReadDevice(comm, 400301, DeviceFunction.ReadHoldingRegister, this.Device.Address, 50, this.Device.Collection);
-                manager.ReadDevice(comm, 400401, DeviceFunction.ReadHoldingRegister, this.Device.Address, 3, this.Device.Collection);
+                manager.ReadDevice(comm, 400010, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                manager.ReadDevice(comm, 400301, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                manager.ReadDevice(comm, 400401, DeviceFunction.AnalogConfigRead, this.Device.Address, 3, this.Device.Collection);
                 // BeginUpdate is called only after all reads succeed, but the finally block always
                 // calls EndUpdate, so a failed read still reaches EndUpdate without a matching
                 // BeginUpdate.

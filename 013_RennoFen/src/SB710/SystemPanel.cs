@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Communicator;
 using CSLibrary;
 using RennoFen.Controls;
 using RennoFen.Data;

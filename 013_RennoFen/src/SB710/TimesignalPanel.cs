@@ -1,7 +1,6 @@
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
 using RennoFen.Controls;
-using RennoFen.Log;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Panel;

@@ -10,7 +10,6 @@ namespace RennoFen.SB710
 	using CSLibrary.Collections.Generic;
 	using CSLibrary.Communicator;
 
-	using RennoFen.CustomControl;
 	using RennoFen.Data;
 	using RennoFen.Panel;
 	using RennoFen.Parameter;
@@ -168,7 +167,7 @@ namespace RennoFen.SB710
 
                 // Reads a block of 120 registers from the first reference code 401651 in one
                 // multi-register request.
-                manager.ReadDevice(comm, 401651, DeviceFunction.ReadMultiRegister, Device.Address, 120, Device.Collection);
+                manager.ReadDevice(comm, 401651, DeviceFunction.AnalogConfigRead, Device.Address, 120, Device.Collection);
 
                 // BeginUpdate comes after the device read, so a failed read never suspends the
                 // panel, yet the finally block still calls EndUpdate.

@@ -31,6 +31,12 @@ namespace RennoFen.SB710
 		[XmlIgnore()]
 		public List<IParameter> SendCommands { get; private set; } = new List<IParameter>();
 
+		/// <summary>
+		/// Transfer start/stop register (0: running, 1: stopped); RegistDeviceParameter stops the
+		/// transfer through it while the registered devices are written.
+		/// </summary>
+		public const int RegistAllTransfer = 409545;
+
 		public TransferParameter()
 		{
 			this.NodeName = Resources.Default_TransferName;
@@ -272,7 +278,7 @@ namespace RennoFen.SB710
 				manager.WriteDevice(comm, Device.Address, param);
 
 				// FirstOrDefault returns null if the reply lacks 409545, and GetValue then throws.
-				param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadMultiRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+				param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 				value = (short)param.GetValue();
 
 				var watch = System.Diagnostics.Stopwatch.StartNew();
@@ -281,7 +287,7 @@ namespace RennoFen.SB710
 				while (value != 0x00)
 				{
 					Thread.Sleep(250);
-					param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadMultiRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+					param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 					value = (short)param.GetValue();
 					if (35000 <= watch.ElapsedMilliseconds)
 					{
@@ -325,14 +331,14 @@ namespace RennoFen.SB710
 				param.SetValue(value);
 				manager.WriteDevice(comm, Device.Address, param);
 
-				param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadMultiRegister, Device.Address, 1).FirstOrDefault(r => (r.ReferenceCode == 409545));
+				param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => (r.ReferenceCode == 409545));
 				value = (short)param.GetValue();
 
 				var watch = System.Diagnostics.Stopwatch.StartNew();
 				while (value != 0x01)
 				{
 					Thread.Sleep(250);
-					param = manager.ReadDevice(comm, 409545, DeviceFunction.ReadMultiRegister, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
+					param = manager.ReadDevice(comm, 409545, DeviceFunction.AnalogConfigRead, Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == 409545);
 					value = (short)param.GetValue();
 					if (35000 <= watch.ElapsedMilliseconds)
 					{

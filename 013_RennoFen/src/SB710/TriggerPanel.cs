@@ -12,6 +12,7 @@ using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.SB710.Register;
 using RennoFen.Type;
+using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 namespace RennoFen.SB710
 {

@@ -158,10 +158,10 @@ namespace RennoFen.SB710
 
                 // The 310-register block at 410001 is read along with the trigger table. Both
                 // blocks feed the same collection.
-                cmd.ReadDevice(comm, 410001, DeviceFunction.ReadHoldingRegister, Device.Address, 310, Device.Collection);
+                cmd.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, Device.Address, 310, Device.Collection);
                 // 2500 registers cover the full trigger table: 500 triggers of 5 registers each,
                 // starting at 411001.
-                cmd.ReadDevice(comm, 411001, DeviceFunction.ReadHoldingRegister, Device.Address, 2500, Device.Collection);
+                cmd.ReadDevice(comm, 411001, DeviceFunction.AnalogConfigRead, Device.Address, 2500, Device.Collection);
 
                 // Grid updates are held while the collection absorbs the read values, and they are
                 // always released in the finally block.

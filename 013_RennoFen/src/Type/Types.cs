@@ -131,6 +131,26 @@ namespace RennoFen.Type
         KeyenceKV5 = 21,
         KeyenceKV7,
         KeyenceKV8,
+
+        PanasonicFP = 31,
+        Yamatake = 41,
+        // SB710 and LANMETIX name the modules at device numbers 255 and 512 differently; they
+        // read the same register lists as PanasonicFP ("DI") and Yamatake ("SB100").
+        DI = PanasonicFP,
+        人感センサ = PanasonicFP,
+        Attachment = Yamatake,
+        調節モジュール = Yamatake,
+
+        Register1 = 51,
+        Register2,
+
+        Control = 61,
+        Input = 71,
+        IntegerHolding,
+        SB710 = 81,
+        LANMETIX,
+        SBSeries = 255,
+        INVALID = -1,
     }
 
     [TypeConverter(typeof(RennoFen.Properties.LocalizeEnumConverter))]
@@ -376,7 +396,15 @@ namespace RennoFen.Type2
         JM = 80,
         JU = 81,
         JW = 82,
-        General = 100
+        General = 100,
+        LANMETIX = 5,
+        SB7122 = 11,
+        SB7162,
+        SB7222,
+        DI = 50,
+        DO,
+        Head,
+        Priority,
     }
 
     public enum RWType : short

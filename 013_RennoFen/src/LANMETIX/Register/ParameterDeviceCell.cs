@@ -2,7 +2,6 @@ using C1.Win.C1FlexGrid;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
-using RennoFen.LANMETIX.Register.Tools;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

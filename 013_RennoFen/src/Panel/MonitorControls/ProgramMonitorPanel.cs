@@ -10,7 +10,6 @@ using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 
 using CSLibrary;
-using RennoFen.Common;
 
 
 namespace RennoFen.Panel.MonitorControls

@@ -2,7 +2,6 @@ using CSLibrary;
 using RennoFen.Controls;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
-using RennoFen.Parameter.Value;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -7,8 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using SBSeries.Common.Register;
-using SBSeries.Common.Register.RegistList.SB710;
 using RennoFen.Type;
+using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 using Resx = RennoFen.Properties.Resources;
 

@@ -284,7 +284,7 @@ namespace RennoFen.SB710.Register
         {
             // The lookup uses DeviceType, including the device number fallback, so the static
             // records still resolve a register list.
-            return Register.RegisterFactory.GetRegister(DeviceType);
+            return LANMETIX.Register.RegisterFactory.GetRegister(DeviceType);
         }
     }
 }

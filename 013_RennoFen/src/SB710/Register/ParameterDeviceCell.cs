@@ -8,6 +8,7 @@ using SBSeries.Common.Register;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Type;
+using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 namespace RennoFen.SB710.Register
 {

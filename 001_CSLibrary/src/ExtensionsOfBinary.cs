@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Text;
 
-namespace RennoFen
+namespace System
 {
     /// <summary>
     /// Byte-array helpers. The numeric conversions read bytes in the machine's native order through
@@ -261,6 +261,15 @@ namespace RennoFen
         {
             // Bytes above 0x7F cannot be represented in ASCII and become '?' in the result.
             return Encoding.ASCII.GetString(bin);
+        }
+
+        //! バイナリ文字列に変換する
+        //! @param[in] bin バイト
+        //! @return バイナリ文字列
+        public static string ToBinaryString(this byte bin)
+        {
+            // One byte in the same form as the array overload, e.g. 0x0A gives "0A".
+            return bin.ToString("X2");
         }
 
         //! バイナリ文字列に変換する

@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace CSLibrary.Windows.Forms
+{
+    /// <summary>A title label, a CustomNumericUpDown and a unit label in one row.</summary>
+    public class SpinControl : UserControl
+    {
+        public Label TitleLabel { get; private set; }
+
+        public CustomNumericUpDown UpDownControl { get; private set; }
+
+        public Label UnitLabel { get; private set; }
+
+        public SpinControl()
+        {
+            TitleLabel = new Label { AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft };
+            UpDownControl = new CustomNumericUpDown { Dock = DockStyle.Fill };
+            UnitLabel = new Label { AutoSize = true, Dock = DockStyle.Right, TextAlign = ContentAlignment.MiddleRight };
+            SuspendLayout();
+            Controls.Add(UpDownControl);
+            Controls.Add(UnitLabel);
+            Controls.Add(TitleLabel);
+            Size = new Size(120, UpDownControl.PreferredHeight);
+            ResumeLayout(false);
+        }
+    }
+}

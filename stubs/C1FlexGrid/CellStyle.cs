@@ -1,0 +1,203 @@
+// Stand-in for the commercial ComponentOne grid C1.Win.C1FlexGrid (not served by any registry):
+// named cell styles with inheritance, and their collection. Own code, written from the callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+
+namespace C1.Win.C1FlexGrid
+{
+    /// <summary>
+    /// A named set of cell looks. A property not set on the style comes from the style it is based on
+    /// (at last "Normal"), so a cell style only names what differs.
+    /// </summary>
+    public class CellStyle
+    {
+        internal CellStyleCollection owner;
+        private CellStyle basedOn;
+        private Color? backColor, foreColor;
+        private Font font;
+        private TextAlignEnum? textAlign;
+        private Image backgroundImage;
+        private ImageAlignEnum? backgroundImageLayout;
+        private DisplayEnum? display;
+        private bool? wordWrap;
+        private string format;
+
+        internal CellStyle(CellStyleCollection owner, string name, CellStyle basedOn)
+        {
+            this.owner = owner;
+            Name = name;
+            this.basedOn = basedOn;
+        }
+
+        public string Name { get; private set; }
+
+        /// <summary>The style this one falls back to for what it does not set.</summary>
+        public CellStyle BasedOn { get { return basedOn; } set { basedOn = value == this ? null : value; Changed(); } }
+
+        public Color BackColor { get { return backColor ?? (basedOn != null ? basedOn.BackColor : SystemColors.Window); } set { backColor = value; Changed(); } }
+        public Color ForeColor { get { return foreColor ?? (basedOn != null ? basedOn.ForeColor : SystemColors.WindowText); } set { foreColor = value; Changed(); } }
+        public Font Font { get { return font ?? (basedOn != null ? basedOn.Font : (owner != null ? owner.DefaultFont : StyleDefaults.DefaultFontOf())); } set { font = value; Changed(); } }
+        public TextAlignEnum TextAlign { get { return textAlign ?? (basedOn != null ? basedOn.TextAlign : TextAlignEnum.GeneralCenter); } set { textAlign = value; Changed(); } }
+        public Image BackgroundImage { get { return backgroundImage ?? (basedOn != null ? basedOn.BackgroundImage : null); } set { backgroundImage = value; Changed(); } }
+        public ImageAlignEnum BackgroundImageLayout { get { return backgroundImageLayout ?? (basedOn != null ? basedOn.BackgroundImageLayout : ImageAlignEnum.Tile); } set { backgroundImageLayout = value; Changed(); } }
+        public DisplayEnum Display { get { return display ?? (basedOn != null ? basedOn.Display : DisplayEnum.Overlay); } set { display = value; Changed(); } }
+        public bool WordWrap { get { return wordWrap ?? (basedOn != null && basedOn.WordWrap); } set { wordWrap = value; Changed(); } }
+        public string Format { get { return format ?? (basedOn != null ? basedOn.Format : null); } set { format = value; Changed(); } }
+
+        /// <summary>Copies what <paramref name="other"/> sets into this style.</summary>
+        public void MergeWith(CellStyle other)
+        {
+            if (other == null) return;
+            if (other.backColor.HasValue) backColor = other.backColor;
+            if (other.foreColor.HasValue) foreColor = other.foreColor;
+            if (other.font != null) font = other.font;
+            if (other.textAlign.HasValue) textAlign = other.textAlign;
+            if (other.backgroundImage != null) backgroundImage = other.backgroundImage;
+            if (other.backgroundImageLayout.HasValue) backgroundImageLayout = other.backgroundImageLayout;
+            if (other.display.HasValue) display = other.display;
+            if (other.wordWrap.HasValue) wordWrap = other.wordWrap;
+            if (other.format != null) format = other.format;
+            Changed();
+        }
+
+        /// <summary>Sets one property from its text form (style strings of the designer: Key:Value).</summary>
+        internal void SetProperty(string key, string value)
+        {
+            var colors = new ColorConverter();
+            switch (key.Trim())
+            {
+                case "BackColor": backColor = (Color)colors.ConvertFromInvariantString(value); break;
+                case "ForeColor": foreColor = (Color)colors.ConvertFromInvariantString(value); break;
+                case "TextAlign": textAlign = (TextAlignEnum)Enum.Parse(typeof(TextAlignEnum), value, true); break;
+                case "WordWrap": wordWrap = bool.Parse(value); break;
+                case "Format": format = value; break;
+                case "Display": display = (DisplayEnum)Enum.Parse(typeof(DisplayEnum), value, true); break;
+                case "Font": font = (Font)new FontConverter().ConvertFromInvariantString(value); break;
+            }
+        }
+
+        private void Changed()
+        {
+            if (owner != null) owner.OnChanged();
+        }
+
+        public override string ToString() { return Name; }
+    }
+
+    /// <summary>
+    /// The styles of a grid, by name. The built-in ones (Normal, Alternate, Fixed, Highlight, Focus, Editor,
+    /// EmptyArea, Frozen, Search, NewRow) always exist; Normal is the root the others fall back to.
+    /// </summary>
+    public class CellStyleCollection : IEnumerable<CellStyle>
+    {
+        private readonly C1FlexGrid grid;
+        private readonly Dictionary<string, CellStyle> styles = new Dictionary<string, CellStyle>(StringComparer.OrdinalIgnoreCase);
+        private readonly List<CellStyle> order = new List<CellStyle>();
+
+        internal CellStyleCollection(C1FlexGrid grid)
+        {
+            this.grid = grid;
+            var normal = Add("Normal", (CellStyle)null);
+            Add("Alternate", normal);
+            var fix = Add("Fixed", normal);
+            fix.BackColor = SystemColors.Control;
+            fix.ForeColor = SystemColors.ControlText;
+            var hl = Add("Highlight", normal);
+            hl.BackColor = SystemColors.Highlight;
+            hl.ForeColor = SystemColors.HighlightText;
+            Add("Focus", normal);
+            Add("Editor", normal);
+            Add("Search", hl);
+            Add("Frozen", normal);
+            Add("NewRow", normal);
+            var empty = Add("EmptyArea", normal);
+            empty.BackColor = SystemColors.AppWorkspace;
+        }
+
+        internal Font DefaultFont { get { return grid != null ? grid.Font : StyleDefaults.DefaultFontOf(); } }
+
+        public int Count { get { return order.Count; } }
+
+        /// <summary>The style of that name, or null.</summary>
+        public CellStyle this[string name]
+        {
+            get
+            {
+                CellStyle s;
+                return name != null && styles.TryGetValue(name, out s) ? s : null;
+            }
+        }
+
+        public CellStyle this[int index] { get { return order[index]; } }
+
+        public CellStyle Normal { get { return this["Normal"]; } }
+        public CellStyle Alternate { get { return this["Alternate"]; } }
+        public CellStyle Fixed { get { return this["Fixed"]; } }
+        public CellStyle Highlight { get { return this["Highlight"]; } }
+        public CellStyle Focus { get { return this["Focus"]; } }
+        public CellStyle Editor { get { return this["Editor"]; } }
+        public CellStyle EmptyArea { get { return this["EmptyArea"]; } }
+
+        public bool Contains(string name) { return name != null && styles.ContainsKey(name); }
+
+        /// <summary>Adds a style based on Normal (or returns the one of that name).</summary>
+        public CellStyle Add(string name) { return Add(name, Normal); }
+
+        public CellStyle Add(string name, string basedOn) { return Add(name, this[basedOn] ?? Normal); }
+
+        public CellStyle Add(string name, CellStyle basedOn)
+        {
+            CellStyle s;
+            if (styles.TryGetValue(name, out s)) return s;
+            s = new CellStyle(this, name, basedOn);
+            styles[name] = s;
+            order.Add(s);
+            return s;
+        }
+
+        public void Remove(string name)
+        {
+            CellStyle s;
+            if (name == "Normal" || !styles.TryGetValue(name, out s)) return;
+            styles.Remove(name);
+            order.Remove(s);
+            OnChanged();
+        }
+
+        internal void OnChanged()
+        {
+            if (grid != null) grid.Invalidate();
+        }
+
+        /// <summary>Reads style definitions: entries split by tabs, each "Name{Key:Value;Key:Value;}".</summary>
+        internal void Parse(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return;
+            foreach (var entry in text.Split('\t'))
+            {
+                int open = entry.IndexOf('{');
+                int close = entry.LastIndexOf('}');
+                if (open <= 0 || close < open) continue;
+                var style = Add(entry.Substring(0, open).Trim());
+                foreach (var pair in entry.Substring(open + 1, close - open - 1).Split(';'))
+                {
+                    int colon = pair.IndexOf(':');
+                    if (colon <= 0) continue;
+                    try { style.SetProperty(pair.Substring(0, colon), pair.Substring(colon + 1).Trim()); }
+                    catch (Exception) { /* a value this stand-in cannot read keeps the inherited one */ }
+                }
+            }
+        }
+
+        public IEnumerator<CellStyle> GetEnumerator() { return order.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return order.GetEnumerator(); }
+    }
+
+    internal static class StyleDefaults
+    {
+        internal static Font DefaultFontOf() { return System.Windows.Forms.Control.DefaultFont; }
+    }
+}
