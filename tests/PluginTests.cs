@@ -14,13 +14,6 @@ namespace Tests
         public void EveryDevicePluginListFormatsParsesAndRejectsAddresses()
         {
             var devices = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices");
-            // The plug-ins find CSLibrary next to the exe (bin/), as in RennoFen.
-            AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
-            {
-                var path = Path.Combine(devices, "..", new AssemblyName(e.Name).Name + ".dll");
-                return File.Exists(path) ? Assembly.LoadFrom(path) : null;
-            };
-
             // Loaded as RennoFen's RegisterFactory.Load does: LoadFrom, public concrete IRegisterList classes, CreateInstance.
             var lists = new List<IRegisterList>();
             foreach (var dll in new[] { "PelneTia", "GeneralDevices", "JMDevices", "JWDevices", "KeyenceDevices", "SolleRix", "LHDevices", "MitsubishiDevices" })

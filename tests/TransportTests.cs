@@ -6,9 +6,11 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using CSLibrary.Communicator;
 using CSLibrary.Communicator.Protocol;
 using ModbusDevice;
+using ProtocolType = CSLibrary.Communicator.Protocol.ProtocolType;
 using Xunit;
 
 namespace Tests
@@ -41,7 +43,7 @@ namespace Tests
         [Theory(Timeout = 20000)]
         [InlineData(false)]
         [InlineData(true)]
-        public void EthernetWritesReadsAndRaisesNak(bool engineerPort)
+        public Task EthernetWritesReadsAndRaisesNak(bool engineerPort) => Task.Run(() =>
         {
             using (var device = StartDevice())
             {
@@ -52,10 +54,10 @@ namespace Tests
                 using (comm)
                     WriteReadAndNak(comm);
             }
-        }
+        });
 
         [Fact(Timeout = 20000)]
-        public void EthernetTimesOutAfterItsRetries()
+        public Task EthernetTimesOutAfterItsRetries() => Task.Run(() =>
         {
             // A device that takes the requests and never answers.
             var silent = new TcpListener(IPAddress.Loopback, 0);
@@ -82,12 +84,12 @@ namespace Tests
             reader.Join(2000);
             silent.Stop();
             Assert.Equal(3 * 8, received);   // the request and 2 retries, 8 bytes each
-        }
+        });
 
         [Theory(Timeout = 30000)]
         [InlineData(ProtocolType.ModbusRTU)]
         [InlineData(ProtocolType.ModbusBinary)]
-        public void SerialThroughSocatPtyWritesReadsAndTimesOut(ProtocolType protocol)
+        public Task SerialThroughSocatPtyWritesReadsAndTimesOut(ProtocolType protocol) => Task.Run(() =>
         {
             using (var device = StartDevice())
             {
@@ -99,8 +101,8 @@ namespace Tests
                     for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
                     Environment.SetEnvironmentVariable("COM9", link);
                     var comm = protocol == ProtocolType.ModbusRTU
-                        ? new EngineerCommConfig { PortNo = 9, Timeout = 2000 }.Create()
-                        : new Serial(protocol.GetProtocol(), "COM9", 9600, Parity.Even, 7, StopBits.One, 2000, 0);
+                        ? new EngineerCommConfig { PortNo = 9, Timeout = 1000, RetryCount = 0 }.Create()
+                        : new Serial(protocol.GetProtocol(), "COM9", 9600, Parity.Even, 7, StopBits.One, 1000, 0);
                     using (comm)
                     {
                         WriteReadAndNak(comm);
@@ -115,6 +117,6 @@ namespace Tests
                     socat.WaitForExit(2000);
                 }
             }
-        }
+        });
     }
 }

@@ -108,7 +108,7 @@ namespace PelteNia
             {
                 // 全ての起動しているプロセスを取得する
                 var cp = Process.GetCurrentProcess();
-                var plist = Process.GetProcessesByName(cp.ProcessName);
+                var plist = GetProcesses(cp);
                 var targets = plist.Where(r => r.Id != cp.Id).ToArray();
 
                 // デバッグ用プロセスリストをアプリケーションに渡す
@@ -159,7 +159,7 @@ namespace PelteNia
                 {
                     // 全ての起動しているプロセスを取得する
                     var cp = Process.GetCurrentProcess();
-                    var plist = Process.GetProcessesByName(cp.ProcessName);
+                    var plist = GetProcesses(cp);
                     // Every other process with this executable's name is a candidate instance,
                     // whether it collects or shows the debug view.
                     var targets = plist.Where(r => r.Id != cp.Id).ToArray();
@@ -328,6 +328,21 @@ namespace PelteNia
             {
                 Trace.WriteLine(ex);
             }
+        }
+
+        /// <summary>
+        /// The processes of this program. Under Mono every other managed process is named after the runtime
+        /// ("mono-sgen"), so there they are found by the program file on their command line.
+        /// </summary>
+        private static Process[] GetProcesses(Process current)
+        {
+            if (System.Type.GetType("Mono.Runtime") == null) return Process.GetProcessesByName(current.ProcessName);
+            var exe = Path.GetFileName(Application.ExecutablePath);
+            return Process.GetProcesses().Where(p =>
+            {
+                try { return File.ReadAllText($"/proc/{p.Id}/cmdline").Split('\0').Any(a => Path.GetFileName(a) == exe); }
+                catch (IOException) { return false; }
+            }).ToArray();
         }
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace RennoFen
                 {
                     // At 38400 bps, the Binary protocol gets 5000 ms and any other protocol gets
                     // 1000 ms.
-                    if (this.Serial.Protocol == CSLibrary.Communicator.Protocol.ProtocolType.Binary)
+                    if (this.Serial.Protocol == CSLibrary.Communicator.Protocol.ProtocolType.ModbusBinary)
                     {
                         result = 5000;
                     }
@@ -160,7 +160,7 @@ namespace RennoFen
                 {
                     // At 57600 bps, the Binary protocol gets 1000 ms and any other protocol gets
                     // 500 ms.
-                    if (this.Serial.Protocol == CSLibrary.Communicator.Protocol.ProtocolType.Binary)
+                    if (this.Serial.Protocol == CSLibrary.Communicator.Protocol.ProtocolType.ModbusBinary)
                     {
                         result = 1000;
                     }

@@ -305,7 +305,7 @@ namespace RennoFen
 
             try
             {
-                manager.ReadDevice(comm, 31001, DeviceFunction.Read, _device.Address, 50, this.Collection);
+                manager.ReadDevice(comm, 31001, DeviceFunction.AnalogInputRead, _device.Address, 50, this.Collection);
                 _appendLineQue.Enqueue(ToHeader(manager.Parameters));
             }
             catch (Exception ex)
@@ -322,7 +322,7 @@ namespace RennoFen
 
             try
             {
-                manager.ReadDevice(comm, 30301, DeviceFunction.Read, _device.Address, 800, this.Collection);
+                manager.ReadDevice(comm, 30301, DeviceFunction.AnalogInputRead, _device.Address, 800, this.Collection);
 
                 _appendLineQue.Enqueue(ToPeriodCSV(DateTime.Now, manager.Parameters));
             }

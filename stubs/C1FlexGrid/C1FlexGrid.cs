@@ -22,7 +22,6 @@ namespace C1.Win.C1FlexGrid
         private readonly CellStyleCollection styles;
         private readonly CellRangeCollection mergedRanges;
         private readonly GridTree tree;
-        private int updateCount;
         private bool redraw = true;
         private bool initializing;
         private string styleInfo, columnInfo;
@@ -145,12 +144,6 @@ namespace C1.Win.C1FlexGrid
             set { SetData(row, col, value); }
         }
 
-        public object this[int row, string colName]
-        {
-            get { return GetData(row, cols.IndexOf(colName)); }
-            set { SetData(row, cols.IndexOf(colName), value); }
-        }
-
         public object GetData(int row, int col)
         {
             if (!IsCellValid(row, col)) throw new ArgumentOutOfRangeException(row < 0 || row >= rows.Count ? "row" : "col");
@@ -164,17 +157,21 @@ namespace C1.Win.C1FlexGrid
         public bool SetData(int row, int col, object value) { return SetData(row, col, value, true); }
 
         /// <summary>Stores a value; with <paramref name="coerce"/> a text is converted to the column's DataType.</summary>
-        public bool SetData(int row, int col, object value, bool coerce)
+        internal bool SetData(int row, int col, object value, bool coerce)
         {
             if (!IsCellValid(row, col)) throw new ArgumentOutOfRangeException(row < 0 || row >= rows.Count ? "row" : "col");
             var r = rows[row];
             var c = cols[col];
             if (coerce && value != null && row >= rows.Fixed)
             {
-                var type = c.DataType ?? r.DataType;
-                if (type != null && !type.IsInstanceOfType(value))
+                // Text (from the text editor) and numbers (from numeric editors) become the bound property's type or
+                // the column's (or row's) DataType; other objects are stored as they are.
+                var type = r.dataSource != null && c.property != null ? c.property.PropertyType : (c.DataType ?? r.DataType);
+                bool text = value is string;
+                if (type != null && !type.IsInstanceOfType(value) && type != typeof(object)
+                    && (text || (value is IConvertible && type != typeof(string))))
                 {
-                    try { value = ConvertTo(value, type); }
+                    try { value = text && ((string)value).Length == 0 && !type.IsValueType ? null : ConvertTo(value, type); }
                     catch (Exception) { return false; }
                 }
             }
@@ -210,7 +207,7 @@ namespace C1.Win.C1FlexGrid
             return value;
         }
 
-        /// <summary>The text a cell shows: its DataMap entry, else the value's text (Format applied).</summary>
+        /// <summary>The text a cell shows: its DataMap entry, else the value's text.</summary>
         public string GetDataDisplay(int row, int col)
         {
             var value = GetData(row, col);
@@ -223,9 +220,6 @@ namespace C1.Win.C1FlexGrid
                 var text = map[value];
                 return text == null ? string.Empty : text.ToString();
             }
-            var format = c.Format ?? r.Format;
-            var formattable = value as IFormattable;
-            if (!string.IsNullOrEmpty(format) && formattable != null) return formattable.ToString(format, CultureInfo.CurrentCulture);
             return value.ToString() ?? string.Empty;
         }
 
@@ -245,12 +239,6 @@ namespace C1.Win.C1FlexGrid
         public bool IsCellValid(int row, int col)
         {
             return row >= 0 && col >= 0 && row < rows.Count && col < cols.Count;
-        }
-
-        public void Clear()
-        {
-            foreach (var r in rows) r.cells = null;
-            Invalidate();
         }
 
         #endregion
@@ -281,7 +269,7 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>The style a cell shows with: own style, else row, else column, else Normal/Fixed/Alternate.</summary>
-        public CellStyle GetCellStyleDisplay(int row, int col)
+        internal CellStyle GetCellStyleDisplay(int row, int col)
         {
             var own = GetCellStyle(row, col);
             if (own != null) return own;
@@ -296,7 +284,7 @@ namespace C1.Win.C1FlexGrid
 
         #region ranges and merging
 
-        public CellRange GetCellRange(int row, int col) { return new CellRange(this, row, col, row, col); }
+        internal CellRange GetCellRange(int row, int col) { return new CellRange(this, row, col, row, col); }
 
         public CellRange GetCellRange(int r1, int c1, int r2, int c2) { return new CellRange(this, r1, c1, r2, c2); }
 
@@ -310,11 +298,6 @@ namespace C1.Win.C1FlexGrid
 
         /// <summary>The merged range the cell belongs to, or the cell alone.</summary>
         public CellRange GetMergedRange(int row, int col)
-        {
-            return GetMergedRange(row, col, true);
-        }
-
-        public CellRange GetMergedRange(int row, int col, bool clip)
         {
             var single = GetCellRange(row, col);
             if (!IsCellValid(row, col)) return single;
@@ -348,8 +331,8 @@ namespace C1.Win.C1FlexGrid
             set { Select(row < 0 ? rows.Fixed : row, value); }
         }
 
-        public int RowSel { get { return rowSel; } set { Select(row, col, value, colSel, false); } }
-        public int ColSel { get { return colSel; } set { Select(row, col, rowSel, value, false); } }
+        public int RowSel { get { return rowSel; } }
+        public int ColSel { get { return colSel; } }
 
         /// <summary>The selected block, from the cursor cell to RowSel/ColSel.</summary>
         public CellRange Selection { get { return new CellRange(this, row, col, rowSel, colSel); } }
@@ -358,25 +341,18 @@ namespace C1.Win.C1FlexGrid
 
         public void Select(int row, int col) { Select(row, col, row, col, true); }
 
-        public void Select(int row, int col, bool show) { Select(row, col, row, col, show); }
-
-        public void Select(CellRange range) { Select(range.r1, range.c1, range.r2, range.c2, true); }
-
         public void Select(int r1, int c1, int r2, int c2, bool show)
         {
-            if (editing) FinishEditing(false);
+            if (editing && !FinishEditing(false)) return;
             if (SelectionMode == SelectionModeEnum.Row && cols.Count > 0)
             {
                 c1 = Math.Min(cols.Fixed, cols.Count - 1);
                 c2 = cols.Count - 1;
             }
-            int oldRow = row, oldCol = col;
             row = Clamp(r1, rows.Count); col = Clamp(c1, cols.Count);
             rowSel = Clamp(r2, rows.Count); colSel = Clamp(c2, cols.Count);
             if (show && row >= 0 && col >= 0) ShowCell(row, col);
             Invalidate();
-            if (oldRow != row || oldCol != col) OnAfterRowColChange(new RangeEventArgs(GetCellRange(oldRow, oldCol), GetCellRange(row, col)));
-            OnSelChange(EventArgs.Empty);
         }
 
         private static int Clamp(int v, int count)
@@ -391,24 +367,14 @@ namespace C1.Win.C1FlexGrid
             col = Clamp(col, cols.Count); colSel = Clamp(colSel, cols.Count);
         }
 
-        public event EventHandler SelChange;
-        public event RangeEventHandler AfterRowColChange;
-
-        protected virtual void OnSelChange(EventArgs e) { var h = SelChange; if (h != null) h(this, e); }
-        protected virtual void OnAfterRowColChange(RangeEventArgs e) { var h = AfterRowColChange; if (h != null) h(this, e); }
-
         #endregion
 
         #region update
 
-        /// <summary>Stops painting until the matching EndUpdate.</summary>
-        public void BeginUpdate() { updateCount++; }
+        /// <summary>Stops repainting until EndUpdate (or Redraw = true); calls do not nest.</summary>
+        public void BeginUpdate() { Redraw = false; }
 
-        public void EndUpdate()
-        {
-            if (updateCount > 0) updateCount--;
-            if (updateCount == 0) { OnLayoutChanged(); Invalidate(); }
-        }
+        public void EndUpdate() { Redraw = true; }
 
         /// <summary>False stops painting; setting it back to true repaints.</summary>
         public bool Redraw
@@ -417,7 +383,7 @@ namespace C1.Win.C1FlexGrid
             set { redraw = value; if (value) { OnLayoutChanged(); Invalidate(); } }
         }
 
-        internal bool IsPainting { get { return redraw && updateCount == 0 && !initializing; } }
+        internal bool IsPainting { get { return redraw && !initializing; } }
 
         public void BeginInit() { initializing = true; }
 
@@ -434,7 +400,6 @@ namespace C1.Win.C1FlexGrid
         public AllowDraggingEnum AllowDragging { get; set; }
         public ShowButtonsEnum ShowButtons { get; set; }
         public KeyActionEnum KeyActionTab { get; set; }
-        public KeyActionEnum KeyActionEnter { get; set; } = KeyActionEnum.MoveDown;
         public ShowSortPositionEnum ShowSortPosition { get; set; }
         public bool ShowCellLabels { get; set; }
         public bool AutoClipboard { get; set; }
@@ -558,7 +523,6 @@ namespace C1.Win.C1FlexGrid
             var data = new List<RowCol>(rows.items.GetRange(first, rows.Count - first));
             var keys = new Dictionary<RowCol, object>();
             foreach (var r in data) keys[r] = GetData(r.Index, col);
-            bool descending = (flags & SortFlags.Descending) != 0;
             var ordered = new List<RowCol>(data);
             // stable: ties keep their order
             var position = new Dictionary<RowCol, int>();
@@ -566,7 +530,6 @@ namespace C1.Win.C1FlexGrid
             ordered.Sort((a, b) =>
             {
                 int c = CompareValues(keys[a], keys[b]);
-                if (descending) c = -c;
                 return c != 0 ? c : position[a].CompareTo(position[b]);
             });
             rows.items.RemoveRange(first, data.Count);
@@ -588,9 +551,11 @@ namespace C1.Win.C1FlexGrid
         #region tree
 
         /// <summary>True when a node above the row with a lower level is collapsed.</summary>
+        internal bool hasNodes;
+
         internal bool IsHiddenByTree(Row r)
         {
-            if (tree.Column < 0 && !AnyNodes()) return false;
+            if (!hasNodes) return false;
             int level = r.Node != null ? r.Node.Level : int.MaxValue;
             for (int i = r.Index - 1; i >= rows.Fixed; i--)
             {
@@ -603,23 +568,13 @@ namespace C1.Win.C1FlexGrid
             return false;
         }
 
-        private bool AnyNodes()
-        {
-            foreach (var r in rows.items) if (((Row)r).Node != null) return true;
-            return false;
-        }
-
-        public event RowColEventHandler BeforeCollapse;
         public event RowColEventHandler AfterCollapse;
 
-        /// <summary>Opens or closes the node of a row, raising BeforeCollapse (cancelable) and AfterCollapse.</summary>
+        /// <summary>Opens or closes the node of a row, then raises AfterCollapse.</summary>
         internal void ToggleNode(int rowIndex)
         {
             var n = rows[rowIndex].Node;
             if (n == null) return;
-            var e = new RowColEventArgs(rowIndex, -1);
-            var before = BeforeCollapse; if (before != null) before(this, e);
-            if (e.Cancel) return;
             n.Expanded = !n.Expanded;
             var after = AfterCollapse; if (after != null) after(this, new RowColEventArgs(rowIndex, -1));
         }

@@ -11,7 +11,7 @@ namespace C1.Win.C1FlexGrid
     public struct CellRange
     {
         internal C1FlexGrid grid;
-        public int r1, c1, r2, c2;
+        internal int r1, c1, r2, c2;
 
         internal CellRange(C1FlexGrid grid, int r1, int c1, int r2, int c2)
         {
@@ -22,9 +22,6 @@ namespace C1.Win.C1FlexGrid
         public int BottomRow { get { return Math.Max(r1, r2); } }
         public int LeftCol { get { return Math.Min(c1, c2); } }
         public int RightCol { get { return Math.Max(c1, c2); } }
-
-        public int Row { get { return r1; } }
-        public int Col { get { return c1; } }
 
         public bool IsSingleCell { get { return r1 == r2 && c1 == c2; } }
 
@@ -45,14 +42,9 @@ namespace C1.Win.C1FlexGrid
             r1 = t; r2 = b; c1 = l; c2 = r;
         }
 
-        public bool Contains(int row, int col)
+        internal bool Contains(int row, int col)
         {
             return TopRow <= row && row <= BottomRow && LeftCol <= col && col <= RightCol;
-        }
-
-        internal bool Intersects(CellRange other)
-        {
-            return TopRow <= other.BottomRow && other.TopRow <= BottomRow && LeftCol <= other.RightCol && other.LeftCol <= RightCol;
         }
 
         /// <summary>The displayed texts of the block, cells split by tabs and rows by carriage returns.</summary>
@@ -75,30 +67,6 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>Data of the top-left cell; setting it fills every cell of the block.</summary>
-        public object Data
-        {
-            get { return grid == null ? null : grid.GetData(TopRow, LeftCol); }
-            set
-            {
-                for (int r = TopRow; r <= BottomRow; r++)
-                    for (int c = LeftCol; c <= RightCol; c++)
-                        grid.SetData(r, c, value);
-            }
-        }
-
-        /// <summary>Style of the top-left cell; setting it styles every cell of the block.</summary>
-        public CellStyle Style
-        {
-            get { return grid == null ? null : grid.GetCellStyle(TopRow, LeftCol); }
-            set
-            {
-                for (int r = TopRow; r <= BottomRow; r++)
-                    for (int c = LeftCol; c <= RightCol; c++)
-                        grid.SetCellStyle(r, c, value);
-            }
-        }
-
         public override bool Equals(object obj)
         {
             if (!(obj is CellRange)) return false;
@@ -113,14 +81,9 @@ namespace C1.Win.C1FlexGrid
 
         public static bool operator ==(CellRange a, CellRange b) { return a.Equals(b); }
         public static bool operator !=(CellRange a, CellRange b) { return !a.Equals(b); }
-
-        public override string ToString()
-        {
-            return string.Format("({0},{1})-({2},{3})", TopRow, LeftCol, BottomRow, RightCol);
-        }
     }
 
-    /// <summary>The custom merged blocks of a grid (shown merged when AllowMerging is Custom).</summary>
+    /// <summary>The custom merged blocks of a grid (shown merged when AllowMerging/AllowMergingFixed is not None).</summary>
     public class CellRangeCollection : IEnumerable<CellRange>
     {
         private readonly C1FlexGrid grid;
@@ -128,8 +91,7 @@ namespace C1.Win.C1FlexGrid
 
         internal CellRangeCollection(C1FlexGrid grid) { this.grid = grid; }
 
-        public int Count { get { return list.Count; } }
-        public CellRange this[int index] { get { return list[index]; } }
+        internal CellRange this[int index] { get { return list[index]; } }
 
         public int Add(CellRange range)
         {
@@ -145,13 +107,10 @@ namespace C1.Win.C1FlexGrid
             if (i >= 0) { list.RemoveAt(i); grid.Invalidate(); }
         }
 
-        public void RemoveAt(int index) { list.RemoveAt(index); grid.Invalidate(); }
-
         public void Clear() { list.Clear(); grid.Invalidate(); }
 
-        public bool Contains(int row, int col) { return IndexOf(row, col) >= 0; }
-
-        public int IndexOf(int row, int col)
+        /// <summary>Index of the last added block holding the cell, -1 when none.</summary>
+        internal int IndexOf(int row, int col)
         {
             for (int i = list.Count - 1; i >= 0; i--)
                 if (list[i].Contains(row, col)) return i;

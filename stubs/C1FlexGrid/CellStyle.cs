@@ -1,10 +1,8 @@
 // Stand-in for the commercial ComponentOne grid C1.Win.C1FlexGrid (not served by any registry):
 // named cell styles with inheritance, and their collection. Own code, written from the callers.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 
 namespace C1.Win.C1FlexGrid
 {
@@ -15,15 +13,13 @@ namespace C1.Win.C1FlexGrid
     public class CellStyle
     {
         internal CellStyleCollection owner;
-        private CellStyle basedOn;
+        private readonly CellStyle basedOn;
         private Color? backColor, foreColor;
         private Font font;
         private TextAlignEnum? textAlign;
         private Image backgroundImage;
         private ImageAlignEnum? backgroundImageLayout;
         private DisplayEnum? display;
-        private bool? wordWrap;
-        private string format;
 
         internal CellStyle(CellStyleCollection owner, string name, CellStyle basedOn)
         {
@@ -34,33 +30,17 @@ namespace C1.Win.C1FlexGrid
 
         public string Name { get; private set; }
 
-        /// <summary>The style this one falls back to for what it does not set.</summary>
-        public CellStyle BasedOn { get { return basedOn; } set { basedOn = value == this ? null : value; Changed(); } }
-
         public Color BackColor { get { return backColor ?? (basedOn != null ? basedOn.BackColor : SystemColors.Window); } set { backColor = value; Changed(); } }
         public Color ForeColor { get { return foreColor ?? (basedOn != null ? basedOn.ForeColor : SystemColors.WindowText); } set { foreColor = value; Changed(); } }
-        public Font Font { get { return font ?? (basedOn != null ? basedOn.Font : (owner != null ? owner.DefaultFont : StyleDefaults.DefaultFontOf())); } set { font = value; Changed(); } }
         public TextAlignEnum TextAlign { get { return textAlign ?? (basedOn != null ? basedOn.TextAlign : TextAlignEnum.GeneralCenter); } set { textAlign = value; Changed(); } }
         public Image BackgroundImage { get { return backgroundImage ?? (basedOn != null ? basedOn.BackgroundImage : null); } set { backgroundImage = value; Changed(); } }
         public ImageAlignEnum BackgroundImageLayout { get { return backgroundImageLayout ?? (basedOn != null ? basedOn.BackgroundImageLayout : ImageAlignEnum.Tile); } set { backgroundImageLayout = value; Changed(); } }
         public DisplayEnum Display { get { return display ?? (basedOn != null ? basedOn.Display : DisplayEnum.Overlay); } set { display = value; Changed(); } }
-        public bool WordWrap { get { return wordWrap ?? (basedOn != null && basedOn.WordWrap); } set { wordWrap = value; Changed(); } }
-        public string Format { get { return format ?? (basedOn != null ? basedOn.Format : null); } set { format = value; Changed(); } }
 
-        /// <summary>Copies what <paramref name="other"/> sets into this style.</summary>
-        public void MergeWith(CellStyle other)
+        /// <summary>The text font: own, else inherited, else the grid's font.</summary>
+        internal Font Font
         {
-            if (other == null) return;
-            if (other.backColor.HasValue) backColor = other.backColor;
-            if (other.foreColor.HasValue) foreColor = other.foreColor;
-            if (other.font != null) font = other.font;
-            if (other.textAlign.HasValue) textAlign = other.textAlign;
-            if (other.backgroundImage != null) backgroundImage = other.backgroundImage;
-            if (other.backgroundImageLayout.HasValue) backgroundImageLayout = other.backgroundImageLayout;
-            if (other.display.HasValue) display = other.display;
-            if (other.wordWrap.HasValue) wordWrap = other.wordWrap;
-            if (other.format != null) format = other.format;
-            Changed();
+            get { return font ?? (basedOn != null ? basedOn.Font : (owner != null ? owner.DefaultFont : System.Windows.Forms.Control.DefaultFont)); }
         }
 
         /// <summary>Sets one property from its text form (style strings of the designer: Key:Value).</summary>
@@ -72,8 +52,6 @@ namespace C1.Win.C1FlexGrid
                 case "BackColor": backColor = (Color)colors.ConvertFromInvariantString(value); break;
                 case "ForeColor": foreColor = (Color)colors.ConvertFromInvariantString(value); break;
                 case "TextAlign": textAlign = (TextAlignEnum)Enum.Parse(typeof(TextAlignEnum), value, true); break;
-                case "WordWrap": wordWrap = bool.Parse(value); break;
-                case "Format": format = value; break;
                 case "Display": display = (DisplayEnum)Enum.Parse(typeof(DisplayEnum), value, true); break;
                 case "Font": font = (Font)new FontConverter().ConvertFromInvariantString(value); break;
             }
@@ -83,43 +61,32 @@ namespace C1.Win.C1FlexGrid
         {
             if (owner != null) owner.OnChanged();
         }
-
-        public override string ToString() { return Name; }
     }
 
     /// <summary>
-    /// The styles of a grid, by name. The built-in ones (Normal, Alternate, Fixed, Highlight, Focus, Editor,
-    /// EmptyArea, Frozen, Search, NewRow) always exist; Normal is the root the others fall back to.
+    /// The styles of a grid, by name. The built-in ones (Normal, Fixed, Highlight, EmptyArea) always exist;
+    /// Normal is the root the others fall back to.
     /// </summary>
-    public class CellStyleCollection : IEnumerable<CellStyle>
+    public class CellStyleCollection
     {
         private readonly C1FlexGrid grid;
         private readonly Dictionary<string, CellStyle> styles = new Dictionary<string, CellStyle>(StringComparer.OrdinalIgnoreCase);
-        private readonly List<CellStyle> order = new List<CellStyle>();
 
         internal CellStyleCollection(C1FlexGrid grid)
         {
             this.grid = grid;
             var normal = Add("Normal", (CellStyle)null);
-            Add("Alternate", normal);
             var fix = Add("Fixed", normal);
             fix.BackColor = SystemColors.Control;
             fix.ForeColor = SystemColors.ControlText;
             var hl = Add("Highlight", normal);
             hl.BackColor = SystemColors.Highlight;
             hl.ForeColor = SystemColors.HighlightText;
-            Add("Focus", normal);
-            Add("Editor", normal);
-            Add("Search", hl);
-            Add("Frozen", normal);
-            Add("NewRow", normal);
             var empty = Add("EmptyArea", normal);
             empty.BackColor = SystemColors.AppWorkspace;
         }
 
-        internal Font DefaultFont { get { return grid != null ? grid.Font : StyleDefaults.DefaultFontOf(); } }
-
-        public int Count { get { return order.Count; } }
+        internal Font DefaultFont { get { return grid.Font; } }
 
         /// <summary>The style of that name, or null.</summary>
         public CellStyle this[string name]
@@ -131,15 +98,10 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        public CellStyle this[int index] { get { return order[index]; } }
-
-        public CellStyle Normal { get { return this["Normal"]; } }
-        public CellStyle Alternate { get { return this["Alternate"]; } }
-        public CellStyle Fixed { get { return this["Fixed"]; } }
-        public CellStyle Highlight { get { return this["Highlight"]; } }
-        public CellStyle Focus { get { return this["Focus"]; } }
-        public CellStyle Editor { get { return this["Editor"]; } }
-        public CellStyle EmptyArea { get { return this["EmptyArea"]; } }
+        internal CellStyle Normal { get { return this["Normal"]; } }
+        internal CellStyle Fixed { get { return this["Fixed"]; } }
+        internal CellStyle Highlight { get { return this["Highlight"]; } }
+        internal CellStyle EmptyArea { get { return this["EmptyArea"]; } }
 
         public bool Contains(string name) { return name != null && styles.ContainsKey(name); }
 
@@ -154,22 +116,12 @@ namespace C1.Win.C1FlexGrid
             if (styles.TryGetValue(name, out s)) return s;
             s = new CellStyle(this, name, basedOn);
             styles[name] = s;
-            order.Add(s);
             return s;
-        }
-
-        public void Remove(string name)
-        {
-            CellStyle s;
-            if (name == "Normal" || !styles.TryGetValue(name, out s)) return;
-            styles.Remove(name);
-            order.Remove(s);
-            OnChanged();
         }
 
         internal void OnChanged()
         {
-            if (grid != null) grid.Invalidate();
+            grid.Invalidate();
         }
 
         /// <summary>Reads style definitions: entries split by tabs, each "Name{Key:Value;Key:Value;}".</summary>
@@ -190,14 +142,7 @@ namespace C1.Win.C1FlexGrid
                     catch (Exception) { /* a value this stand-in cannot read keeps the inherited one */ }
                 }
             }
+            OnChanged();
         }
-
-        public IEnumerator<CellStyle> GetEnumerator() { return order.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return order.GetEnumerator(); }
-    }
-
-    internal static class StyleDefaults
-    {
-        internal static Font DefaultFontOf() { return System.Windows.Forms.Control.DefaultFont; }
     }
 }

@@ -44,22 +44,21 @@ namespace C1.Win.C1FlexGrid
         All = -1,
     }
 
-    public enum AllowMergingEnum { None, Free, RestrictRows, RestrictCols, RestrictAll, Fixed, Spill, Nodes, Custom, Spanning }
+    public enum AllowMergingEnum { None, Custom, Spanning }
     public enum TextAlignEnum { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterCenter, CenterBottom, RightTop, RightCenter, RightBottom, GeneralTop, GeneralCenter, GeneralBottom }
-    public enum ShowButtonsEnum { WithFocus, Always, WhenEditing }
+    public enum ShowButtonsEnum { WithFocus, Always }
     public enum DropModeEnum { None, Manual }
     public enum DrawModeEnum { Normal, OwnerDraw }
-    [Flags] public enum ScrollFlags { None = 0, DelayedScroll = 1, AlwaysVisible = 2, Horizontal = 4, ShowScrollTips = 8 }
-    [Flags] public enum TreeStyleFlags { None = 0, Lines = 1, Symbols = 2, Complete = 3 }
-    public enum AllowSortingEnum { None, SingleColumn, MultiColumn }
-    public enum AllowResizingEnum { None, Columns, Rows, Both }
-    public enum AllowDraggingEnum { None, Columns, Rows, Both }
-    public enum KeyActionEnum { None, MoveDown, MoveAcross, MoveAcrossOut }
-    public enum SelectionModeEnum { Default, Cell, CellRange, Row, Column, RowRange, ColumnRange, ListBox }
-    public enum ShowSortPositionEnum { None, Left, Right }
-    [Flags] public enum SortFlags { None = 0, Ascending = 1, Descending = 2 }
-    public enum ImageAlignEnum { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterCenter, CenterBottom, RightTop, RightCenter, RightBottom, Stretch, Tile, Hide }
-    public enum DisplayEnum { TextOnly, ImageOnly, Overlay, Stack, None }
-    public enum HitTestTypeEnum { None, Cell, ColumnHeader, RowHeader, EditButton, Checkbox, OutlineBar, OutlineTree, ColumnResize, RowResize }
-    public enum CheckEnum { None, Checked, Unchecked }
+    [Flags] public enum ScrollFlags { None = 0, DelayedScroll = 1, AlwaysVisible = 2, Horizontal = 4 }
+    [Flags] public enum TreeStyleFlags { None = 0, Lines = 1, Symbols = 2 }
+    public enum AllowSortingEnum { None }
+    public enum AllowResizingEnum { None }
+    public enum AllowDraggingEnum { None, Rows }
+    public enum KeyActionEnum { None, MoveAcross }
+    public enum SelectionModeEnum { Default, Row }
+    public enum ShowSortPositionEnum { None }
+    [Flags] public enum SortFlags { None = 0, Ascending = 1 }
+    public enum ImageAlignEnum { Tile, CenterCenter }
+    public enum DisplayEnum { Overlay, ImageOnly }
+    public enum HitTestTypeEnum { None, Cell, ColumnHeader, RowHeader, EditButton, Checkbox, OutlineTree }
 }

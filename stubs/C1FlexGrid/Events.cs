@@ -13,9 +13,6 @@ namespace C1.Win.C1FlexGrid
     public delegate void ValidateEditEventHandler(object sender, ValidateEditEventArgs e);
     public delegate void OwnerDrawCellEventHandler(object sender, OwnerDrawCellEventArgs e);
     public delegate void KeyEditEventHandler(object sender, KeyEditEventArgs e);
-    public delegate void KeyPressEditEventHandler(object sender, KeyPressEditEventArgs e);
-    public delegate void SortColEventHandler(object sender, SortColEventArgs e);
-    public delegate void RangeEventHandler(object sender, RangeEventArgs e);
 
     /// <summary>A cell event; setting Cancel stops what the event announces (e.g. the edit).</summary>
     public class RowColEventArgs : EventArgs
@@ -29,8 +26,7 @@ namespace C1.Win.C1FlexGrid
     /// <summary>Raised before an edited value is stored; Cancel keeps the editor open and the old value.</summary>
     public class ValidateEditEventArgs : RowColEventArgs
     {
-        public ValidateEditEventArgs(int row, int col, CheckEnum checkbox) : base(row, col) { Checkbox = checkbox; }
-        public CheckEnum Checkbox { get; private set; }
+        public ValidateEditEventArgs(int row, int col) : base(row, col) { }
     }
 
     /// <summary>A key pressed in the grid's editor.</summary>
@@ -41,60 +37,17 @@ namespace C1.Win.C1FlexGrid
         public int Col { get; private set; }
     }
 
-    public class KeyPressEditEventArgs : KeyPressEventArgs
-    {
-        public KeyPressEditEventArgs(int row, int col, char keyChar) : base(keyChar) { Row = row; Col = col; }
-        public int Row { get; private set; }
-        public int Col { get; private set; }
-    }
-
-    public class SortColEventArgs : EventArgs
-    {
-        public SortColEventArgs(int col, SortFlags order) { Col = col; Order = order; }
-        public int Col { get; private set; }
-        public SortFlags Order { get; set; }
-        public bool Cancel { get; set; }
-        public bool Handled { get; set; }
-    }
-
-    public class RangeEventArgs : EventArgs
-    {
-        public RangeEventArgs(CellRange oldRange, CellRange newRange) { OldRange = oldRange; NewRange = newRange; }
-        public CellRange OldRange { get; private set; }
-        public CellRange NewRange { get; private set; }
-        public bool Cancel { get; set; }
-    }
-
-    /// <summary>
-    /// Raised for each cell painted while DrawMode is OwnerDraw. The handler may change Text, Image or
-    /// Style, draw the cell itself (DrawCell / Handled), or leave it to the grid.
-    /// </summary>
+    /// <summary>Raised for each cell painted while DrawMode is OwnerDraw; the handler may give the cell an Image.</summary>
     public class OwnerDrawCellEventArgs : EventArgs
     {
-        private readonly C1FlexGrid grid;
-
-        internal OwnerDrawCellEventArgs(C1FlexGrid grid, Graphics g, int row, int col, CellStyle style, Rectangle bounds, string text, Image image)
+        internal OwnerDrawCellEventArgs(int row, int col, Image image)
         {
-            this.grid = grid;
-            Graphics = g; Row = row; Col = col; Style = style; Bounds = bounds; Text = text; Image = image;
+            Row = row; Col = col; Image = image;
         }
 
-        public Graphics Graphics { get; private set; }
         public int Row { get; private set; }
         public int Col { get; private set; }
-        public Rectangle Bounds { get; private set; }
-        public CellStyle Style { get; set; }
-        public string Text { get; set; }
         public Image Image { get; set; }
-        /// <summary>True when the handler painted the cell and the grid must not.</summary>
-        public bool Handled { get; set; }
-
-        /// <summary>Paints the cell now with the current Text, Image and Style, and marks it handled.</summary>
-        public void DrawCell()
-        {
-            grid.PaintCellContent(Graphics, Bounds, Style, Text, Image, Row, Col);
-            Handled = true;
-        }
     }
 
     /// <summary>
@@ -118,7 +71,7 @@ namespace C1.Win.C1FlexGrid
     {
         private readonly C1FlexGrid grid;
         private int column = -1;
-        private TreeStyleFlags style = TreeStyleFlags.Complete;
+        private TreeStyleFlags style = TreeStyleFlags.Lines | TreeStyleFlags.Symbols;
 
         internal GridTree(C1FlexGrid grid) { this.grid = grid; }
 
@@ -128,9 +81,7 @@ namespace C1.Win.C1FlexGrid
         public TreeStyleFlags Style { get { return style; } set { style = value; grid.Invalidate(); } }
 
         /// <summary>Indent per level, in pixels.</summary>
-        public int Indent { get; set; } = 14;
-
-        public Color LineColor { get; set; } = Color.Gray;
+        internal int Indent { get { return 14; } }
     }
 
     /// <summary>Where a point of the grid falls.</summary>
@@ -144,7 +95,7 @@ namespace C1.Win.C1FlexGrid
         public HitTestTypeEnum Type { get; private set; }
         public int Row { get; private set; }
         public int Column { get; private set; }
-        public Point Point { get; private set; }
+        internal Point Point { get; private set; }
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace C1.Win.C1FlexGrid
             get { return owner == null || index < owner.Fixed ? -1 : index - owner.Fixed; }
         }
 
-        public string Name { get; set; }
+        internal string Name { get; set; }
         public object UserData { get; set; }
         public bool AllowEditing { get; set; } = true;
         public bool AllowDragging { get; set; } = true;
@@ -40,7 +40,6 @@ namespace C1.Win.C1FlexGrid
         public bool AllowResizing { get; set; } = true;
 
         public Type DataType { get { return dataType; } set { dataType = value; Changed(); } }
-        public string Format { get; set; }
 
         /// <summary>Key to display text of the cells; a key not in the map shows as its own text.</summary>
         public IDictionary DataMap { get { return dataMap; } set { dataMap = value; Changed(); } }
@@ -75,9 +74,9 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>Own style of the fixed cells (null when none was set).</summary>
-        public CellStyle StyleFixed { get { return styleFixed; } set { styleFixed = value; Changed(); } }
+        internal CellStyle StyleFixed { get { return styleFixed; } }
 
-        public CellStyle StyleFixedNew
+        internal CellStyle StyleFixedNew
         {
             get
             {
@@ -86,11 +85,22 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>The style the scrollable cells show with (own style or the grid's Normal).</summary>
-        public CellStyle StyleDisplay { get { return style ?? (Grid != null ? Grid.Styles.Normal : null); } }
+        /// <summary>
+        /// A copy of the style the scrollable cells show with (own style or the grid's Normal), named after it;
+        /// changing the copy changes nothing until it is assigned somewhere.
+        /// </summary>
+        public CellStyle StyleDisplay { get { return DisplayCopy(style, false); } }
 
-        /// <summary>The style the fixed cells show with (own fixed style or the grid's Fixed).</summary>
-        public CellStyle StyleFixedDisplay { get { return styleFixed ?? (Grid != null ? Grid.Styles.Fixed : null); } }
+        /// <summary>A copy of the style the fixed cells show with (own fixed style or the grid's Fixed).</summary>
+        public CellStyle StyleFixedDisplay { get { return DisplayCopy(styleFixed, true); } }
+
+        private CellStyle DisplayCopy(CellStyle own, bool isFixed)
+        {
+            var g = Grid;
+            var source = own ?? (g == null ? null : (isFixed ? g.Styles.Fixed : g.Styles.Normal));
+            if (source == null) return new CellStyle(null, isFixed ? "Fixed" : "Normal", null);
+            return new CellStyle(source.owner, source.Name, source);
+        }
 
         public TextAlignEnum TextAlign
         {
@@ -147,12 +157,6 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        public int Height
-        {
-            get { return size; }
-            set { size = value; Layout(); }
-        }
-
         /// <summary>Height on screen: own height, else the collection's default.</summary>
         public int HeightDisplay
         {
@@ -164,12 +168,6 @@ namespace C1.Win.C1FlexGrid
         {
             get { return Grid[index, col]; }
             set { Grid[index, col] = value; }
-        }
-
-        public object this[string colName]
-        {
-            get { return Grid[index, Grid.Cols.IndexOf(colName)]; }
-            set { Grid[index, Grid.Cols.IndexOf(colName)] = value; }
         }
 
         /// <summary>Text of the row's first fixed cell.</summary>
@@ -200,6 +198,7 @@ namespace C1.Win.C1FlexGrid
                 if (isNode == value) return;
                 isNode = value;
                 if (value && node == null) node = new Node(this);
+                if (value && Grid != null) Grid.hasNodes = true;
                 Layout();
             }
         }
@@ -246,7 +245,7 @@ namespace C1.Win.C1FlexGrid
         }
 
         /// <summary>Width on screen: own width, else the collection's default.</summary>
-        public int WidthDisplay
+        internal int WidthDisplay
         {
             get { return size >= 0 ? size : (owner != null ? owner.DefaultSize : 75); }
             set { size = value; Layout(); }
@@ -296,8 +295,6 @@ namespace C1.Win.C1FlexGrid
 
         internal Node(Row row) { this.row = row; }
 
-        public Row Row { get { return row; } }
-
         public int Level
         {
             get { return level; }
@@ -315,8 +312,6 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        public bool Collapsed { get { return !expanded; } set { Expanded = !value; } }
-
         /// <summary>Number of direct child nodes.</summary>
         public int Children
         {
@@ -333,22 +328,6 @@ namespace C1.Win.C1FlexGrid
                     if (n.Level == level + 1) count++;
                 }
                 return count;
-            }
-        }
-
-        /// <summary>The nearest node above with a lower level, or null for a root.</summary>
-        public Node Parent
-        {
-            get
-            {
-                var g = row.Grid;
-                if (g == null) return null;
-                for (int i = row.Index - 1; i >= 0; i--)
-                {
-                    var n = g.Rows[i].Node;
-                    if (n != null && n.Level < level) return n;
-                }
-                return null;
             }
         }
     }
@@ -399,9 +378,6 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        /// <summary>Number of frozen (not scrolled) items after the fixed ones.</summary>
-        public int Frozen { get; set; }
-
         /// <summary>Size of an item that has none of its own.</summary>
         public int DefaultSize
         {
@@ -448,20 +424,6 @@ namespace C1.Win.C1FlexGrid
             grid.OnItemRemoved(this, at);
         }
 
-        internal void MoveItem(int from, int to)
-        {
-            var item = items[from];
-            items.RemoveAt(from);
-            items.Insert(to, item);
-            Renumber(Math.Min(from, to));
-            grid.OnLayoutChanged();
-        }
-
-        internal void ClearItems()
-        {
-            foreach (var i in items) Detach(i);
-            items.Clear();
-        }
     }
 
     /// <summary>The rows of a grid.</summary>
@@ -476,26 +438,7 @@ namespace C1.Win.C1FlexGrid
         /// <summary>Adds a row at the end.</summary>
         public Row Add() { return (Row)InsertItem(items.Count); }
 
-        public Row Insert(int index) { return (Row)InsertItem(index); }
-
-        /// <summary>Inserts a tree node row at the given place and level.</summary>
-        public Row InsertNode(int index, int level)
-        {
-            var row = Insert(index);
-            row.IsNode = true;
-            row.Node.Level = level;
-            return row;
-        }
-
         public void Remove(Row row) { if (row != null && row.owner == this) RemoveItem(row.Index); }
-
-        public void Remove(int index) { RemoveItem(index); }
-
-        public void RemoveRange(int index, int count) { for (int i = 0; i < count; i++) RemoveItem(index); }
-
-        public void Move(int from, int to) { MoveItem(from, to); }
-
-        public int IndexOf(Row row) { return row != null && row.owner == this ? row.Index : -1; }
 
         public IEnumerator<Row> GetEnumerator()
         {
@@ -514,29 +457,16 @@ namespace C1.Win.C1FlexGrid
 
         public Column this[int index] { get { return (Column)items[index]; } }
 
-        /// <summary>The column of that name (null when none).</summary>
-        public Column this[string name] { get { int i = IndexOf(name); return i < 0 ? null : this[i]; } }
-
         public Column Add() { return (Column)InsertItem(items.Count); }
-
-        public Column Insert(int index) { return (Column)InsertItem(index); }
 
         public void Remove(Column col) { if (col != null && col.owner == this) RemoveItem(col.Index); }
 
-        public void Remove(int index) { RemoveItem(index); }
-
-        public void Move(int from, int to) { MoveItem(from, to); }
-
-        public int IndexOf(Column col) { return col != null && col.owner == this ? col.Index : -1; }
-
-        public int IndexOf(string name)
+        internal int IndexOf(string name)
         {
             for (int i = 0; i < items.Count; i++)
                 if (string.Equals(items[i].Name, name, StringComparison.OrdinalIgnoreCase)) return i;
             return -1;
         }
-
-        public bool Contains(string name) { return IndexOf(name) >= 0; }
 
         public IEnumerator<Column> GetEnumerator()
         {

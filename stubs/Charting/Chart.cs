@@ -57,7 +57,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     labelWidth = Math.Max(labelWidth, (int)Math.Ceiling(g.MeasureString(LabelText(area.AxisY, tick), font).Width));
                 int left = rc.Left + labelWidth + 10;
                 int bottom = rc.Bottom - (int)Math.Ceiling(LabelFont(area.AxisX).GetHeight(g)) - 10;
-                var plot = Rectangle.FromLTRB(left, rc.Top + 10, rc.Right - 15, bottom);
+                var plot = Rectangle.FromLTRB(left, rc.Top + 12, rc.Right - 20, bottom);
                 if (plot.Width < 1 || plot.Height < 1) plot = new Rectangle(rc.Left, rc.Top, Math.Max(1, rc.Width), Math.Max(1, rc.Height));
                 area.PlotRectangle = plot;
             }
@@ -73,7 +73,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             double min = axis.Minimum, max = axis.Maximum;
             if (double.IsNaN(min) || double.IsNaN(max) || max <= min) return new[] { min };
-            double step = axis.Interval > 0 ? axis.Interval : Axis.NiceStep((max - min) / (axis.IsX ? 8 : 5));
+            double step = Axis.NiceStep((max - min) / (axis.IsX ? 8 : 5));
             var list = new System.Collections.Generic.List<double>();
             for (double v = Math.Ceiling(min / step) * step; v <= max + step * 1e-9 && list.Count < 200; v += step)
                 list.Add(Math.Abs(v) < step * 1e-9 ? 0 : v);
@@ -91,7 +91,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 text = value.ToString("G", CultureInfo.CurrentCulture);
             var handler = FormatNumber;
             if (handler == null) return text;
-            var e = new FormatNumberEventArgs(value, format, text, ChartElementType.AxisLabels);
+            var e = new FormatNumberEventArgs(value, text);
             handler(axis, e);
             return e.LocalizedValue;
         }
@@ -111,7 +111,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private void PaintArea(Graphics g, ChartArea area)
         {
             var plot = area.PlotRectangle;
-            using (var back = new SolidBrush(area.BackColor)) g.FillRectangle(back, plot);
+            g.FillRectangle(Brushes.White, plot);
 
             using (var gridPen = new Pen(Color.LightGray))
             using (var textBrush = new SolidBrush(ForeColor))
@@ -135,7 +135,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.DrawString(text, xFont, textBrush, x - size.Width / 2, plot.Bottom + 3);
                 }
             }
-            using (var axisPen = new Pen(area.AxisX.LineColor)) g.DrawRectangle(axisPen, plot);
+            g.DrawRectangle(Pens.Black, plot);
 
             var state = g.Save();
             g.SetClip(Rectangle.Inflate(plot, HitRadius, HitRadius));
@@ -163,9 +163,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             var pts = new PointF[s.Points.Count];
             for (int i = 0; i < pts.Length; i++) pts[i] = PointOf(area, s.Points[i]);
-            bool line = s.ChartType != SeriesChartType.Point && s.ChartType != SeriesChartType.FastPoint && s.ChartType != SeriesChartType.Bubble;
-            if (line && pts.Length > 1)
-                using (var pen = new Pen(color, Math.Max(1, s.BorderWidth))) g.DrawLines(pen, pts);
+            if (s.ChartType == SeriesChartType.Line && pts.Length > 1)
+                using (var pen = new Pen(color)) g.DrawLines(pen, pts);
 
             var markerColor = s.MarkerColor.IsEmpty ? color : s.MarkerColor;
             using (var markerPen = new Pen(markerColor, 2))
@@ -177,7 +176,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     PaintMarker(g, s.MarkerStyle, pts[i], s.MarkerSize, markerPen, markerBrush);
                     if (!s.IsValueShownAsLabel) continue;
                     var p = s.Points[i];
-                    var text = p.Label ?? p.YValues[0].ToString(string.IsNullOrEmpty(s.LabelFormat) ? "G" : s.LabelFormat, CultureInfo.CurrentCulture);
+                    var text = p.YValues[0].ToString("G", CultureInfo.CurrentCulture);
                     var size = g.MeasureString(text, Font);
                     g.DrawString(text, Font, labelBrush, pts[i].X - size.Width / 2, pts[i].Y - s.MarkerSize / 2f - size.Height - 1);
                 }
@@ -189,26 +188,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             float r = size / 2f;
             switch (style)
             {
-                case MarkerStyle.None: return;
-                case MarkerStyle.Square: g.FillRectangle(brush, c.X - r, c.Y - r, size, size); return;
-                case MarkerStyle.Circle: g.FillEllipse(brush, c.X - r, c.Y - r, size, size); return;
                 case MarkerStyle.Cross:
                     g.DrawLine(pen, c.X - r, c.Y, c.X + r, c.Y);
                     g.DrawLine(pen, c.X, c.Y - r, c.X, c.Y + r);
                     return;
-                case MarkerStyle.Diamond:
-                    g.FillPolygon(brush, new[] { new PointF(c.X, c.Y - r), new PointF(c.X + r, c.Y), new PointF(c.X, c.Y + r), new PointF(c.X - r, c.Y) });
-                    return;
-                case MarkerStyle.Triangle:
-                    g.FillPolygon(brush, new[] { new PointF(c.X, c.Y - r), new PointF(c.X + r, c.Y + r), new PointF(c.X - r, c.Y + r) });
-                    return;
-                default:
-                    // Stars: points alternating between the outer and an inner radius.
-                    int n = style == MarkerStyle.Star4 ? 4 : style == MarkerStyle.Star6 ? 6 : style == MarkerStyle.Star10 ? 10 : 5;
-                    var pts = new PointF[n * 2];
+                case MarkerStyle.Star5:
+                    // Five points alternating between the outer and an inner radius.
+                    var pts = new PointF[10];
                     for (int i = 0; i < pts.Length; i++)
                     {
-                        double a = Math.PI * i / n - Math.PI / 2;
+                        double a = Math.PI * i / 5 - Math.PI / 2;
                         float rr = i % 2 == 0 ? r : r * 0.45f;
                         pts[i] = new PointF(c.X + (float)(rr * Math.Cos(a)), c.Y + (float)(rr * Math.Sin(a)));
                     }
@@ -220,10 +209,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         #endregion
 
         #region hit test
-
-        public HitTestResult HitTest(int x, int y) { return HitTest(x, y, false); }
-
-        public HitTestResult HitTest(int x, int y, bool ignoreTransparent) { return HitTest(x, y, ChartElementType.Nothing, true); }
 
         /// <summary>With DataPoint, looks only for points; else for points, then the plotting area.</summary>
         public HitTestResult HitTest(int x, int y, ChartElementType requestedElement)
@@ -257,7 +242,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         result.ChartArea = area;
                         result.Series = s;
                         result.PointIndex = best;
-                        result.Object = s.Points[best];
                         return result;
                     }
                 }

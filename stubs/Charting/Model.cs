@@ -8,13 +8,12 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
-    public enum DateTimeIntervalType { Auto, Number, Years, Months, Weeks, Days, Hours, Minutes, Seconds, Milliseconds, NotSet }
+    public enum ChartColorPalette { None, Excel }
+    public enum DateTimeIntervalType { Auto, Hours }
     public enum IntervalAutoMode { FixedCount, VariableCount }
-    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
-    public enum SeriesChartType { Point, FastPoint, Bubble, Line, Spline, StepLine, FastLine }
-    public enum ChartElementType { Nothing, Title, PlottingArea, Axis, TickMarks, Gridlines, StripLines, AxisLabelImage, AxisLabels, AxisTitle, ScrollBarThumbTracker, ScrollBarSmallDecrement, ScrollBarLargeDecrement, ScrollBarSmallIncrement, ScrollBarLargeIncrement, ScrollBarZoomReset, DataPoint, DataPointLabel, LegendArea, LegendTitle, LegendHeader, LegendItem, Annotation }
-    public enum ChartValueType { Auto, Double, Single, Int32, Int64, UInt32, UInt64, String, DateTime, Date, Time, DateTimeOffset }
+    public enum MarkerStyle { None, Cross, Star5 }
+    public enum SeriesChartType { Point, Line }
+    public enum ChartElementType { Nothing, PlottingArea, AxisLabels, DataPoint }
 
     /// <summary>Base of the named chart elements.</summary>
     public abstract class ChartNamedElement
@@ -22,7 +21,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal Chart chart;
         public string Name { get; set; }
         internal void Changed() { if (chart != null) chart.Invalidate(); }
-        public override string ToString() { return Name; }
     }
 
     /// <summary>A list of named elements; the string indexer gives null for an unknown name.</summary>
@@ -40,14 +38,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 return null;
             }
         }
-
-        public int IndexOf(string name)
-        {
-            for (int i = 0; i < Count; i++) if (this[i].Name == name) return i;
-            return -1;
-        }
-
-        public T FindByName(string name) { return this[name]; }
 
         protected override void InsertItem(int index, T item)
         {
@@ -83,42 +73,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class ChartAreaCollection : ChartNamedElementCollection<ChartArea>
     {
         internal ChartAreaCollection(Chart chart) : base(chart) { }
-
-        public ChartArea Add(string name)
-        {
-            var area = new ChartArea(name);
-            Add(area);
-            return area;
-        }
     }
 
     public class SeriesCollection : ChartNamedElementCollection<Series>
     {
         internal SeriesCollection(Chart chart) : base(chart) { }
-
-        public Series Add(string name)
-        {
-            var s = new Series(name);
-            Add(s);
-            return s;
-        }
     }
 
     /// <summary>A plotting area with an X and a Y axis; the series name it in their ChartArea.</summary>
     public class ChartArea : ChartNamedElement
     {
-        public ChartArea() : this(null) { }
-
-        public ChartArea(string name)
+        public ChartArea()
         {
-            Name = name;
             AxisX = new Axis(this, true);
             AxisY = new Axis(this, false);
         }
 
         public Axis AxisX { get; private set; }
         public Axis AxisY { get; private set; }
-        public Color BackColor { get; set; } = Color.White;
 
         /// <summary>The rectangle the data is drawn in, in pixels of the chart (set while painting).</summary>
         internal Rectangle PlotRectangle { get; set; }
@@ -156,15 +128,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             set { maximum = value; area.Changed(); }
         }
 
-        public double Interval { get; set; }
         public IntervalAutoMode IntervalAutoMode { get; set; }
         public DateTimeIntervalType IntervalType { get; set; }
         public DateTimeIntervalType IntervalOffsetType { get; set; }
         public bool IsMarginVisible { get; set; } = true;
-        public string Title { get; set; }
         public LabelStyle LabelStyle { get; private set; }
         public AxisScrollBar ScrollBar { get; private set; }
-        public Color LineColor { get; set; } = Color.Black;
 
         /// <summary>The data value at a pixel position of the chart (X for AxisX, Y for AxisY).</summary>
         public double PixelPositionToValue(double position)
@@ -181,7 +150,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         /// <summary>The pixel position of a data value (X for AxisX, Y for AxisY).</summary>
-        public double ValueToPixelPosition(double value)
+        internal double ValueToPixelPosition(double value)
         {
             var rc = area.PlotRectangle;
             double min = Minimum, max = Maximum;
@@ -242,8 +211,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DateTimeIntervalType IntervalType { get; set; }
         public DateTimeIntervalType IntervalOffsetType { get; set; }
         public bool TruncatedLabels { get; set; }
-        public bool Enabled { get; set; } = true;
-        public Color ForeColor { get; set; } = Color.Black;
     }
 
     public class AxisScrollBar
@@ -251,13 +218,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BackColor { get; set; }
         public Color ButtonColor { get; set; }
         public Color LineColor { get; set; }
-        public bool Enabled { get; set; }
     }
 
     public class SmartLabelStyle
     {
         public Color CalloutLineColor { get; set; } = Color.Black;
-        public bool Enabled { get; set; } = true;
     }
 
     /// <summary>A series of points drawn as a line (with markers and value labels) in one chart area.</summary>
@@ -265,11 +230,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private bool enabled = true;
 
-        public Series() : this(null) { }
-
-        public Series(string name)
+        public Series()
         {
-            Name = name;
             Points = new DataPointCollection(this);
             SmartLabelStyle = new SmartLabelStyle();
         }
@@ -280,13 +242,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
         public bool IsValueShownAsLabel { get; set; }
         public Color LabelForeColor { get; set; } = Color.Black;
-        public string LabelFormat { get; set; }
         public Color MarkerColor { get; set; } = Color.Empty;
         public int MarkerSize { get; set; } = 5;
         public MarkerStyle MarkerStyle { get; set; }
-        public int BorderWidth { get; set; } = 1;
-        public ChartValueType XValueType { get; set; }
-        public ChartValueType YValueType { get; set; }
         public SmartLabelStyle SmartLabelStyle { get; private set; }
         public DataPointCollection Points { get; private set; }
 
@@ -303,9 +261,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         internal Series series;
 
-        public DataPoint() : this(0, 0) { }
-
-        public DataPoint(double xValue, double yValue)
+        internal DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
             YValues = new[] { yValue };
@@ -313,16 +269,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public double XValue { get; set; }
         public double[] YValues { get; set; }
-        public string Label { get; set; }
-        public bool IsEmpty { get; set; }
-        public object Tag { get; set; }
-
-        public void SetValueXY(object xValue, params object[] yValues)
-        {
-            XValue = Convert.ToDouble(xValue);
-            YValues = Array.ConvertAll(yValues, Convert.ToDouble);
-            if (series != null) series.Changed();
-        }
     }
 
     public class DataPointCollection : Collection<DataPoint>
@@ -335,20 +281,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int AddXY(double xValue, double yValue)
         {
             Add(new DataPoint(xValue, yValue));
-            return Count - 1;
-        }
-
-        public int AddXY(object xValue, params object[] yValues)
-        {
-            var p = new DataPoint();
-            p.SetValueXY(xValue, yValues);
-            Add(p);
-            return Count - 1;
-        }
-
-        public int AddY(double yValue)
-        {
-            Add(new DataPoint(Count, yValue));
             return Count - 1;
         }
 
@@ -383,26 +315,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class HitTestResult
     {
         public ChartElementType ChartElementType { get; internal set; }
-        public ChartArea ChartArea { get; internal set; }
-        public Axis Axis { get; internal set; }
+        internal ChartArea ChartArea { get; set; }
         public Series Series { get; internal set; }
         /// <summary>Index of the hit point in its series, -1 when no point was hit.</summary>
         public int PointIndex { get; internal set; } = -1;
-        public object Object { get; internal set; }
     }
 
     /// <summary>Lets a handler give the text of an axis label (LocalizedValue) for its Value.</summary>
     public class FormatNumberEventArgs : EventArgs
     {
-        public FormatNumberEventArgs(double value, string format, string localizedValue, ChartElementType elementType)
+        internal FormatNumberEventArgs(double value, string localizedValue)
         {
-            Value = value; Format = format; LocalizedValue = localizedValue; ElementType = elementType;
+            Value = value; LocalizedValue = localizedValue;
         }
 
         public double Value { get; private set; }
-        public string Format { get; private set; }
         public string LocalizedValue { get; set; }
-        public ChartElementType ElementType { get; private set; }
-        public object SenderTag { get; internal set; }
     }
 }

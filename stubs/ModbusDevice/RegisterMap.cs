@@ -1,8 +1,8 @@
 // Stand-in for the controller (stubs/ModbusDevice): the device's register memory.
 // Tables by the Modbus reference prefix: 0xxxx coils, 1xxxx discrete inputs, 3xxxx input registers,
-// 4xxxx holding registers (5-digit 40001.. or 6-digit 400001.. references). Without map lines every
-// address exists (value 0); once lines are loaded, only the references they name exist, and any other
-// address gets an "illegal data address" exception reply.
+// 4xxxx holding registers (5-digit 40001.. or 6-digit 400001.. references). Until map lines are loaded
+// (Load with limit), every address exists (value 0); after that only the references they name exist, and
+// any other address gets an "illegal data address" exception reply.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,21 +16,31 @@ namespace ModbusDevice
         private readonly ushort[][] _values = new ushort[5][];
         private readonly bool[][] _mapped = new bool[5][];
         private bool _all = true;
+        // A controller shows the set value it was given in its monitor registers: "40306>30551" copies
+        // every write of 40306 to 30551 as well.
+        private readonly Dictionary<int, int> _mirrors = new Dictionary<int, int>();
 
         public RegisterMap()
         {
             foreach (var t in new[] { 0, 1, 3, 4 }) { _values[t] = new ushort[65536]; _mapped[t] = new bool[65536]; }
         }
 
-        /// <summary>Lines "REF[-REF] [VALUE ...]": a number (decimal, 0x hex, negative) or a "quoted text"
+        /// <summary>Lines "REF[-REF] [VALUE ...]", or "REF>REF" (a mirror, see _mirrors): a number (decimal, 0x hex, negative) or a "quoted text"
         /// packed two ASCII characters a register, high byte first. A range without values maps zeros,
-        /// a range with one value fills it, several values go to consecutive registers. '#' starts a comment.</summary>
-        public void Load(IEnumerable<string> lines)
+        /// a range with one value fills it, several values go to consecutive registers. '#' starts a comment.
+        /// With limit false the lines only set values and leave the map as it is.</summary>
+        public void Load(IEnumerable<string> lines, bool limit = true)
         {
             foreach (var raw in lines)
             {
                 var line = raw.Split('#')[0].Trim();
                 if (line.Length == 0) continue;
+                if (line.Contains(">"))
+                {
+                    int fromTable, toTable, source = Parse(line.Split('>')[0].Trim(), out fromTable), target = Parse(line.Split('>')[1].Trim(), out toTable);
+                    _mirrors[fromTable * 65536 + source] = toTable * 65536 + target;
+                    continue;
+                }
                 var tokens = new List<string>();
                 foreach (Match m in Regex.Matches(line, "\"([^\"]*)\"|(\\S+)"))
                     tokens.Add(m.Groups[1].Success ? "\"" + m.Groups[1].Value : m.Value);
@@ -51,7 +61,7 @@ namespace ModbusDevice
                         values.Add((ushort)int.Parse(tokens[i]));
                 }
                 if (values.Count > 1) to = Math.Max(to, from + values.Count - 1);
-                if (_all) { _all = false; foreach (var m in _mapped) if (m != null) Array.Clear(m, 0, m.Length); }
+                if (_all && limit) { _all = false; foreach (var m in _mapped) if (m != null) Array.Clear(m, 0, m.Length); }
                 for (int a = from; a <= to; a++)
                 {
                     _mapped[table][a] = true;
@@ -87,6 +97,11 @@ namespace ModbusDevice
             {
                 if (!Exists(table, address, values.Length)) return false;
                 Array.Copy(values, 0, _values[table], address, values.Length);
+                for (int i = 0; i < values.Length; i++)
+                {
+                    int target;
+                    if (_mirrors.TryGetValue(table * 65536 + address + i, out target)) _values[target / 65536][target % 65536] = values[i];
+                }
                 return true;
             }
         }

@@ -17,6 +17,12 @@ namespace CSLibrary.Communicator
         /// frees it when the process ends.</remarks>
         private FileStream _lock = null;
 
+        /// <summary>プロセス内の待ち行列(ロックファイルごと)</summary>
+        /// <remarks>Closing a second handle of the lock file in the holding process drops its POSIX
+        /// lock, so the threads of one process queue here before they open the file.</remarks>
+        private static readonly System.Collections.Generic.Dictionary<string, SemaphoreSlim> _queues = new System.Collections.Generic.Dictionary<string, SemaphoreSlim>();
+        private SemaphoreSlim _queue = null;
+
         /// <summary>通信実行権待ち</summary>
         /// <remarks>同期方法が待券型の為comStart-comFinishを同時ってない限りブロックしない！</remarks>
         /// <returns>真の場合、ブロック待ちに成功した。偽の場合、ブロックされた。</returns>
@@ -39,6 +45,13 @@ namespace CSLibrary.Communicator
                 name = name.Replace(c, '_');
             string path = Path.Combine(Path.GetTempPath(), string.Format("Global_{0}.lock", name));
             var sw = Stopwatch.StartNew();
+            SemaphoreSlim queue;
+            lock (_queues)
+            {
+                if (!_queues.TryGetValue(path, out queue))
+                    _queues.Add(path, queue = new SemaphoreSlim(1, 1));
+            }
+            if (!queue.Wait(waitmsec)) return false;
             while (true)
             {
                 FileStream stream = null;
@@ -47,6 +60,7 @@ namespace CSLibrary.Communicator
                     stream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
                     stream.Lock(0, 1);
                     _lock = stream;
+                    _queue = queue;
                     return true;
                 }
                 catch (IOException)
@@ -55,7 +69,10 @@ namespace CSLibrary.Communicator
                 }
                 // The file is polled until the lock is free or the wait times out.
                 if (waitmsec != Timeout.Infinite && sw.ElapsedMilliseconds >= waitmsec)
+                {
+                    queue.Release();
                     return false;
+                }
                 Thread.Sleep(10);
             }
         }
@@ -65,8 +82,11 @@ namespace CSLibrary.Communicator
         public void Release()
         {
             // Nothing to do without a successful Wait.
-            _lock?.Dispose();
+            if (_lock == null) return;
+            _lock.Dispose();
             _lock = null;
+            _queue.Release();
+            _queue = null;
         }
 
         /// <summary>リソース解放</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 using CSLibrary.Communicator.Protocol;
@@ -28,7 +29,7 @@ namespace CSLibrary.Communicator
         public int RetryCount { get; private set; }
 
         /// <summary>1回の通信で扱う最大データ数</summary>
-        public int MaxDataCount { get; set; } = 125;
+        public int MaxDataCount { get; set; } = 100;
 
         public bool IsOpen
         {
@@ -114,7 +115,7 @@ namespace CSLibrary.Communicator
                 {
                     // The device closed the connection; IsOpen is false from here on.
                     Close();
-                    throw new SocketException((int)SocketError.ConnectionReset);
+                    throw new IOException("The connection was closed by the device: " + ConnectionString);
                 }
                 received.AddRange(new ArraySegment<byte>(buffer, read, n));
                 read += n;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -13,6 +14,11 @@ namespace CSLibrary.Communicator
     {
         private SerialPort _port = null;
 
+        /// <summary>A pty (e.g. made by socat) used as a raw file: Mono's SerialPort cannot open one,
+        /// because a pty has no modem lines to set.</summary>
+        private FileStream _pty = null;
+        private bool _isPty = false;
+
         /// <summary>プロトコル</summary>
         public IProtocol Protocol { get; private set; }
 
@@ -23,11 +29,11 @@ namespace CSLibrary.Communicator
         public int RetryCount { get; private set; }
 
         /// <summary>1回の通信で扱う最大データ数</summary>
-        public int MaxDataCount { get; set; } = 125;
+        public int MaxDataCount { get; set; } = 100;
 
         public bool IsOpen
         {
-            get { return _port.IsOpen; }
+            get { return _pty != null || _port.IsOpen; }
         }
 
         /// <param name="RetryWait">リトライ回数 (callers pass their RetryCount)</param>
@@ -51,11 +57,25 @@ namespace CSLibrary.Communicator
 
         public void Open()
         {
-            if (!_port.IsOpen) _port.Open();
+            if (IsOpen) return;
+            try
+            {
+                if (!_isPty) _port.Open();
+            }
+            catch (IOException) when (Environment.OSVersion.Platform == PlatformID.Unix && File.Exists(_port.PortName))
+            {
+                // "min 0 time 0": a read returns at once, with 0 bytes when nothing has come.
+                Process.Start(new ProcessStartInfo("stty", string.Format("-F {0} raw -echo min 0 time 0", _port.PortName)) { UseShellExecute = false }).WaitForExit();
+                _isPty = true;
+            }
+            if (_isPty)
+                _pty = new FileStream(_port.PortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
         }
 
         public void Close()
         {
+            _pty?.Dispose();
+            _pty = null;
             if (_port.IsOpen) _port.Close();
         }
 
@@ -69,7 +89,7 @@ namespace CSLibrary.Communicator
             var received = new List<byte>();
             var sw = new Stopwatch();
             return ProtocolFraming.Exchange(Protocol, command, RetryCount, token,
-                () => { _port.DiscardInBuffer(); received.Clear(); sw.Restart(); },
+                () => { Discard(); received.Clear(); sw.Restart(); },
                 Send,
                 count => Read(count, received, sw));
         }
@@ -81,7 +101,22 @@ namespace CSLibrary.Communicator
 
         private void Send(byte[] frame)
         {
-            _port.Write(frame, 0, frame.Length);
+            if (_pty == null)
+            {
+                _port.Write(frame, 0, frame.Length);
+                return;
+            }
+            _pty.Write(frame, 0, frame.Length);
+            _pty.Flush();
+        }
+
+        /// <summary>残っている受信データを捨てる</summary>
+        private void Discard()
+        {
+            if (_pty == null)
+                _port.DiscardInBuffer();
+            else
+                while (_pty.Read(new byte[256], 0, 256) > 0) { }
         }
 
         /// <summary>count バイトを受信する。送信から Timeout 以内に揃わなければ CommErrorException(Timeout)</summary>
@@ -95,8 +130,15 @@ namespace CSLibrary.Communicator
                 try
                 {
                     if (remain <= 0) throw new TimeoutException();
-                    _port.ReadTimeout = (int)remain;
-                    n = _port.Read(buffer, read, count - read);
+                    if (_pty != null)
+                    {
+                        if ((n = _pty.Read(buffer, read, count - read)) == 0) Thread.Sleep(5);
+                    }
+                    else
+                    {
+                        _port.ReadTimeout = (int)remain;
+                        n = _port.Read(buffer, read, count - read);
+                    }
                 }
                 catch (TimeoutException)
                 {

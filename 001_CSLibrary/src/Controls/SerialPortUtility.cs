@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace CSLibrary.Controls
 {
@@ -13,14 +14,17 @@ namespace CSLibrary.Controls
             List<SerialPortUtility.SerialInfomation> result = new List<SerialInfomation>();
             // Only names reported by SerialPort are listed; WMI supplies just the description
             // text.
-            var ports = System.IO.Ports.SerialPort.GetPortNames();
+            // Outside Windows the ports are /dev/ttyS<n-1>, which Serial opens for "COMn".
+            var ports = System.IO.Ports.SerialPort.GetPortNames().Select(r => r.StartsWith("/dev/ttyS") && r.Length > 9 && r.Substring(9).All(char.IsDigit) ? "COM" + (int.Parse(r.Substring(9)) + 1) : r);
             // The query matches Plug and Play devices whose caption contains "(COM", which is how
             // Windows labels serial ports, for example "USB Serial Port (COM3)".
             using (var mos = new System.Management.ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Caption Like '%(COM%'"))
             {
                 // The result set is fetched once and scanned for every port, rather than querying
                 // once per port.
-                var moc = mos.Get();
+                System.Management.ManagementObjectCollection moc = null;
+                // Mono has no WMI (Get throws): the ports are then listed without descriptions.
+                try { moc = mos.Get(); } catch (NotImplementedException) { }
                 foreach (var port in ports)
                 {
                     var obj = SerialPortUtility.SerialInfomation.Create(port, moc);
@@ -84,6 +88,7 @@ namespace CSLibrary.Controls
                     result.Port = port;
                     result.PortNo = portNo;
 
+                    if (collection != null)
                     foreach (System.Management.ManagementBaseObject mo in collection)
                     {
                         // Matching on "(COM3)" with the parentheses keeps COM3 from also matching

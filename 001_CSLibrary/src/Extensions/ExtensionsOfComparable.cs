@@ -17,6 +17,9 @@ public static class ExtensionsOfComparable
     public static bool IsRanged(this byte value, byte minimum, byte maximum) { return IsRanged<byte>(value, minimum, maximum); }
     public static bool IsRanged(this sbyte value, sbyte minimum, sbyte maximum) { return IsRanged<sbyte>(value, minimum, maximum); }
     public static bool IsRanged(this float value, float minimum, float maximum) { return IsRanged<float>(value, minimum, maximum); }
+    public static bool IsRanged(this short value, double minimum, double maximum) { return IsRanged<double>(value, minimum, maximum); }
+    public static bool IsRanged(this ushort value, double minimum, double maximum) { return IsRanged<double>(value, minimum, maximum); }
+    public static bool IsRanged(this int value, double minimum, double maximum) { return IsRanged<double>(value, minimum, maximum); }
 
     /// <summary>The value clamped into minimum..maximum.</summary>
     public static T RoundingRange<T>(this T value, T minimum, T maximum) where T : IComparable<T>

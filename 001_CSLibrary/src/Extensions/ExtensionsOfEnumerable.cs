@@ -7,12 +7,30 @@ namespace System.Linq
     /// </summary>
     public static class ExtensionsOfEnumerable
     {
-        /// <summary>Runs the action for each item in order.</summary>
-        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+        /// <summary>
+        /// Runs the action for each item in order, at once; returns the items it ran on (the
+        /// sequence is read once, so a query is not run again by the caller).
+        /// </summary>
+        public static IEnumerable<T> ForEach<T>(this IEnumerable<T> source, Action<T> action)
         {
-            foreach (var item in source)
+            var items = source.ToList();
+            foreach (var item in items)
             {
                 action(item);
+            }
+            return items;
+        }
+
+        /// <summary>The items with distinct keys, the first of each key kept.</summary>
+        public static IEnumerable<T> Distinct<T, TKey>(this IEnumerable<T> source, Func<T, TKey> keySelector)
+        {
+            var keys = new HashSet<TKey>();
+            foreach (var item in source)
+            {
+                if (keys.Add(keySelector(item)))
+                {
+                    yield return item;
+                }
             }
         }
 

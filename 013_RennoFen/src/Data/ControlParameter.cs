@@ -162,14 +162,14 @@ namespace RennoFen.Data
                 // Each call reads one block of holding registers into Device.Collection; the start
                 // and count must match the device map. For example, 40033 with count 9 covers
                 // 40033 to 40041.
-                cmd.ReadDevice(comm, 40033, DeviceFunction.Holding, Device.Address, 9, Device.Collection);
-                cmd.ReadDevice(comm, 40083, DeviceFunction.Holding, Device.Address, 9, Device.Collection);
-                cmd.ReadDevice(comm, 40133, DeviceFunction.Holding, Device.Address, 9, Device.Collection);
-                cmd.ReadDevice(comm, 40183, DeviceFunction.Holding, Device.Address, 9, Device.Collection);
-                cmd.ReadDevice(comm, 40207, DeviceFunction.Holding, Device.Address, 2, Device.Collection);
-                cmd.ReadDevice(comm, 40214, DeviceFunction.Holding, Device.Address, 2, Device.Collection);
-                cmd.ReadDevice(comm, 40223, DeviceFunction.Holding, Device.Address, 5, Device.Collection);
-                cmd.ReadDevice(comm, 40246, DeviceFunction.Holding, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 40033, DeviceFunction.AnalogConfigRead, Device.Address, 9, Device.Collection);
+                cmd.ReadDevice(comm, 40083, DeviceFunction.AnalogConfigRead, Device.Address, 9, Device.Collection);
+                cmd.ReadDevice(comm, 40133, DeviceFunction.AnalogConfigRead, Device.Address, 9, Device.Collection);
+                cmd.ReadDevice(comm, 40183, DeviceFunction.AnalogConfigRead, Device.Address, 9, Device.Collection);
+                cmd.ReadDevice(comm, 40207, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
+                cmd.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
+                cmd.ReadDevice(comm, 40223, DeviceFunction.AnalogConfigRead, Device.Address, 5, Device.Collection);
+                cmd.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // Grid updates are held off only while the collection loads; the finally block
                 // ends the update on every path.

@@ -213,17 +213,17 @@ namespace RennoFen.Data
 
                 // Each block is a start reference code and a register count. The 49551 block of 20
                 // covers 49551 to 49570, for example.
-                man.ReadDevice(comm, 49551, DeviceFunction.ReadHoldingRegisters, Device.Address, 20, Device.Collection);
-                man.ReadDevice(comm, 40001, DeviceFunction.ReadHoldingRegisters, Device.Address, 200, Device.Collection);
-                man.ReadDevice(comm, 40301, DeviceFunction.ReadHoldingRegisters, Device.Address, 40, Device.Collection);
-                man.ReadDevice(comm, 40351, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
-                man.ReadDevice(comm, 30001, DeviceFunction.ReadInputRegisters, Device.Address, 300, Device.Collection);
-                man.ReadDevice(comm, 40405, DeviceFunction.ReadHoldingRegisters, Device.Address, 22, Device.Collection); //アラームは必ず読み込む
-                man.ReadDevice(comm, 49579, DeviceFunction.ReadHoldingRegisters, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+                man.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
+                man.ReadDevice(comm, 40351, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection); //アラームは必ず読み込む
+                man.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // Only the pickup tag block's result is kept, because it is passed to the panel
                 // separately from the collection update.
-                var pickupTags = man.ReadDevice(comm, 47001, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
+                var pickupTags = man.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 
                 //プログラムパターンの読み込み(条件付)
                 ReadProgramPattern(comm, man);
@@ -276,7 +276,7 @@ namespace RennoFen.Data
 
                     // Each pattern takes 88 registers. Pattern 3 starts at 44501 + 2*88 = 44677.
                     int address = 44501 + (numPattern - 1) * 88;
-                    man.ReadDevice(comm, address, DeviceFunction.ReadHoldingRegisters, Device.Address, 88, Device.Collection);
+                    man.ReadDevice(comm, address, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
 
                     //取得した情報を設定する。
                     ControllerMonitor panel = Panel as ControllerMonitor;
@@ -320,7 +320,7 @@ namespace RennoFen.Data
             if (numPattern.IsRanged((Int16) 1, (Int16) 20))
             {
                 int address = 44501 + (numPattern - 1) * 88;
-                man.ReadDevice(comm, address, DeviceFunction.ReadHoldingRegisters, Device.Address, 88, Device.Collection);
+                man.ReadDevice(comm, address, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
             }
         }
 
@@ -336,10 +336,10 @@ namespace RennoFen.Data
             
             try
             {
-                man.ReadDevice(comm, 30001, DeviceFunction.ReadInputRegisters, Device.Address, 300, Device.Collection);
-                man.ReadDevice(comm, 40405, DeviceFunction.ReadHoldingRegisters, Device.Address, 22, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection);
                 if (VisiblePickup)
-                    man.ReadDevice(comm, 48251, DeviceFunction.ReadHoldingRegisters, Device.Address, 50, Device.Collection);
+                    man.ReadDevice(comm, 48251, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 
                 Panel?.BeginUpdate();
 

@@ -169,9 +169,9 @@ namespace RennoFen.Data
                 }
                 // These three blocks are read once at start-up so the panel has settings before
                 // periodic polling begins, for example 21 registers starting at 40801 and 40851.
-                man.ReadDevice(comm, 49551, DeviceFunction.HoldingRegisterRead, this.Device.Address, 20, this.Device.Collection);
-                man.ReadDevice(comm, 40801, DeviceFunction.HoldingRegisterRead, this.Device.Address, 21, this.Device.Collection);
-                man.ReadDevice(comm, 40851, DeviceFunction.HoldingRegisterRead, this.Device.Address, 21, this.Device.Collection);
+                man.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, this.Device.Address, 20, this.Device.Collection);
+                man.ReadDevice(comm, 40801, DeviceFunction.AnalogConfigRead, this.Device.Address, 21, this.Device.Collection);
+                man.ReadDevice(comm, 40851, DeviceFunction.AnalogConfigRead, this.Device.Address, 21, this.Device.Collection);
 
                 if (Panel != null)
                 {
@@ -219,8 +219,8 @@ namespace RennoFen.Data
                 ParameterManager man = new ParameterManager();
                 // Each tick reads 50 input registers from 30001 for live states, plus 71 holding
                 // registers from 40801, covering the ranges read separately at start-up.
-                man.ReadDevice(comm, 30001, DeviceFunction.InputRegisterRead, this.Device.Address, 50, this.Device.Collection);
-                man.ReadDevice(comm, 40801, DeviceFunction.HoldingRegisterRead, this.Device.Address, 71, this.Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, this.Device.Address, 50, this.Device.Collection);
+                man.ReadDevice(comm, 40801, DeviceFunction.AnalogConfigRead, this.Device.Address, 71, this.Device.Collection);
                 if (Panel != null)
                 {
                     Panel.BeginUpdate();

@@ -179,10 +179,10 @@ namespace RennoFen.Data
 
                 // A single register at 40203 is read for every device type. The 200-register block
                 // from 40501 is read only for CTRL, which has the input functions.
-                man.ReadDevice(comm, 40203, DeviceFunction.HoldingRegisterRead, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 40203, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
                 if (this.Device.Device == RennoFen.Type.DeviceType.CTRL)
                 {
-                    man.ReadDevice(comm, 40501, DeviceFunction.HoldingRegisterRead, this.Device.Address, 200, this.Device.Collection);
+                    man.ReadDevice(comm, 40501, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
                 }
                 if (Panel != null)
                 {

@@ -650,7 +650,7 @@ namespace RennoFen.Data
                 Collection.CreateParameters();
                 Collection.InitializeInputRange();
             }
-            else if (Collection.Dictionary == null)
+            else if (Collection.Dictionary.Count != Collection.Collection.Count)
             {
                 Collection.InitializeCollection(DeviceType.CTRL);
             }
@@ -706,7 +706,7 @@ namespace RennoFen.Data
                 Collection = new ParameterCollection();
                 Collection.CreateParameters();
             }
-            else if (Collection.Dictionary == null)
+            else if (Collection.Dictionary.Count != Collection.Collection.Count)
             {
                 Collection.InitializeCollection(DeviceType.CTRL);
             }
@@ -770,7 +770,7 @@ namespace RennoFen.Data
             }
             // Unlike SetupSB, this check also runs after a new collection is created, so a fresh
             // collection is always initialized.
-            if (Collection.Dictionary == null)
+            if (Collection.Dictionary.Count != Collection.Collection.Count)
             {
                 Collection.InitializeCOMCollection();
             }
@@ -802,7 +802,7 @@ namespace RennoFen.Data
                 Collection = new ParameterCollection();
                 Collection.CreateCOM2Parameters();
             }
-            if (Collection.Dictionary == null)
+            if (Collection.Dictionary.Count != Collection.Collection.Count)
             {
                 Collection.InitializeCOM2Collection();
             }
@@ -1085,32 +1085,32 @@ namespace RennoFen.Data
                         // with 3 non-COM devices that is 150 registers, 47001 to 47150.
                         // GetSetupParameter must select the same range, or a written range and a
                         // read range drift apart.
-                        manager.ReadDevice(comm, 47001, DeviceFunction.ReadHoldingRegisters, Address, count * 50, Collection);
+                        manager.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Address, count * 50, Collection);
                     }
                     else if (Mode == RelationType.Standalone)
                     {
-                        manager.ReadDevice(comm, 47001, DeviceFunction.ReadHoldingRegisters, Address, 50, Collection);
+                        manager.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Address, 50, Collection);
                     }
-                    manager.ReadDevice(comm, 40501, DeviceFunction.ReadHoldingRegisters, Address, 200, Collection);
-                    manager.ReadDevice(comm, 40203, DeviceFunction.ReadHoldingRegisters, Address, 1, Collection);
+                    manager.ReadDevice(comm, 40501, DeviceFunction.AnalogConfigRead, Address, 200, Collection);
+                    manager.ReadDevice(comm, 40203, DeviceFunction.AnalogConfigRead, Address, 1, Collection);
                     if (ParentWorkSpace.CommunicationType == ConnectionType.Ethernet)
                     {
-                        manager.ReadDevice(comm, 40252, DeviceFunction.ReadHoldingRegisters, Address, 4, Collection);
+                        manager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, Address, 4, Collection);
                     }
                 }
                 else if (Device == DeviceType.DO)
                 {
                     if (ParentWorkSpace.CommunicationType == ConnectionType.Ethernet)
                     {
-                        manager.ReadDevice(comm, 40252, DeviceFunction.ReadHoldingRegisters, Address, 4, Collection);
+                        manager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, Address, 4, Collection);
                     }
-                    manager.ReadDevice(comm, 40203, DeviceFunction.ReadHoldingRegisters, Address, 1, Collection);
+                    manager.ReadDevice(comm, 40203, DeviceFunction.AnalogConfigRead, Address, 1, Collection);
                 }
                 else if (Device == DeviceType.DI)
                 {
                     if (ParentWorkSpace.CommunicationType == ConnectionType.Ethernet)
                     {
-                        manager.ReadDevice(comm, 40252, DeviceFunction.ReadHoldingRegisters, Address, 4, Collection);
+                        manager.ReadDevice(comm, 40252, DeviceFunction.AnalogConfigRead, Address, 4, Collection);
                     }
                 }
                 else if (Device == DeviceType.COM)
@@ -1123,7 +1123,7 @@ namespace RennoFen.Data
                     }
                     using (ICommunication engineer = ParentWorkSpace.ConnectConfig.Ethernet.CreateEngineer())
                     {
-                        manager.ReadDevice(engineer, 40252, DeviceFunction.ReadHoldingRegisters, 1, 4);
+                        manager.ReadDevice(engineer, 40252, DeviceFunction.AnalogConfigRead, 1, 4);
                     }
                 }
                 else if (Device == DeviceType.COM2)
@@ -1136,13 +1136,13 @@ namespace RennoFen.Data
                     }
                     // This read passes no Collection and a fixed unit of 1, unlike the reads
                     // below, which go to Address.
-                    manager.ReadDevice(comm, 400252, DeviceFunction.ReadHoldingRegisters, 1, 4);
+                    manager.ReadDevice(comm, 400252, DeviceFunction.AnalogConfigRead, 1, 4);
                     int count = CountConnectedDevices();
                     // Same 50-per-device rule as the controller master read, but in the six-digit
                     // 407001 range used by COM2 parameters.
-                    manager.ReadDevice(comm, 407001, DeviceFunction.ReadHoldingRegisters, Address, count * 50, Collection);
-                    manager.ReadDevice(comm, 400501, DeviceFunction.ReadHoldingRegisters, Address, 200, Collection);
-                    manager.ReadDevice(comm, 400203, DeviceFunction.ReadHoldingRegisters, Address, 1, Collection);
+                    manager.ReadDevice(comm, 407001, DeviceFunction.AnalogConfigRead, Address, count * 50, Collection);
+                    manager.ReadDevice(comm, 400501, DeviceFunction.AnalogConfigRead, Address, 200, Collection);
+                    manager.ReadDevice(comm, 400203, DeviceFunction.AnalogConfigRead, Address, 1, Collection);
                 }
 
                 Panel?.BeginUpdate();
@@ -1255,10 +1255,10 @@ namespace RennoFen.Data
                         // The engineering connection is opened here explicitly, unlike the setup
                         // read which uses it without calling Open.
                         engineer.Open();
-                        manager.ReadDevice(engineer, 40252, DeviceFunction.ReadHoldingRegisters, 1, 30);
-                        manager.ReadDevice(engineer, 49551, DeviceFunction.ReadHoldingRegisters, 1, 50);
-                        manager.ReadDevice(engineer, 30001, DeviceFunction.ReadInputRegisters, 1, 50);
-                        manager.ReadDevice(engineer, 30091, DeviceFunction.ReadInputRegisters, 1, 3);
+                        manager.ReadDevice(engineer, 40252, DeviceFunction.AnalogConfigRead, 1, 30);
+                        manager.ReadDevice(engineer, 49551, DeviceFunction.AnalogConfigRead, 1, 50);
+                        manager.ReadDevice(engineer, 30001, DeviceFunction.AnalogInputRead, 1, 50);
+                        manager.ReadDevice(engineer, 30091, DeviceFunction.AnalogInputRead, 1, 3);
                     }
                 }
                 else if (Device == DeviceType.COM2)
@@ -1266,11 +1266,11 @@ namespace RennoFen.Data
                     // COM2 reads large fixed blocks at unit 1 regardless of Address, covering
                     // holding registers from 400001, 410001, 411001 and 420001 and input registers
                     // from 300001.
-                    manager.ReadDevice(comm, 400001, DeviceFunction.ReadHoldingRegisters, 1, 10000, Collection);
-                    manager.ReadDevice(comm, 410001, DeviceFunction.ReadHoldingRegisters, 1, 310, Collection);
-                    manager.ReadDevice(comm, 411001, DeviceFunction.ReadHoldingRegisters, 1, 2500, Collection);
-                    manager.ReadDevice(comm, 420001, DeviceFunction.ReadHoldingRegisters, 1, 10000, Collection);
-                    manager.ReadDevice(comm, 300001, DeviceFunction.ReadInputRegisters, 1, 300, Collection);
+                    manager.ReadDevice(comm, 400001, DeviceFunction.AnalogConfigRead, 1, 10000, Collection);
+                    manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, 1, 310, Collection);
+                    manager.ReadDevice(comm, 411001, DeviceFunction.AnalogConfigRead, 1, 2500, Collection);
+                    manager.ReadDevice(comm, 420001, DeviceFunction.AnalogConfigRead, 1, 10000, Collection);
+                    manager.ReadDevice(comm, 300001, DeviceFunction.AnalogInputRead, 1, 300, Collection);
                 }
                 else
                 {
@@ -1280,8 +1280,8 @@ namespace RennoFen.Data
                     {
                         throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
                     }
-                    manager.ReadDevice(comm, 40001, DeviceFunction.ReadHoldingRegisters, Address, 10000, Collection);
-                    manager.ReadDevice(comm, 30001, DeviceFunction.ReadInputRegisters, Address, 300, Collection);
+                    manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Address, 10000, Collection);
+                    manager.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Address, 300, Collection);
                 }
 
                 Panel?.BeginUpdate();

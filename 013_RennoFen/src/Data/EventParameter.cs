@@ -182,7 +182,7 @@ namespace RennoFen.Data
 
                 // All event settings come from one read of 200 holding registers starting at
                 // 40001.
-                man.ReadDevice(comm, 40001, DeviceFunction.HoldingRegisterRead, this.Device.Address, 200, this.Device.Collection);
+                man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
                 if (Panel != null)
                 {
                     Panel.BeginUpdate();

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
-using RennoFen.ComponentModel;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Type;
@@ -289,12 +288,12 @@ namespace RennoFen.Data
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 
                 // 読込 @ 工場パラメータ
-                cmd.ReadDevice(comm, 49551, DeviceFunction.READ_HOLDING, Device.Address, 50, Device.Collection);
+                cmd.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
                 // The count is written as 101 - 1, so 100 registers are read starting at 49901.
-                cmd.ReadDevice(comm, 49901, DeviceFunction.READ_HOLDING, Device.Address, 101 - 1, Device.Collection);
+                cmd.ReadDevice(comm, 49901, DeviceFunction.AnalogConfigRead, Device.Address, 101 - 1, Device.Collection);
                 // This block uses the input-register function, while the two blocks above read
                 // holding registers.
-                cmd.ReadDevice(comm, 30021, DeviceFunction.READ_INPUT, Device.Address, 6, Device.Collection);
+                cmd.ReadDevice(comm, 30021, DeviceFunction.AnalogInputRead, Device.Address, 6, Device.Collection);
 
                 // The grid update is suspended only once all reads have succeeded. EndUpdate in
                 // finally still runs if a read throws first, so BeginUpdate and EndUpdate may not

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
-using RennoFen.ComponentModel;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Type;
@@ -272,12 +271,12 @@ namespace RennoFen.Data
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 
                 // 読込 @ 周波数設定
-                cmd.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING, Device.Address, 200, Device.Collection);
-                cmd.ReadDevice(comm, 40210, DeviceFunction.READ_HOLDING, Device.Address, 1, Device.Collection);
-                cmd.ReadDevice(comm, 40216, DeviceFunction.READ_HOLDING, Device.Address, 2, Device.Collection);
+                cmd.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+                cmd.ReadDevice(comm, 40210, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 40216, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
 
                 // 読込 @ 固定運転設定
-                cmd.ReadDevice(comm, 40236, DeviceFunction.READ_HOLDING, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 40236, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // The grid is held only while the collection is filled from every block read
                 // above.

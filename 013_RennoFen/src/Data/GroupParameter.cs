@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
-using RennoFen.ComponentModel;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
@@ -295,14 +294,14 @@ namespace RennoFen.Data
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 
                 // 読込 @ 周波数設定
-                cmd.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING, Device.Address, 200, Device.Collection);
-                cmd.ReadDevice(comm, 40214, DeviceFunction.READ_HOLDING, Device.Address, 1, Device.Collection);
-                cmd.ReadDevice(comm, 40246, DeviceFunction.READ_HOLDING, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+                cmd.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // 読込 @ グループ設定
-                cmd.ReadDevice(comm, 41801, DeviceFunction.READ_HOLDING, Device.Address, 1696, Device.Collection);
+                cmd.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, Device.Address, 1696, Device.Collection);
                 // One more register at 49579 is read after the group block.
-                cmd.ReadDevice(comm, 49579, DeviceFunction.READ_HOLDING, Device.Address, 1, Device.Collection);
+                cmd.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // The grid update is held until every block is read, then the collection is filled
                 // in one pass.

@@ -235,10 +235,10 @@ namespace RennoFen.Data
                 if (!command.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
                 //パラメータ読込
-                command.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 250, this.Device.Collection);
                 //ビット読込
-                command.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 6, this.Device.Collection);
                 //グリッドビュー更新開始
                 this.Panel?.BeginUpdate();

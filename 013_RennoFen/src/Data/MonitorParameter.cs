@@ -221,31 +221,31 @@ namespace RennoFen.Data
                 if (!command.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidMonitorAddress);
                 //アクティブアラーム読込
-                command.ReadDevice(comm, 49551, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 49551, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 20, this.Device.Collection);
                 //アラーム読込
-                command.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 200, this.Device.Collection);
                 //LCD状態読込
-                command.ReadDevice(comm, 40214, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40214, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1, this.Device.Collection);
                 //ログ状態読込
-                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 25, this.Device.Collection);
                 //リレー出力読込
-                command.ReadDevice(comm, 46560, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 46560, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1, this.Device.Collection);
                 //バックライト設定読込
-                command.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1, this.Device.Collection);
                 //MODBUS状態読込
-                command.ReadDevice(comm, 40301, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40301, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 40, this.Device.Collection);
                 //MODBUS状態読込
-                command.ReadDevice(comm, 40351, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40351, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 50, this.Device.Collection);
                 //INPUT値
-                command.ReadDevice(comm, 30001, CSLibrary.Communicator.DeviceFunction.ReadInputRegister,
+                command.ReadDevice(comm, 30001, CSLibrary.Communicator.DeviceFunction.AnalogInputRead,
                     this.Device.Address, 300, this.Device.Collection);
                 //グリッドビュー更新開始
                 this.Panel?.BeginUpdate();
@@ -280,25 +280,25 @@ namespace RennoFen.Data
                 //パラメータ管理オブジェクト生成
                 var command = new ParameterManager();
                 //アクティブアラーム周期読込
-                command.ReadDevice(comm, 40042, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40042, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1, this.Device.Collection);
                 //MODBUS状態周期読込
-                command.ReadDevice(comm, 40301, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40301, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 40, this.Device.Collection);
                 //MODBUS状態周期読込
-                command.ReadDevice(comm, 40351, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40351, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 50, this.Device.Collection);
                 //ログ状態周期読込
-                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 2, this.Device.Collection);
                 //ログ状態周期読込
-                command.ReadDevice(comm, 40426, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40426, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 2, this.Device.Collection);
                 //リレー出力周期読込
-                command.ReadDevice(comm, 46560, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 46560, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1, this.Device.Collection);
                 //INPUT値周期読込
-                command.ReadDevice(comm, 30001, CSLibrary.Communicator.DeviceFunction.ReadInputRegister,
+                command.ReadDevice(comm, 30001, CSLibrary.Communicator.DeviceFunction.AnalogInputRead,
                     this.Device.Address, 300, this.Device.Collection);
                 //グリッドビュー更新開始
                 this.Panel?.BeginUpdate();

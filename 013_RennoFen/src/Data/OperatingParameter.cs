@@ -232,13 +232,13 @@ namespace RennoFen.Data
                 if (!command.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
                 //パラメータ読込
-                command.ReadDevice(comm, 40202, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40202, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 20, this.Device.Collection);
                 //パラメータ読込
-                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 40404, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 2, this.Device.Collection);
                 //パラメータ読込
-                command.ReadDevice(comm, 49510, CSLibrary.Communicator.DeviceFunction.ReadHoldingRegister,
+                command.ReadDevice(comm, 49510, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 3, this.Device.Collection);
                 //グリッドビュー更新開始
                 this.Panel?.BeginUpdate();

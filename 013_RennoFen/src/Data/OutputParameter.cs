@@ -9,7 +9,6 @@ namespace RennoFen.Data
   using CSLibrary.Collections.Generic;
   using CSLibrary.Communicator;
   using Config;
-  using General;
   using Parameter;
   using Panel;
   using Properties;
@@ -202,10 +201,10 @@ namespace RennoFen.Data
 
         // Fills the manager with holding registers starting at 40001 for 200 registers, then three
         // single registers outside that block.
-        manager.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 200, Device.Collection);
-        manager.ReadDevice(comm, 40206, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-        manager.ReadDevice(comm, 40246, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-        manager.ReadDevice(comm, 49579, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+        manager.ReadDevice(comm, 40206, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
         // Grid updates are suspended only around the collection refresh; EndUpdate in finally also
         // runs if validation or a read throws.

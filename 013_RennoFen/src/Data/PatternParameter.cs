@@ -8,7 +8,6 @@ namespace RennoFen.Data
   using CSLibrary.Collections.Generic;
   using CSLibrary.Communicator;
   using Config;
-  using General;
   using Panel;
   using Parameter;
   using Parameter.Command;
@@ -270,14 +269,14 @@ namespace RennoFen.Data
           throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
         }
 
-        manager.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 200, Device.Collection);
-        manager.ReadDevice(comm, 40214, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-        manager.ReadDevice(comm, 40246, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+        manager.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
         // A block of 1696 registers starting at 41801 is read for every pattern.
-        manager.ReadDevice(comm, 41801, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1696, Device.Collection);
+        manager.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, Device.Address, 1696, Device.Collection);
         // Only this pattern's 88-register block is read, e.g. pattern 2 starts at 44589.
-        manager.ReadDevice(comm, 44501 + (this.PatternNo - 1) * 88, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 88, Device.Collection);
-        manager.ReadDevice(comm, 49579, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
+        manager.ReadDevice(comm, 44501 + (this.PatternNo - 1) * 88, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
+        manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
         
         Device.Collection.ReadDevice(manager.Parameters);
       }

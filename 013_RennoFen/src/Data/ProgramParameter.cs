@@ -1,5 +1,4 @@
 using CSLibrary.Communicator;
-using CSLibrary.Linq;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Panel;
@@ -268,16 +267,16 @@ namespace RennoFen.Data
 					throw new System.InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 				}
 				// 40001から50個のレジスタ読込み (プログラムパラメータ(1～20)設定値1-20点)
-				manager.ReadDevice(comm, 40001, DeviceFunction.HoldingRegister, Device.Address, 50
+				manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 50
 					, Device.Collection);
 				// 40406から1個のレジスタ読込み (単体チェック1-1の点数)
-				manager.ReadDevice(comm, 40406, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40406, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 46559から3個のレジスタ読込み (ASCII通信設定値)
-				manager.ReadDevice(comm, 46559, DeviceFunction.HoldingRegister, Device.Address, 3
+				manager.ReadDevice(comm, 46559, DeviceFunction.AnalogConfigRead, Device.Address, 3
 					, Device.Collection);
 				// 49579から1個のレジスタ読込み (更新回数、表示解除用ランニングパラメータ)
-				manager.ReadDevice(comm, 49579, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// レスポンス受信待機を抑止
 				this.Panel?.BeginUpdate();
@@ -322,28 +321,28 @@ namespace RennoFen.Data
 					throw new System.InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 				}
 				// 40001から200個のレジスタ読込み (プログラムパラメータ(1～20)設定値)
-				manager.ReadDevice(comm, 40001, DeviceFunction.HoldingRegister, Device.Address, 200
+				manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200
 					, Device.Collection);
 				// 40214から1個のレジスタ読込み (外部出力模擬信号) [診断機機能のため本ソフトでは扱わない]
-				manager.ReadDevice(comm, 40214, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 40246から1個のレジスタ読込み (外部入力模擬信号) [診断機機能のため本ソフトでは扱わない]
-				manager.ReadDevice(comm, 40246, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 40406から1個のレジスタ読込み (単体チェック1-1の点数)
-				manager.ReadDevice(comm, 40406, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40406, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 41801から1696個のレジスタ読込み (単体チェック)
-				manager.ReadDevice(comm, 41801, DeviceFunction.HoldingRegister, Device.Address, 1696
+				manager.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, Device.Address, 1696
 					, Device.Collection);
 				// 46559から3個のレジスタ読込み (ASCII通信設定値)
-				manager.ReadDevice(comm, 46559, DeviceFunction.HoldingRegister, Device.Address, 3
+				manager.ReadDevice(comm, 46559, DeviceFunction.AnalogConfigRead, Device.Address, 3
 					, Device.Collection);
 				// 44501から1760個のレジスタ読込み (計測器)
-				manager.ReadDevice(comm, 44501, DeviceFunction.HoldingRegister, Device.Address, 1760
+				manager.ReadDevice(comm, 44501, DeviceFunction.AnalogConfigRead, Device.Address, 1760
 					, Device.Collection);
 				// 49579から1個のレジスタ読込み (更新回数、表示解除用ランニングパラメータ)
-				manager.ReadDevice(comm, 49579, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 読込結果をDeviceCollectionに設定
 				Device.Collection.ReadDevice(manager.Parameters);

@@ -1,5 +1,4 @@
 using CSLibrary.Communicator;
-using CSLibrary.Linq;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Panel;
@@ -243,19 +242,19 @@ namespace RennoFen.Data
 					throw new System.InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 				}
 				// 40001から200個のレジスタ読込み (プログラムパラメータ(1～20)設定値)
-				manager.ReadDevice(comm, 40001, DeviceFunction.HoldingRegister, Device.Address, 200
+				manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200
 					, Device.Collection);
 				// 40214から1個のレジスタ読込み (外部出力模擬信号) [診断機機能のため本ソフトでは扱わない]
-				manager.ReadDevice(comm, 40214, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 40246から1個のレジスタ読込み (外部入力模擬信号) [診断機機能のため本ソフトでは扱わない]
-				manager.ReadDevice(comm, 40246, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// 40301から128個のレジスタ読込み (アナログ入力信号異常要因検出回数)
-				manager.ReadDevice(comm, 40301, DeviceFunction.HoldingRegister, Device.Address, 128
+				manager.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 128
 					, Device.Collection);
 				// 49579から1個のレジスタ読込み (更新回数、表示解除用ランニングパラメータ)
-				manager.ReadDevice(comm, 49579, DeviceFunction.HoldingRegister, Device.Address, 1
+				manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1
 					, Device.Collection);
 				// レスポンス受信待機を抑止
 				this.Panel?.BeginUpdate();

@@ -240,11 +240,11 @@ namespace RennoFen.Data
                 }
 
                 //プレッシャーカット値・レベル比較用基準圧力
-                mgr.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.READ_REGISTER, Device.Address, 200, Device.Collection);
+                mgr.ReadDevice(comm, 40001, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
                 //プリサイプラス
-                mgr.ReadDevice(comm, 40701, CSLibrary.Communicator.DeviceFunction.READ_REGISTER, Device.Address, 100, Device.Collection);
+                mgr.ReadDevice(comm, 40701, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, Device.Address, 100, Device.Collection);
                 //高精度補正パラメータ
-                mgr.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.READ_REGISTER, Device.Address, 1, Device.Collection);
+                mgr.ReadDevice(comm, 49579, CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // The panel is suspended only after all three blocks have been read, so the
                 // display is not held during communication.

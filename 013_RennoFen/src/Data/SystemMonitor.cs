@@ -349,7 +349,7 @@ namespace RennoFen.Data
 
                 //システムモニタ
                 //モジュール個数を取得
-                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(31001), CSLibrary.Communicator.DeviceFunction.READ_INPUT_REGISTER, 1, 100, this.Collection);
+                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(31001), CSLibrary.Communicator.DeviceFunction.AnalogInputRead, 1, 100, this.Collection);
 
                 DeviceInfo master = this.MasterDevice;
                 if (master != null)
@@ -375,11 +375,11 @@ namespace RennoFen.Data
                             // The block size grows with the module count. COM2 Ver2 masters read
                             // 200 registers per module from 445001, so 4 modules read 800. Other
                             // masters read 50 per module from 47001, so 4 modules read 200.
-                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(445001), CSLibrary.Communicator.DeviceFunction.READ_REGISTER, 1, 200 * this._moduleNumber, master.Collection);
+                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(445001), CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, 1, 200 * this._moduleNumber, master.Collection);
                         }
                         else
                         {
-                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(47001), CSLibrary.Communicator.DeviceFunction.READ_REGISTER, 1, 50 * this._moduleNumber, master.Collection);
+                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(47001), CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, 1, 50 * this._moduleNumber, master.Collection);
                         }
                         // visible ensures BeginUpdate is called once and that EndUpdate in finally
                         // runs only if it was.
@@ -444,7 +444,7 @@ namespace RennoFen.Data
 
                 // Each cycle reads 600 input registers from 30301, translated when the device is
                 // COM2.
-                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(30301), CSLibrary.Communicator.DeviceFunction.READ_INPUT_REGISTER, 1, 600, this.Collection);
+                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(30301), CSLibrary.Communicator.DeviceFunction.AnalogInputRead, 1, 600, this.Collection);
 
                 // Pickup data is read from the master only while the panel shows pickups and after
                 // ReadSpec has found at least one module.
@@ -459,11 +459,11 @@ namespace RennoFen.Data
                         {
                             // This uses the same per-module sizing as ReadSpec: 200 registers per
                             // module from 450001, or 50 per module from 48251.
-                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(450001), CSLibrary.Communicator.DeviceFunction.READ_REGISTER, 1, 200 * this._moduleNumber, this.MasterDevice.Collection);
+                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(450001), CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, 1, 200 * this._moduleNumber, this.MasterDevice.Collection);
                         }
                         else
                         {
-                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(48251), CSLibrary.Communicator.DeviceFunction.READ_REGISTER, 1, 50 * this._moduleNumber, this.MasterDevice.Collection);
+                            masterPrms = mgr.ReadDevice(comm, this.GetAddress(48251), CSLibrary.Communicator.DeviceFunction.AnalogConfigRead, 1, 50 * this._moduleNumber, this.MasterDevice.Collection);
                         }
                         if (visible == false)
                         {
@@ -522,7 +522,7 @@ namespace RennoFen.Data
 
                 // Reads 50 input registers from 31051. Decimal points are updated before the
                 // values are stored.
-                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(31051), CSLibrary.Communicator.DeviceFunction.READ_INPUT_REGISTER, 1, 50, this.Collection);
+                IEnumerable<IParameter> prms = mgr.ReadDevice(comm, this.GetAddress(31051), CSLibrary.Communicator.DeviceFunction.AnalogInputRead, 1, 50, this.Collection);
 
                 this.Panel?.BeginUpdate();
 

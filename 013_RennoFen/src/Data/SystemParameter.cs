@@ -214,11 +214,11 @@ namespace RennoFen.Data
                 // at 40211 and 50 starting at 49501. Both must succeed before any value reaches
                 // the collection, so a failure in either leaves the previous values untouched.
                 manager.ReadDevice(comm, 40211,
-                    DeviceFunction.FunctionCode3, Device.Address,
+                    DeviceFunction.AnalogConfigRead, Device.Address,
                     40, Device.Collection);
 
                 manager.ReadDevice(comm, 49501,
-                    DeviceFunction.FunctionCode3, Device.Address,
+                    DeviceFunction.AnalogConfigRead, Device.Address,
                     50, Device.Collection);
 
                 // BeginUpdate is called only after both device reads succeed, but EndUpdate runs

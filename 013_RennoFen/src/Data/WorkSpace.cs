@@ -1403,6 +1403,27 @@ namespace RennoFen.Data
     }
 
     /// <summary>
+    /// 通信端末とアドレス 1～25 の機器を検出し、見つかった機器をワークスペースパネルの検索結果に追加する。
+    /// </summary>
+    /// <param name="comm">通信オブジェクト。</param>
+    public void SearchDevice(ICommunication comm)
+    {
+      var com = this.SearchCOM();
+      if (com != null)
+      {
+        this._panel.AddSearchDevice(com);
+      }
+      for (int slave = 1; slave <= 25; slave++)
+      {
+        var module = this.SearchModule(comm, slave);
+        if (module != null)
+        {
+          this._panel.AddSearchDevice(module);
+        }
+      }
+    }
+
+    /// <summary>
     /// 通信端末を検出する。
     /// </summary>
     /// <returns>機器情報。</returns>
@@ -1428,18 +1449,18 @@ namespace RennoFen.Data
         using (var comm = this.ConnectConfig.Ethernet.CreateEngineer())
         {
           comm.Open();
-          manager.ReadDevice(comm, 40271, DeviceFunction.AnalogRead, 1, 2);
+          manager.ReadDevice(comm, 40271, DeviceFunction.AnalogConfigRead, 1, 2);
           // Register data is byte-reversed per register before being joined, so the two registers
           // read from 40271 give the four IPv4 octets in order.
           var ipAddress = new IPAddress(manager.Parameters.Where(r => r.ReferenceCode.IsRanged(40271, 40272)).SelectMany(r => r.Data.Reverse()).ToArray());
-          manager.ReadDevice(comm, 49551, DeviceFunction.AnalogRead, 1, 5);
+          manager.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, 1, 5);
           // The model name is spread over registers 49551 to 49555 as reversed ASCII byte pairs;
           // trailing NUL padding is trimmed.
           var name = new string(manager.Parameters.Where(r => r.ReferenceCode.IsRanged(49551, 49555)).OrderBy(r => r.ReferenceCode).SelectMany(r =>
           {
             return Encoding.ASCII.GetChars(r.Data.Reverse().ToArray());
           }).ToArray()).Trim('\0');
-          manager.ReadDevice(comm, 30004, DeviceFunction.DigitalRead, 1, 3);
+          manager.ReadDevice(comm, 30004, DeviceFunction.AnalogInputRead, 1, 3);
 
           var ver = new string(manager.Parameters.Where(r => r.ReferenceCode.IsRanged(30004, 30006)).OrderBy(r => r.ReferenceCode).SelectMany(r =>
           {
@@ -1499,13 +1520,13 @@ namespace RennoFen.Data
         // instead of using the polled address.
         if (this.CommunicationType == ConnectionType.Engineer)
         {
-          var chanel = manager.ReadDevice(comm, 40251, DeviceFunction.AnalogRead, slave, 1).FirstOrDefault();
+          var chanel = manager.ReadDevice(comm, 40251, DeviceFunction.AnalogConfigRead, slave, 1).FirstOrDefault();
           if (chanel != null)
           {
             channel = BitConverter.ToUInt16(chanel.Data, 0);
           }
         }
-        manager.ReadDevice(comm, 49551, DeviceFunction.AnalogRead, slave, 27);
+        manager.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, slave, 27);
         var name = new string(manager.Parameters.Where(r => r.ReferenceCode.IsRanged(49551, 49555)).OrderBy(r => r.ReferenceCode).SelectMany(r =>
         {
           return Encoding.ASCII.GetChars(r.Data.Reverse().ToArray());
@@ -1526,7 +1547,7 @@ namespace RennoFen.Data
           return info;
         }
 
-        manager.ReadDevice(comm, 30004, DeviceFunction.DigitalRead, slave, 3);
+        manager.ReadDevice(comm, 30004, DeviceFunction.AnalogInputRead, slave, 3);
         var ver = new string(manager.Parameters.Where(r => r.ReferenceCode.IsRanged(30004, 30006)).OrderBy(r => r.ReferenceCode).SelectMany(r =>
         {
           return Encoding.ASCII.GetChars(r.Data.Reverse().ToArray());
@@ -1555,7 +1576,7 @@ namespace RennoFen.Data
         if (name.StartsWith("SB71"))
         {
           sDev = DeviceType.COM2;
-          var ip = new IPAddress(manager.ReadDevice(comm, 400271, DeviceFunction.AnalogRead, slave, 2).SelectMany(r => r.Data.Reverse()).ToArray());
+          var ip = new IPAddress(manager.ReadDevice(comm, 400271, DeviceFunction.AnalogConfigRead, slave, 2).SelectMany(r => r.Data.Reverse()).ToArray());
           ipStr = ip.ToString();
         }
 

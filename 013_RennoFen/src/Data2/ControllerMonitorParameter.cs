@@ -63,7 +63,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel  { get; private set; }        
         
         [XmlIgnore]
-        public DeviceInfo Device            { get; private set; }
+        public Data.DeviceInfo Device            { get; private set; }
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
         public InterfaceList<INodeParameter> Children { get; set; }
@@ -83,7 +83,7 @@ namespace RennoFen.Data2
         public ControllerMonitorParameter()
         {
             NodeName = Properties.Resources.Default_MonitorParameterName2;
-            this.Panel = new ControllerMonitor(this);
+            this.Panel = new Panel2.ControllerMonitor(this);
             Device = null;
             ParentParameter = null;
             Children = new InterfaceList<INodeParameter>();
@@ -95,7 +95,7 @@ namespace RennoFen.Data2
             Node.StateImageKey = "Parameter";
         }
 
-        public ControllerMonitorParameter(DeviceInfo info)
+        public ControllerMonitorParameter(Data.DeviceInfo info)
             : this()
         {
             SetDevice(info);
@@ -134,7 +134,7 @@ namespace RennoFen.Data2
         /// A null device is ignored, which leaves Device null for a parameter built with the
         /// parameterless constructor.
         /// </summary>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             if (info == null)
                 return;
@@ -176,24 +176,24 @@ namespace RennoFen.Data2
                 if (!man.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Properties.Resources.Exception_InvallidMonitorAddress);
 
-                man.ReadDevice(comm, 49551, DeviceFunction.INPUT_REGISTER, Device.Address, 20, Device.Collection);
-                man.ReadDevice(comm, 40001, DeviceFunction.INPUT_REGISTER, Device.Address, 200, Device.Collection);
-                man.ReadDevice(comm, 40301, DeviceFunction.INPUT_REGISTER, Device.Address, 40, Device.Collection);
-                man.ReadDevice(comm, 40351, DeviceFunction.INPUT_REGISTER, Device.Address, 50, Device.Collection);
-                man.ReadDevice(comm, 30001, DeviceFunction.INPUT_COIL, Device.Address, 300, Device.Collection);
-                man.ReadDevice(comm, 40405, DeviceFunction.INPUT_REGISTER, Device.Address, 22, Device.Collection);
-                man.ReadDevice(comm, 49579, DeviceFunction.INPUT_REGISTER, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+                man.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
+                man.ReadDevice(comm, 40351, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.DigitalInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection);
+                man.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
                 // A master device returns 50 registers from this block and other devices return
                 // 200; the same count is used for the pickup block in PeriodicRead.
                 int and_tune = 200;
                 if (this.Device.IsMasterDevice == true)
                     and_tune = 50;
-                IEnumerable<IParameter> pickup = man.ReadDevice(comm, 47001, DeviceFunction.INPUT_REGISTER, Device.Address, and_tune, Device.Collection);
+                IEnumerable<IParameter> pickup = man.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Device.Address, and_tune, Device.Collection);
 
                 ReadProgramPattern(comm, man);
 
-                var panel = this.Panel as ControllerMonitor;
+                var panel = this.Panel as Panel2.ControllerMonitor;
                 panel?.BeginUpdate();
                 panel?.UpdatePickupTag(pickup);
                 Device.Collection.ReadDevice(man.Parameters);
@@ -239,10 +239,10 @@ namespace RennoFen.Data2
                 // Each program pattern occupies 88 registers starting at 44501: pattern 1 is
                 // 44501, pattern 2 is 44589, pattern 20 is 46173.
                 int ref_addr = 44501 + ((select - 1) * 88);                
-                man.ReadDevice(comm, ref_addr, DeviceFunction.INPUT_REGISTER, Device.Address, 88, Device.Collection);
+                man.ReadDevice(comm, ref_addr, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
 
 
-                var panel = this.Panel as ControllerMonitor;
+                var panel = this.Panel as Panel2.ControllerMonitor;
                 panel?.BeginUpdate();
                 Device.Collection.ReadDevice(man.Parameters);
                 panel?.UpdateProgramGraph();
@@ -281,7 +281,7 @@ namespace RennoFen.Data2
                 return;
                                 
             int ref_addr = 44501 + ((select - 1) * 88);
-            man.ReadDevice(comm, ref_addr, DeviceFunction.INPUT_REGISTER, Device.Address, 88, Device.Collection);
+            man.ReadDevice(comm, ref_addr, DeviceFunction.AnalogConfigRead, Device.Address, 88, Device.Collection);
             
         }
 
@@ -298,9 +298,9 @@ namespace RennoFen.Data2
 
             try
             {
-                man.ReadDevice(comm, 30001, DeviceFunction.INPUT_COIL, Device.Address, 300, Device.Collection);
-                man.ReadDevice(comm, 40319, DeviceFunction.INPUT_REGISTER, Device.Address, 1, Device.Collection);
-                man.ReadDevice(comm, 40405, DeviceFunction.INPUT_REGISTER, Device.Address, 22, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.DigitalInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 40319, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection);
 
                 // Pickup Tag
                 if (this.VisiblePickup == true)
@@ -308,13 +308,13 @@ namespace RennoFen.Data2
                     int and_tune = 200;
                     if (this.Device.IsMasterDevice == true)
                         and_tune = 50;
-                    man.ReadDevice(comm, 48251, DeviceFunction.INPUT_REGISTER, Device.Address, and_tune, Device.Collection);
+                    man.ReadDevice(comm, 48251, DeviceFunction.AnalogConfigRead, Device.Address, and_tune, Device.Collection);
                 }
 
 
                 this.Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(man.Parameters);
-                (this.Panel as ControllerMonitor)?.ReDrawGraph();
+                (this.Panel as Panel2.ControllerMonitor)?.ReDrawGraph();
 
             }
             catch (Exception ex)

@@ -47,7 +47,7 @@ namespace RennoFen.Data2
         { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device
+        public Data.DeviceInfo Device
         { get; private set; }
 
         [XmlIgnore]
@@ -91,7 +91,7 @@ namespace RennoFen.Data2
         public DIOMonitorParameter()
         {
             this.NodeName = Resources.Default_DIOMonitorParameterName;
-            this.Panel = new DIOMonitorPanel(this);
+            this.Panel = new Panel2.DIOMonitorPanel(this);
             this.Device = null;
             this.ParentParameter = null;
             this.Children = new InterfaceList<INodeParameter>();
@@ -107,7 +107,7 @@ namespace RennoFen.Data2
             this.SendCommands = new Dictionary<int, IParameter>();
         }
 
-        public DIOMonitorParameter(DeviceInfo info)
+        public DIOMonitorParameter(Data.DeviceInfo info)
             : this()
         {
             this.SetDevice(info);
@@ -134,7 +134,7 @@ namespace RennoFen.Data2
         /// <summary>
         /// A null device is ignored here, leaving the previous device and panel setup unchanged.
         /// </summary>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             if (info == null)
                 return;
@@ -168,14 +168,14 @@ namespace RennoFen.Data2
                 if (!manager.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Resources.Exception_InvallidMonitorAddress);
 
-                manager.ReadDevice(comm, 49551/*M-552*/, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 20, Device.Collection);
-                manager.ReadDevice(comm, 40801, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 21,Device.Collection);      //ユーザー0-20
-                manager.ReadDevice(comm, 40851, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 21, Device.Collection);    //システム0-20
+                manager.ReadDevice(comm, 49551/*M-552*/, DeviceFunction.AnalogConfigRead, this.Device.Address, 20, Device.Collection);
+                manager.ReadDevice(comm, 40801, DeviceFunction.AnalogConfigRead, this.Device.Address, 21,Device.Collection);      //ユーザー0-20
+                manager.ReadDevice(comm, 40851, DeviceFunction.AnalogConfigRead, this.Device.Address, 21, Device.Collection);    //システム0-20
                 // Begin/EndUpdate bracket the collection update so the panel redraws once.
                 // EndUpdate runs in finally even when BeginUpdate was never reached.
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);
-                (this.Panel as DIOMonitorPanel)?.StartPeriod(this.Interval);
+                (this.Panel as Panel2.DIOMonitorPanel)?.StartPeriod(this.Interval);
             }
             catch (Exception ex)
             {
@@ -201,8 +201,8 @@ namespace RennoFen.Data2
             try
             {
                 ParameterManager manager = new ParameterManager();
-                manager.ReadDevice(comm, 30001, DeviceFunction.READ_INPUT_REGISTER, this.Device.Address, 50, Device.Collection);
-                manager.ReadDevice(comm, 40801, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 71, Device.Collection);
+                manager.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, this.Device.Address, 50, Device.Collection);
+                manager.ReadDevice(comm, 40801, DeviceFunction.AnalogConfigRead, this.Device.Address, 71, Device.Collection);
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);
             }

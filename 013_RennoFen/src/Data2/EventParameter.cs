@@ -46,7 +46,7 @@ namespace RennoFen.Data2
         { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device
+        public Data.DeviceInfo Device
         { get; private set; }
 
         [XmlIgnore]
@@ -74,7 +74,7 @@ namespace RennoFen.Data2
         public EventParameter()
         {
             this.NodeName = Resources.Default_EventParameterName;
-            this.Panel = new EventPanel(this);
+            this.Panel = new Panel2.EventPanel(this);
             this.Device = null;
             this.ParentParameter = null;
             this.Children = new InterfaceList<INodeParameter>();
@@ -87,7 +87,7 @@ namespace RennoFen.Data2
             this.Parameters = new List<IParameterRecord>();
         }
 
-        public EventParameter(DeviceInfo info)
+        public EventParameter(Data.DeviceInfo info)
             : this()
         {
             this.SetDevice(info);
@@ -144,7 +144,7 @@ namespace RennoFen.Data2
         /// Unlike the monitor, a null device is not guarded here; it fails on the Collection
         /// access.
         /// </summary>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             this.Panel.Initialize(this.Device.Collection);
@@ -171,7 +171,7 @@ namespace RennoFen.Data2
                 if (!manager.ValidateAddress(comm, this.Device.Address))
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
-                manager.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 200, this.Device.Collection);
+                manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);
             }
@@ -221,7 +221,7 @@ namespace RennoFen.Data2
         {
             if (ev == null)
                 return;
-            var panel = this.Panel as EventPanel;
+            var panel = this.Panel as Panel2.EventPanel;
             panel?.Print(ev);
         }
     }

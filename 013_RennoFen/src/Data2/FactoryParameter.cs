@@ -46,7 +46,7 @@ namespace RennoFen.Data2
         { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device
+        public Data.DeviceInfo Device
         { get; private set; }
 
         [XmlIgnore]
@@ -82,7 +82,7 @@ namespace RennoFen.Data2
         public FactoryParameter()
         {
             this.NodeName = Resources.Default_FactoryParameterName;
-            this.Panel = new FactoryPanel(this);
+            this.Panel = new Panel2.FactoryPanel(this);
             this.Device = null;
             this.ParentParameter = null;
             this.Children = new InterfaceList<INodeParameter>();
@@ -97,7 +97,7 @@ namespace RennoFen.Data2
             this.SendCommands = new List<IParameter>();
         }
 
-        public FactoryParameter(DeviceInfo info)
+        public FactoryParameter(Data.DeviceInfo info)
             : this()
         {
             this.SetDevice(info);
@@ -141,7 +141,7 @@ namespace RennoFen.Data2
             this.Panel.UpdateGrid();
         }
 
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             this.Panel.Initialize(this.Device.Collection);
@@ -169,11 +169,11 @@ namespace RennoFen.Data2
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
                 // 50 holding registers from 49551, the same start the monitor reads with a count
                 // of 20.
-                manager.ReadDevice(comm, 49551/*M-552*/, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 50, this.Device.Collection);
-                manager.ReadDevice(comm, 49901, DeviceFunction.READ_HOLDING_REGISTER, this.Device.Address, 100, this.Device.Collection);
+                manager.ReadDevice(comm, 49551/*M-552*/, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                manager.ReadDevice(comm, 49901, DeviceFunction.AnalogConfigRead, this.Device.Address, 100, this.Device.Collection);
                 // Six input registers, read-only values shown on this page alongside the holding
                 // registers.
-                manager.ReadDevice(comm, 30021, DeviceFunction.READ_INPUT_REGISTER, this.Device.Address, 6, this.Device.Collection);
+                manager.ReadDevice(comm, 30021, DeviceFunction.AnalogInputRead, this.Device.Address, 6, this.Device.Collection);
 
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);
@@ -275,7 +275,7 @@ namespace RennoFen.Data2
         {
             if (ev == null)
                 return;
-            var panel = this.Panel as FactoryPanel;
+            var panel = this.Panel as Panel2.FactoryPanel;
             panel?.Print(ev);
         }
     }

@@ -36,7 +36,7 @@ namespace RennoFen.Data2
             // The panel is built before Device is set, so a node made with this constructor has no
             // device until SetDevice is called. Read and Write dereference Device and fail until
             // then.
-            this.Panel = new FixedOperationPanel(this);
+            this.Panel = new Panel2.FixedOperationPanel(this);
 
             this.Device = null;
             this.ParentParameter = null;
@@ -52,7 +52,7 @@ namespace RennoFen.Data2
         /// 初期化を行います。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public FixedOperationParameter(DeviceInfo info) : this()
+        public FixedOperationParameter(Data.DeviceInfo info) : this()
         {
             // SetDevice reads info.Collection without a null check, so passing null here throws,
             // unlike the group and input nodes.
@@ -107,7 +107,7 @@ namespace RennoFen.Data2
         /// 親タブのデバイスを取得または設定します。
         /// </summary>
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         /// <summary>
         /// 子ノードを取得します。
@@ -218,7 +218,7 @@ namespace RennoFen.Data2
         /// 対象デバイスを設定します。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             // The panel takes its layout from the device's collection, so the panel follows the
@@ -264,10 +264,10 @@ namespace RennoFen.Data2
                 // Each call reads a block of registers starting at that reference code, for the
                 // given count. The first block covers 40001 through 40200, and the single and
                 // paired registers after it are read on their own.
-                param.ReadDevice(comm, 40001, DeviceFunction.Multi, this.Device.Address, 200, this.Device.Collection);
-                param.ReadDevice(comm, 40210, DeviceFunction.Multi, this.Device.Address, 1, this.Device.Collection);
-                param.ReadDevice(comm, 40216, DeviceFunction.Multi, this.Device.Address, 2, this.Device.Collection);
-                param.ReadDevice(comm, 40236, DeviceFunction.Multi, this.Device.Address, 1, this.Device.Collection);
+                param.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
+                param.ReadDevice(comm, 40210, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                param.ReadDevice(comm, 40216, DeviceFunction.AnalogConfigRead, this.Device.Address, 2, this.Device.Collection);
+                param.ReadDevice(comm, 40236, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // BeginUpdate comes only after all blocks are read. If a read throws before this,
                 // the finally still calls EndUpdate with no matching BeginUpdate.
@@ -349,7 +349,7 @@ namespace RennoFen.Data2
             {
                 return;
             }
-            (this.Panel as FixedOperationPanel)?.Print(ev);
+            (this.Panel as Panel2.FixedOperationPanel)?.Print(ev);
         }
         #endregion
 

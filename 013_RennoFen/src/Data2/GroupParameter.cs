@@ -34,7 +34,7 @@ namespace RennoFen.Data2
             this.NodeName = Resources.Default_GroupParameterName;
             // The panel is built before Device is set, so Read and Write fail until SetDevice has
             // been given a device.
-            this.Panel = new GroupPanel(this);
+            this.Panel = new Panel2.GroupPanel(this);
 
             this.Device = null;
             this.ParentParameter = null;
@@ -50,7 +50,7 @@ namespace RennoFen.Data2
         /// 初期化を行います。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public GroupParameter(DeviceInfo info) : this()
+        public GroupParameter(Data.DeviceInfo info) : this()
         {
             this.SetDevice(info);
         }
@@ -103,7 +103,7 @@ namespace RennoFen.Data2
         /// 親タブのデバイスを取得または設定します。
         /// </summary>
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         /// <summary>
         /// 子ノードを取得します。
@@ -217,7 +217,7 @@ namespace RennoFen.Data2
         /// 対象デバイスを設定します。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             // A null device is ignored and leaves Device and the panel as they were.
             if (info == null)
@@ -278,11 +278,11 @@ namespace RennoFen.Data2
                 // Blocks are given as a start reference code and a register count. For example,
                 // 41801 with 1696 covers 41801 through 43496, and the single-register reads fetch
                 // values outside the leading 200.
-                param.ReadDevice(comm, 40001, DeviceFunction.Multi, this.Device.Address, 200, this.Device.Collection);
-                param.ReadDevice(comm, 40214, DeviceFunction.Multi, this.Device.Address, 1, this.Device.Collection);
-                param.ReadDevice(comm, 40246, DeviceFunction.Multi, this.Device.Address, 1, this.Device.Collection);
-                param.ReadDevice(comm, 41801, DeviceFunction.Multi, this.Device.Address, 1696, this.Device.Collection);
-                param.ReadDevice(comm, 49579, DeviceFunction.Multi, this.Device.Address, 1, this.Device.Collection);
+                param.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
+                param.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                param.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                param.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, this.Device.Address, 1696, this.Device.Collection);
+                param.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // BeginUpdate follows the reads. If a read throws before this, EndUpdate in the
                 // finally runs with no matching BeginUpdate.
@@ -363,7 +363,7 @@ namespace RennoFen.Data2
             {
                 return;
             }
-            (this.Panel as GroupPanel)?.Print(ev);
+            (this.Panel as Panel2.GroupPanel)?.Print(ev);
         }
         #endregion
 

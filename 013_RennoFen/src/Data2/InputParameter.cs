@@ -34,7 +34,7 @@ namespace RennoFen.Data2
             this.NodeName = Resources.Default_InputParameterName;
             // The panel is built before Device is set, so Read and Write fail until SetDevice has
             // been given a device.
-            this.Panel = new InputPanel(this);
+            this.Panel = new Panel2.InputPanel(this);
 
             this.Device = null;
             this.ParentParameter = null;
@@ -50,7 +50,7 @@ namespace RennoFen.Data2
         /// 初期化を行います。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public InputParameter(DeviceInfo info) : this()
+        public InputParameter(Data.DeviceInfo info) : this()
         {
             this.SetDevice(info);
         }
@@ -103,7 +103,7 @@ namespace RennoFen.Data2
         /// 親タブのデバイスを取得または設定します。
         /// </summary>
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         /// <summary>
         /// 子ノードを取得します。
@@ -212,7 +212,7 @@ namespace RennoFen.Data2
         /// 対象デバイスを設定します。
         /// </summary>
         /// <param name="info">ベースとなるデバイス</param>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             // A null device is ignored and leaves Device and the panel unchanged.
             if (info == null)
@@ -258,8 +258,8 @@ namespace RennoFen.Data2
                 }
                 // This reads 250 registers, 40001 through 40250, which covers the five 50-register
                 // blocks that Write walks through.
-                param.ReadDevice(comm, 40001, DeviceFunction.Multi, this.Device.Address, 250, this.Device.Collection);
-                param.ReadDevice(comm, 49579, DeviceFunction.Multi, this.Device.Address, 6, this.Device.Collection);
+                param.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 250, this.Device.Collection);
+                param.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, this.Device.Address, 6, this.Device.Collection);
 
                 // BeginUpdate follows the reads. If a read throws before this, EndUpdate in the
                 // finally runs without a matching BeginUpdate.
@@ -367,7 +367,7 @@ namespace RennoFen.Data2
             {
                 return;
             }
-            (this.Panel as InputPanel)?.Print(ev);
+            (this.Panel as Panel2.InputPanel)?.Print(ev);
         }
         #endregion
 

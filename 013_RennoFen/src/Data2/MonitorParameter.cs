@@ -15,11 +15,8 @@ using RennoFen.Type;
 using RennoFen.Data;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.View;
 using RennoFen.Panel;
-using RennoFen.View.Dialog;
 using RennoFen.Panel2;
-using RennoFen.Printer;
 
 namespace RennoFen.Data2
 {
@@ -58,7 +55,7 @@ namespace RennoFen.Data2
             private set;
         }
         [XmlIgnore]
-        public DeviceInfo Device
+        public Data.DeviceInfo Device
         {
             get;
             private set;
@@ -120,7 +117,7 @@ namespace RennoFen.Data2
         public MonitorParameter()
         {
             NodeName = Resources.Default_MonitorParameterName;
-            Panel = new MonitorPanel(this);
+            Panel = new Panel2.MonitorPanel(this);
 
             Device = null;
             ParentParameter = null;
@@ -134,7 +131,7 @@ namespace RennoFen.Data2
             Node.SelectedImageKey = "Parameter";
             Node.StateImageKey = "Parameter";
         }
-        public MonitorParameter(DeviceInfo info)
+        public MonitorParameter(Data.DeviceInfo info)
             : this()
         {
             SetDevice(info);
@@ -158,7 +155,7 @@ namespace RennoFen.Data2
         /// <summary>
         /// A null info is ignored, so an earlier device and panel setup stays in place.
         /// </summary>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             if (info == null)
                 return;
@@ -192,21 +189,21 @@ namespace RennoFen.Data2
                 // Block reads of holding and input registers into the device collection. Each call
                 // gives a start register, function, unit address and register count, e.g. 200
                 // registers from 40001.
-                manager.ReadDevice(comm, 49551, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 20, Device.Collection);
-                manager.ReadDevice(comm, 40001, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 200, Device.Collection);
-                manager.ReadDevice(comm, 40214, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                manager.ReadDevice(comm, 40404, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 25, Device.Collection);
-                manager.ReadDevice(comm, 46560, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                manager.ReadDevice(comm, 49579, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                manager.ReadDevice(comm, 40301, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 40, Device.Collection);
-                manager.ReadDevice(comm, 40351, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 50, Device.Collection);
-                manager.ReadDevice(comm, 30001, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 300, Device.Collection);
+                manager.ReadDevice(comm, 49551, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+                manager.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                manager.ReadDevice(comm, 40404, DeviceFunction.AnalogConfigRead, Device.Address, 25, Device.Collection);
+                manager.ReadDevice(comm, 46560, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                manager.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
+                manager.ReadDevice(comm, 40351, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                manager.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
 
                 // The collection update is bracketed by BeginUpdate and EndUpdate so the panel
                 // repaints once. EndUpdate runs in finally even after a failure.
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(manager.Parameters);
-                (Panel as MonitorPanel)?.StartPeriod(this.Interval);
+                (Panel as Panel2.MonitorPanel)?.StartPeriod(this.Interval);
             }
             catch (Exception ex)
             {
@@ -231,13 +228,13 @@ namespace RennoFen.Data2
             {
                 ParameterManager manager = new ParameterManager();
 
-                manager.ReadDevice(comm, 40042, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                manager.ReadDevice(comm, 40301, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 40, Device.Collection);
-                manager.ReadDevice(comm, 40351, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 50, Device.Collection);
-                manager.ReadDevice(comm, 40404, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 2, Device.Collection);
-                manager.ReadDevice(comm, 40426, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 2, Device.Collection);
-                manager.ReadDevice(comm, 46560, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 1, Device.Collection);
-                manager.ReadDevice(comm, 30001, DeviceFunction.READ_INPUT_REGISTER, Device.Address, 300, Device.Collection);
+                manager.ReadDevice(comm, 40042, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                manager.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
+                manager.ReadDevice(comm, 40351, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
+                manager.ReadDevice(comm, 40404, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
+                manager.ReadDevice(comm, 40426, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
+                manager.ReadDevice(comm, 46560, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+                manager.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
 
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(manager.Parameters);

@@ -13,11 +13,8 @@ using RennoFen.Type;
 using RennoFen.Data;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
-using RennoFen.View;
 using RennoFen.Panel;
-using RennoFen.View.Dialog;
 using RennoFen.Panel2;
-using RennoFen.Printer;
 
 namespace RennoFen.Data2
 {
@@ -55,7 +52,7 @@ namespace RennoFen.Data2
             private set;
         }
         [XmlIgnore]
-        public DeviceInfo Device
+        public Data.DeviceInfo Device
         {
             get;
             private set;
@@ -92,7 +89,7 @@ namespace RennoFen.Data2
         public OperatingParameter()
         {
             NodeName = Resources.Default_OperatingParameterName;
-            Panel = new OperatingPanel(this);
+            Panel = new Panel2.OperatingPanel(this);
 
             Device = null;
             ParentParameter = null;
@@ -106,7 +103,7 @@ namespace RennoFen.Data2
             Node.SelectedImageKey = "Parameter";
             Node.StateImageKey = "Parameter";
         }
-        public OperatingParameter(DeviceInfo info) : this()
+        public OperatingParameter(Data.DeviceInfo info) : this()
         {
             SetDevice(info);
         }
@@ -162,7 +159,7 @@ namespace RennoFen.Data2
         /// Unlike MonitorParameter, info is not checked for null here, so a null info throws at
         /// info.Collection.
         /// </summary>
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             Device = info;
 
@@ -186,9 +183,9 @@ namespace RennoFen.Data2
                 if (!manager.ValidateAddress(comm, Device.Address))
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
-                manager.ReadDevice(comm, 40202, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 20, Device.Collection);
-                manager.ReadDevice(comm, 40404, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 2, Device.Collection);
-                manager.ReadDevice(comm, 49510, DeviceFunction.READ_HOLDING_REGISTER, Device.Address, 3, Device.Collection);
+                manager.ReadDevice(comm, 40202, DeviceFunction.AnalogConfigRead, Device.Address, 20, Device.Collection);
+                manager.ReadDevice(comm, 40404, DeviceFunction.AnalogConfigRead, Device.Address, 2, Device.Collection);
+                manager.ReadDevice(comm, 49510, DeviceFunction.AnalogConfigRead, Device.Address, 3, Device.Collection);
 
                 Panel?.BeginUpdate();
                 Device.Collection.ReadDevice(manager.Parameters);
@@ -244,7 +241,7 @@ namespace RennoFen.Data2
             if (ev == null)
                 return;
             
-            (Panel as OperatingPanel)?.Print(ev);
+            (Panel as Panel2.OperatingPanel)?.Print(ev);
 
         }
     }

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CSLibrary.Collections.Generic;
-using CSLibrary.Collections.Generic.Linq;
 using CSLibrary.Communicator;
-using CSLibrary.Serialization.Xml;
 
 using RennoFen.Data;
 using RennoFen.Parameter;
@@ -40,7 +38,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
@@ -65,7 +63,7 @@ namespace RennoFen.Data2
             NodeName = Resources.Default_OutputParameterName;
 
             // 表示用パネルの作成
-            Panel = new OutputPanel(this);
+            Panel = new Panel2.OutputPanel(this);
 
             Device = null;
             ParentParameter = null;
@@ -82,7 +80,7 @@ namespace RennoFen.Data2
             Node.StateImageKey = "Parameter";
         }
 
-        public OutputParameter(DeviceInfo info) : this()
+        public OutputParameter(Data.DeviceInfo info) : this()
         {
             SetDevice(info);
         }
@@ -134,7 +132,7 @@ namespace RennoFen.Data2
         }
 
         // デバイス設定
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             // The panel builds its grid from the device's collection, so a null info throws here.
@@ -163,12 +161,12 @@ namespace RennoFen.Data2
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
                 // 各パラメータの情報を読み込む
-                manager.ReadDevice(comm, 40001, DeviceFunction.ReadHoldingRegister, this.Device.Address, 200, this.Device.Collection);  // 設定出力
+                manager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);  // 設定出力
                 // Single registers outside the 200-register block starting at 40001 are read one
                 // at a time.
-                manager.ReadDevice(comm, 40206, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);    // PICKUP COUNTER
-                manager.ReadDevice(comm, 40246, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);    // ATT(A-ch)
-                manager.ReadDevice(comm, 49579, DeviceFunction.ReadHoldingRegister, this.Device.Address, 1, this.Device.Collection);    // CUSTOMER PARAMETER LOCK BIT
+                manager.ReadDevice(comm, 40206, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);    // PICKUP COUNTER
+                manager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);    // ATT(A-ch)
+                manager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);    // CUSTOMER PARAMETER LOCK BIT
 
                 // The grid is frozen only once all reads have succeeded; EndUpdate in finally also
                 // runs when validation or a read threw first.
@@ -246,7 +244,7 @@ namespace RennoFen.Data2
         {
             if (ev == null)
                 return;
-            (this.Panel as OutputPanel)?.Print(ev);
+            (this.Panel as Panel2.OutputPanel)?.Print(ev);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
@@ -98,7 +98,7 @@ namespace RennoFen.Data2
 
         public PatternParameter()
         {
-            this.Panel = new PatternPanel(this);
+            this.Panel = new Panel2.PatternPanel(this);
             this.Device = null;
             this.ParentParameter = null;
             this.Children = new InterfaceList<INodeParameter>();
@@ -118,7 +118,7 @@ namespace RennoFen.Data2
             this.PatternNo = patternNo;
         }
 
-        public PatternParameter(INodeParameter parent, int patternNo, DeviceInfo info)
+        public PatternParameter(INodeParameter parent, int patternNo, Data.DeviceInfo info)
             : this(parent, patternNo)
         {
             this.SetDevice(info);
@@ -209,7 +209,7 @@ namespace RennoFen.Data2
             this.Panel.UpdateGrid();
         }
 
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             // The device must not be null; its collection backs the panel.
@@ -246,11 +246,11 @@ namespace RennoFen.Data2
 
                 // Besides this pattern's own 88 registers, a single register at 40010 and an
                 // 800-register block at 41801 are also read on every pattern read.
-                man.ReadDevice(comm, 40010, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
-                man.ReadDevice(comm, 41801, DeviceFunction.ReadBlock, this.Device.Address, 800, this.Device.Collection);
+                man.ReadDevice(comm, 40010, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, this.Device.Address, 800, this.Device.Collection);
                 // Pattern n's block starts at 44501 + (n-1)*88, so pattern 20 covers 46173 to
                 // 46260.
-                man.ReadDevice(comm, 44501 + (this.PatternNo - 1) * 88, DeviceFunction.ReadBlock, this.Device.Address, 88, this.Device.Collection);
+                man.ReadDevice(comm, 44501 + (this.PatternNo - 1) * 88, DeviceFunction.AnalogConfigRead, this.Device.Address, 88, this.Device.Collection);
 
                 this.Device.Collection.ReadDevice(man.Parameters);
             }
@@ -304,7 +304,7 @@ namespace RennoFen.Data2
         {
             // The event arguments are required; a panel of another type prints nothing.
             if(ev == null) return;
-            (this.Panel as PatternPanel)?.Print(ev);
+            (this.Panel as Panel2.PatternPanel)?.Print(ev);
         }
 
         #endregion

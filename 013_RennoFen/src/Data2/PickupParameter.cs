@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CSLibrary.Collections.Generic;
-using CSLibrary.Collections.Generic.Linq;
 using CSLibrary.Communicator;
 
 using RennoFen.Data;
@@ -38,7 +37,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
@@ -74,7 +73,7 @@ namespace RennoFen.Data2
             Node.StateImageKey = "Parameter";
         }
 
-        public PickupParameter(DeviceInfo info) : this()
+        public PickupParameter(Data.DeviceInfo info) : this()
         {
             SetDevice(info);
         }
@@ -102,7 +101,7 @@ namespace RennoFen.Data2
         }
 
         // デバイス設定
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             // Reuses an existing monitor child so that repeated SetDevice calls do not add a
@@ -145,8 +144,8 @@ namespace RennoFen.Data2
                     count = this.Device.ParentWorkSpace.RawDevices.Count(r => r.Device != RennoFen.Type.DeviceType.COM);
 
                 // 各パラメータの情報を読み込む
-                manager.ReadDevice(comm, 46601, DeviceFunction.ReadHoldingRegister, this.Device.Address, 200, this.Device.Collection);    // PICKUP MODE SETTING
-                manager.ReadDevice(comm, 47001, DeviceFunction.ReadHoldingRegister, this.Device.Address, count * 50, this.Device.Collection);    // PICKUP SETTING
+                manager.ReadDevice(comm, 46601, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);    // PICKUP MODE SETTING
+                manager.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, this.Device.Address, count * 50, this.Device.Collection);    // PICKUP SETTING
 
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);

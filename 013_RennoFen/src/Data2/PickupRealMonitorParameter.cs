@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CSLibrary.Collections.Generic;
-using CSLibrary.Collections.Generic.Linq;
 using CSLibrary.Communicator;
 
 using RennoFen.Data;
@@ -14,7 +13,6 @@ using RennoFen.Properties;
 using RennoFen.Type;
 using System.Xml.Serialization;
 using RennoFen.Panel;
-using RennoFen.Parameter.Value;
 
 namespace RennoFen.Data2
 {
@@ -39,7 +37,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
@@ -79,7 +77,7 @@ namespace RennoFen.Data2
             Node.StateImageKey = "Parameter";
         }
 
-        public PickupRealMonitorParameter(DeviceInfo info) : this()
+        public PickupRealMonitorParameter(Data.DeviceInfo info) : this()
         {
             SetDevice(info);
         }
@@ -122,7 +120,7 @@ namespace RennoFen.Data2
         }
 
         // デバイス設定
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             this.Panel.Initialize(info.Collection);
@@ -149,7 +147,7 @@ namespace RennoFen.Data2
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
 
                 // Input registers from 32001 hold the live readings, fetched in one block of 200.
-                manager.ReadDevice(comm, 32001, DeviceFunction.ReadInputsRegister, this.Device.Address, 200, this.Device.Collection);    // PICKUP MODE SETTING
+                manager.ReadDevice(comm, 32001, DeviceFunction.AnalogInputRead, this.Device.Address, 200, this.Device.Collection);    // PICKUP MODE SETTING
 
                 this.Panel?.BeginUpdate();
                 this.Device.Collection.ReadDevice(manager.Parameters);

@@ -49,7 +49,7 @@ namespace RennoFen.Data2
         public IParameterPanel Panel { get; private set; }
 
         [XmlIgnore]
-        public DeviceInfo Device { get; private set; }
+        public Data.DeviceInfo Device { get; private set; }
 
         [XmlIgnore]
         public INodeParameter ParentParameter { get; private set; }
@@ -76,7 +76,7 @@ namespace RennoFen.Data2
         public ProgramParameter()
         {
             this.NodeName = Resources.Default_ProgramParameterName;
-            this.Panel = new ProgramPanel(this);
+            this.Panel = new Panel2.ProgramPanel(this);
             this.Device = null;
             this.ParentParameter = null;
             this.Children = new InterfaceList<INodeParameter>();
@@ -88,7 +88,7 @@ namespace RennoFen.Data2
             this.Node.StateImageKey = "Parameter";
         }
 
-        public ProgramParameter(DeviceInfo info)
+        public ProgramParameter(Data.DeviceInfo info)
             : this()
         {
             this.SetDevice(info);
@@ -137,7 +137,7 @@ namespace RennoFen.Data2
             this.Panel.UpdateGrid();
         }
 
-        public void SetDevice(DeviceInfo info)
+        public void SetDevice(Data.DeviceInfo info)
         {
             this.Device = info;
             this.Panel.Initialize(info.Collection);
@@ -189,10 +189,10 @@ namespace RennoFen.Data2
 
                 // These four blocks cover only the program-level registers; the pattern blocks are
                 // read by ReadAllPattern.
-                man.ReadDevice(comm, 40001, DeviceFunction.ReadBlock, this.Device.Address, 50, this.Device.Collection);
-                man.ReadDevice(comm, 40406, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
-                man.ReadDevice(comm, 46559, DeviceFunction.ReadBlock, this.Device.Address, 3, this.Device.Collection);
-                man.ReadDevice(comm, 49579, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 50, this.Device.Collection);
+                man.ReadDevice(comm, 40406, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 46559, DeviceFunction.AnalogConfigRead, this.Device.Address, 3, this.Device.Collection);
+                man.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // The panel update starts only after communication succeeds, but EndUpdate in
                 // finally still runs when validation throws earlier.
@@ -226,17 +226,17 @@ namespace RennoFen.Data2
                     throw new InvalidOperationException(Resources.Exception_InvallidParameterAddress);
                 }
 
-                man.ReadDevice(comm, 40001, DeviceFunction.ReadBlock, this.Device.Address, 200, this.Device.Collection);
-                man.ReadDevice(comm, 40214, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
-                man.ReadDevice(comm, 40246, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
-                man.ReadDevice(comm, 40406, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, this.Device.Address, 200, this.Device.Collection);
+                man.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 40406, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
                 // 1696 registers from 41801 cover 41801 to 43496.
-                man.ReadDevice(comm, 41801, DeviceFunction.ReadBlock, this.Device.Address, 1696, this.Device.Collection);
-                man.ReadDevice(comm, 46559, DeviceFunction.ReadBlock, this.Device.Address, 3, this.Device.Collection);
+                man.ReadDevice(comm, 41801, DeviceFunction.AnalogConfigRead, this.Device.Address, 1696, this.Device.Collection);
+                man.ReadDevice(comm, 46559, DeviceFunction.AnalogConfigRead, this.Device.Address, 3, this.Device.Collection);
                 // 1760 registers are twenty pattern blocks of 88 each, 44501 to 46260, matching
                 // PatternParameter's per-pattern offset.
-                man.ReadDevice(comm, 44501, DeviceFunction.ReadBlock, this.Device.Address, 1760, this.Device.Collection);
-                man.ReadDevice(comm, 49579, DeviceFunction.ReadBlock, this.Device.Address, 1, this.Device.Collection);
+                man.ReadDevice(comm, 44501, DeviceFunction.AnalogConfigRead, this.Device.Address, 1760, this.Device.Collection);
+                man.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, this.Device.Address, 1, this.Device.Collection);
 
                 // One pass over the shared collection updates every pattern, since all nodes share
                 // the device's collection.
@@ -324,7 +324,7 @@ namespace RennoFen.Data2
         public void Print(System.Drawing.Printing.PrintPageEventArgs ev)
         {
             if(ev == null) return;
-            (this.Panel as ProgramPanel)?.Print(ev);
+            (this.Panel as Panel2.ProgramPanel)?.Print(ev);
         }
 
         #endregion

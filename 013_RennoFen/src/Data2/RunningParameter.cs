@@ -44,7 +44,7 @@ namespace RennoFen.Data2
 		public IParameterPanel Panel { get; private set; }
 
 		[XmlIgnore]
-		public DeviceInfo Device { get; private set; }
+		public Data.DeviceInfo Device { get; private set; }
 
 		[XmlIgnore]
 		public INodeParameter ParentParameter { get; private set; }
@@ -73,7 +73,7 @@ namespace RennoFen.Data2
 			Node.StateImageKey = "Parameter";
 		}
 
-		public RunningParameter(DeviceInfo info)
+		public RunningParameter(Data.DeviceInfo info)
 			: this()
 		{
 			SetDevice(info);
@@ -131,7 +131,7 @@ namespace RennoFen.Data2
 			Panel.UpdateGrid();
 		}
 
-		public void SetDevice(DeviceInfo info)
+		public void SetDevice(Data.DeviceInfo info)
 		{
 			Device = info;
 			Panel.Initialize(info.Collection);
@@ -158,11 +158,11 @@ namespace RennoFen.Data2
 				// Register blocks are read in this order into the manager before the collection is
 				// refreshed; the validated address check comes first so a wrong device raises
 				// instead of returning stray data.
-				parameterManager.ReadDevice(comm, 40001, DeviceFunction.ReadHoldingRegister, Device.Address, 200, Device.Collection);
-				parameterManager.ReadDevice(comm, 40214, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
-				parameterManager.ReadDevice(comm, 40246, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
-				parameterManager.ReadDevice(comm, 40301, DeviceFunction.ReadHoldingRegister, Device.Address, 128, Device.Collection);
-				parameterManager.ReadDevice(comm, 49579, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
+				parameterManager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+				parameterManager.ReadDevice(comm, 40214, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+				parameterManager.ReadDevice(comm, 40246, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
+				parameterManager.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 128, Device.Collection);
+				parameterManager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 				// BeginUpdate is paired with EndUpdate in the finally block, so the panel is
 				// released even when a read throws.
 				Panel?.BeginUpdate();

@@ -38,7 +38,7 @@ namespace RennoFen.Data2
 		public IParameterPanel Panel { get; private set; }
 
 		[XmlIgnore]
-		public DeviceInfo Device { get; private set; }
+		public Data.DeviceInfo Device { get; private set; }
 
 		[XmlIgnore]
 		public INodeParameter ParentParameter { get; private set; }
@@ -65,7 +65,7 @@ namespace RennoFen.Data2
 			Node.StateImageKey = "Parameter";
 		}
 
-		public SensorParameter(DeviceInfo info)
+		public SensorParameter(Data.DeviceInfo info)
 			: this()
 		{
 			SetDevice(info);
@@ -125,7 +125,7 @@ namespace RennoFen.Data2
 			Panel.UpdateGrid();
 		}
 
-		public void SetDevice(DeviceInfo info)
+		public void SetDevice(Data.DeviceInfo info)
 		{
 			Device = info;
 			Panel.Initialize(info.Collection);
@@ -151,9 +151,9 @@ namespace RennoFen.Data2
 				}
 				// Blocks are read in this order; the address check before them makes a mismatched
 				// device throw instead of loading its data.
-				parameterManager.ReadDevice(comm, 40001, DeviceFunction.ReadHoldingRegister, Device.Address, 200, Device.Collection);
-				parameterManager.ReadDevice(comm, 40701, DeviceFunction.ReadHoldingRegister, Device.Address, 100, Device.Collection);
-				parameterManager.ReadDevice(comm, 49579, DeviceFunction.ReadHoldingRegister, Device.Address, 1, Device.Collection);
+				parameterManager.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
+				parameterManager.ReadDevice(comm, 40701, DeviceFunction.AnalogConfigRead, Device.Address, 100, Device.Collection);
+				parameterManager.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 				// EndUpdate in the finally block always balances this call, even if refreshing the
 				// collection throws.
 				Panel?.BeginUpdate();

@@ -53,7 +53,7 @@ namespace RennoFen.Data2
 		public IParameterPanel Panel { get; private set; }
 
 		[XmlIgnore]
-		public DeviceInfo Device { get; private set; }
+		public Data.DeviceInfo Device { get; private set; }
 
 		[XmlIgnore]
 		public INodeParameter ParentParameter { get; private set; }
@@ -80,7 +80,7 @@ namespace RennoFen.Data2
 			Node.StateImageKey = "Parameter";
 		}
 
-		public SystemParameter(DeviceInfo info)
+		public SystemParameter(Data.DeviceInfo info)
 			: this()
 		{
 			SetDevice(info);
@@ -136,7 +136,7 @@ namespace RennoFen.Data2
 			Panel.UpdateGrid();
 		}
 
-		public void SetDevice(DeviceInfo info)
+		public void SetDevice(Data.DeviceInfo info)
 		{
 			Device = info;
 			Panel.Initialize(info.Collection);
@@ -160,11 +160,11 @@ namespace RennoFen.Data2
 				{
 					throw new InvalidOperationException(Properties.Resources.Exception_InvallidParameterAddress);
 				}
-				parameterManager.ReadDevice(comm, 40211, DeviceFunction.ReadHoldingRegister, Device.Address, 40, Device.Collection);
-				parameterManager.ReadDevice(comm, 49501, DeviceFunction.ReadHoldingRegister, Device.Address, 50, Device.Collection);
+				parameterManager.ReadDevice(comm, 40211, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
+				parameterManager.ReadDevice(comm, 49501, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
 				// This block is read with the input-register function, unlike the holding-register
 				// blocks above.
-				parameterManager.ReadDevice(comm, 30020, DeviceFunction.ReadInputRegister, Device.Address, 15, Device.Collection);
+				parameterManager.ReadDevice(comm, 30020, DeviceFunction.AnalogInputRead, Device.Address, 15, Device.Collection);
 				Panel?.BeginUpdate();
 				Device.Collection.ReadDevice(parameterManager.Parameters);
 			}

@@ -112,7 +112,7 @@ namespace RennoFen.Editor
             0,
             -2147483648});
             this.ch1NumericUpDown.Name = "ch1NumericUpDown";
-            this.ch1NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.MinMax;
+            this.ch1NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             // 
             // man1RadioButton
             // 
@@ -196,7 +196,7 @@ namespace RennoFen.Editor
             0,
             -2147483648});
             this.ch2NumericUpDown.Name = "ch2NumericUpDown";
-            this.ch2NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.MinMax;
+            this.ch2NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             // 
             // ch2Button
             // 
@@ -263,7 +263,7 @@ namespace RennoFen.Editor
             0,
             -2147483648});
             this.ch3NumericUpDown.Name = "ch3NumericUpDown";
-            this.ch3NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.MinMax;
+            this.ch3NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             // 
             // ch3Button
             // 
@@ -330,7 +330,7 @@ namespace RennoFen.Editor
             0,
             -2147483648});
             this.ch4NumericUpDown.Name = "ch4NumericUpDown";
-            this.ch4NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.MinMax;
+            this.ch4NumericUpDown.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             // 
             // ch4Button
             // 

@@ -1,5 +1,4 @@
 using RennoFen.Data;
-using RennoFen.SBSetting.Data;
 using CSLibrary.Communicator;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using RennoFen.Type;
 using System.Windows.Forms;
 using RennoFen.Panel;
+using RennoFen.Parameter;
 using RennoFen.LANMETIX.Register;
 using CSLibrary.Collections.Generic;
 using RennoFen.Parameter.Command;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CSLibrary;
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
-using CSLibrary.Net;
 using RennoFen.Data;
 using RennoFen.Data2;
 using RennoFen.Panel;

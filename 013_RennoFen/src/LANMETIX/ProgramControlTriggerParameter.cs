@@ -1,6 +1,5 @@
 using CSLibrary.Collections.Generic;
 using CSLibrary.Communicator;
-using CSLibrary.Extensions;
 using RennoFen.Data;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;

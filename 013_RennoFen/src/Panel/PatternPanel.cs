@@ -551,8 +551,8 @@ namespace RennoFen.Panel {
 			Double min = Double.NaN;
 			Double max = Double.NaN;
 			if (!this.Parameter.Config.AutoSV) {
-				min = this.Parameter.Config.MinimumScale;
-				max = this.Parameter.Config.MaximumScale;
+				min = (Double)this.Parameter.Config.MinimumScale;
+				max = (Double)this.Parameter.Config.MaximumScale;
 			}
 
 			// NaN lets the chart choose the Y range itself. Fixed limits come from the config only

@@ -130,7 +130,7 @@ namespace RennoFen.Panel
             //運転モード
             deviceGrid.Cols[4].DataType = typeof(RelationType);
             // Unkown is left out of the mode map, so it cannot be picked in the grid.
-            deviceGrid.Cols[4].DataMap = Enum.GetValues(typeof(RelationType)).Cast<RelationType>().Where(r => r != RelationType.Unkown).ToDictionary(key => key, value => value.GetDisplayText());
+            deviceGrid.Cols[4].DataMap = Enum.GetValues(typeof(RelationType)).Cast<RelationType>().Where(r => r != RelationType.Unknown).ToDictionary(key => key, value => value.GetDisplayText());
 
             //バージョン
             deviceGrid.Cols[5].DataType = typeof(DeviceVersion);
@@ -1094,7 +1094,7 @@ namespace RennoFen.Panel
 
                             // バージョンの更新
                             device.Version = DeviceVersion.Ver1;
-                            if (device.Version != DeviceVersion.Unkown)
+                            if (device.Version != DeviceVersion.Ver1)
                             {
                                 e.Cancel = true;
                                 grid.FinishEditing(true);

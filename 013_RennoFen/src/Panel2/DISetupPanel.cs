@@ -1,6 +1,7 @@
 using CSLibrary.Communicator;
 using RennoFen.Data;
 using RennoFen.Data2;
+using DeviceInfo = RennoFen.Data.DeviceInfo;
 using RennoFen.Parameter;
 using System;
 using System.Collections.Generic;

@@ -403,7 +403,7 @@ namespace RennoFen.Panel2
                                                                                            // Linear scale zero and span do not apply to
                                                                                            // thermocouple or resistor inputs, so they are shown
                                                                                            // as dashes.
-                                                                                           if(kind== InputKind.ThermalCouple || kind==InputKind.Resistor)
+                                                                                           if(kind== InputKind.Thermocouple || kind==InputKind.Resistor)
                                                                                            {
                                                                                                return "-----";
                                                                                            }

@@ -11,6 +11,8 @@ using C1.Win.C1FlexGrid;
 using RennoFen.Data;
 using RennoFen.Data2;
 using PatternParameter = RennoFen.Data2.PatternParameter;
+using DeviceInfo = RennoFen.Data.DeviceInfo;
+using GroupParameter = RennoFen.Data2.GroupParameter;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;
 using RennoFen.Config;
@@ -508,8 +510,8 @@ namespace RennoFen.Panel2 {
             double minimum = double.NaN;
             double maximum = double.NaN;
             if (!Parameter.Config.AutoSV) {
-                minimum = Parameter.Config.MinimumScale;
-                maximum = Parameter.Config.MaximumScale;
+                minimum = (double)Parameter.Config.MinimumScale;
+                maximum = (double)Parameter.Config.MaximumScale;
             }
             area.AxisY.Minimum = minimum;
             area.AxisY.Maximum = maximum;

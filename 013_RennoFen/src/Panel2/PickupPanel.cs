@@ -17,6 +17,7 @@ using SBSeries.Common.Register;
 using RennoFen.Controls;
 using RennoFen.Data;
 using RennoFen.Data2;
+using DeviceInfo = RennoFen.Data.DeviceInfo;
 using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;

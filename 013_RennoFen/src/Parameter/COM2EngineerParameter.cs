@@ -409,9 +409,9 @@ namespace RennoFen.Parameter
 
 			// ReadDeviceBlock
 			bytes.Add((byte)0x01);
-			var function = DeviceFunction.ReadDeviceBlock;
+			var function = DeviceFunction.AnalogConfigRead;
 			bytes.Add((byte)function);
-			var code = DeviceFunction.ReadDeviceBlock.GetRelativeCode(400251);
+			var code = DeviceFunction.AnalogConfigRead.GetRelativeCode(400251);
 			// BitConverter produces little-endian bytes on Windows. Reversing them gives the
 			// big-endian order used by Modbus.
 			bytes.AddRange(BitConverter.GetBytes(code).Reverse());
@@ -433,7 +433,7 @@ namespace RennoFen.Parameter
 
 			// ReadDeviceBlock 本体番号を取得する
 			bytes.Add((byte)0x01);
-			var function = DeviceFunction.ReadDeviceBlock;
+			var function = DeviceFunction.AnalogInputRead;
 			bytes.Add((byte)function);
 
 			var reference = 301001;
@@ -606,11 +606,11 @@ namespace RennoFen.Parameter
 			// from 400252 to 400294 inclusive (400294 - 400252 + 1).
 			var bytes = new byte[2 + 2 + 2 + 1 + 43 * 2];
 			bytes[0] = (byte)0x01;
-			var func = DeviceFunction.WriteDeviceBlock;
+			var func = DeviceFunction.MultiAnalogWrite;
 			bytes[1] = (byte)func;
 
 			// 400252
-			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.WriteDeviceBlock.GetRelativeCode(400252)).LToB(), 0, bytes, 2, 2);
+			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.MultiAnalogWrite.GetRelativeCode(400252)).LToB(), 0, bytes, 2, 2);
 
 			// 転送点数
 			var count = (short)43;
@@ -647,17 +647,17 @@ namespace RennoFen.Parameter
 			// GetAddressBytes gives four bytes for an IPv4 address. These fill two registers
 			// (400271 and 400272) in network order. Parse throws if the string is not a valid
 			// address.
-			values = IPAddress.Parse(IPAddress).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(IPAddress).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			// SubnetMask 400273
 			index = 7 + (400273 - s) * 2;
-			values = IPAddress.Parse(SubnetMask).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(SubnetMask).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			// DefaultGateway 400275
 			index = 7 + (400275 - s) * 2;
-			values = IPAddress.Parse(DefaultGateway).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(DefaultGateway).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			// Port1 400277
@@ -755,11 +755,11 @@ namespace RennoFen.Parameter
 			// In Modbus, slave address 0 is the broadcast address, so every station on the line
 			// accepts this write.
 			bytes[0] = (byte)0x00;
-			var func = DeviceFunction.WriteDeviceBlock;
+			var func = DeviceFunction.MultiAnalogWrite;
 			bytes[1] = (byte)func;
 
 			// 400252
-			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.WriteDeviceBlock.GetRelativeCode(400252)).LToB(), 0, bytes, 2, 2);
+			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.MultiAnalogWrite.GetRelativeCode(400252)).LToB(), 0, bytes, 2, 2);
 
 			// 転送点数
 			var count = (short)(3 + 1);
@@ -798,7 +798,7 @@ namespace RennoFen.Parameter
 			bytes[1] = (byte)func;
 
 			// 400271
-			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.WriteDeviceBlock.GetRelativeCode(400271)).LToB(), 0, bytes, 2, 2);
+			Array.ConstrainedCopy(BitConverter.GetBytes(DeviceFunction.MultiAnalogWrite.GetRelativeCode(400271)).LToB(), 0, bytes, 2, 2);
 
 			// 転送点数
 			count = (short)(59 - 35);
@@ -812,15 +812,15 @@ namespace RennoFen.Parameter
 			#region 共通パラメータ
 
 			index = 7 + (400271 - start) * 2;
-			values = IPAddress.Parse(IPAddress).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(IPAddress).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			index = 7 + (400273 - start) * 2;
-			values = IPAddress.Parse(SubnetMask).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(SubnetMask).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			index = 7 + (400275 - start) * 2;
-			values = IPAddress.Parse(DefaultGateway).GetAddressBytes();
+			values = System.Net.IPAddress.Parse(DefaultGateway).GetAddressBytes();
 			Array.ConstrainedCopy(values, 0, bytes, index, values.Length);
 
 			index = 7 + (400277 - start) * 2;

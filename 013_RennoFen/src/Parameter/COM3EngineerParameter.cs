@@ -315,7 +315,7 @@ namespace RennoFen.Parameter
             // Byte 0 is the device number, always 1 here. Byte 1 is the function code, then the
             // start address and the register count follow.
             command.Add(0x01);                                                              // device no
-            var function = DeviceFunction.ReadIOAndHoldeingRegister;
+            var function = DeviceFunction.AnalogConfigRead;
             command.Add((byte)function);                                                    // read I/O and holding register
             var startLocalReference = function.GetRelativeCode(400251);                     // current ip,local no(reading address)
             // BitConverter gives the bytes in machine order, which is little-endian on Windows.
@@ -336,7 +336,7 @@ namespace RennoFen.Parameter
             // The key 301001 is returned along with the request so the caller can match the reply.
             var command = new List<byte>();
             command.Add(0x01);
-            var function = DeviceFunction.ReadHoldingRegister;
+            var function = DeviceFunction.AnalogInputRead;
             command.Add((byte)function);
             var startLocalReference = function.GetRelativeCode(301001);                     // device count
             command.AddRange(BitConverter.GetBytes(startLocalReference).Reverse());
@@ -484,7 +484,7 @@ namespace RennoFen.Parameter
             // new array starts out cleared.
             byte[] command = new byte[99];
             command[0] = 0x01;                                                                  // device no
-            DeviceFunction func = DeviceFunction.PresetMultipleRegister;
+            DeviceFunction func = DeviceFunction.MultiAnalogWrite;
             command[1] = (byte)func;
             // The write starts at 400252, one register past the read start at 400251, so the
             // device number register is never written.
@@ -609,7 +609,7 @@ namespace RennoFen.Parameter
             // 400255, for 15 bytes. Byte 0 is left for the loop below to fill with the target
             // number.
             byte[] command = new byte[15];
-            DeviceFunction func = DeviceFunction.PresetMultipleRegister;
+            DeviceFunction func = DeviceFunction.MultiAnalogWrite;
             command[1] = (byte)func;
             Array.ConstrainedCopy(BitConverter.GetBytes(func.GetRelativeCode(400252)).LToB(), 0, command, 2, 2);// local no
             // The count covers 400252..400255 inclusive. 400253 lies in that range but is not set,

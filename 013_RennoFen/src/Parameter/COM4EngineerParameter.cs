@@ -83,7 +83,7 @@ namespace RennoFen.Parameter
                 // big-endian word count.
                 List<byte> ret = new List<byte>();
                 ret.Add(0x01);  // CP番号
-                DeviceFunction func = CSLibrary.Communicator.DeviceFunction.ReadHolding;
+                DeviceFunction func = CSLibrary.Communicator.DeviceFunction.AnalogConfigRead;
                 ret.Add((byte)func);    // 機能コード
 
                 // 相対アドレス番号 : 先頭(上位→下位)
@@ -111,7 +111,7 @@ namespace RennoFen.Parameter
             List<byte> ret = new List<byte>();
 
             ret.Add(0x01);  // CP番号
-            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.ReadInput;
+            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.AnalogInputRead;
             ret.Add((byte)func);    // 機能コード
 
             // 相対アドレス番号 : 先頭(上位→下位)
@@ -288,7 +288,7 @@ namespace RennoFen.Parameter
             // starting at 400252 end at 400297.
             byte[] command = new byte[99];   // 46 Word * 2 + 7
             command[0] = 0x01;   // CP番号
-            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.PresetMultiple;
+            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.MultiAnalogWrite;
             command[1] = (byte)func; // 機能コード
 
             // 相対アドレス番号 : 先頭(上位→下位)
@@ -431,7 +431,7 @@ namespace RennoFen.Parameter
             // 15 = 7 header bytes + 4 words, covering 400252 to 400255. Byte 0 is set per target
             // in the loop below.
             byte[] command = new byte[15];    // 4 Word * 2 + 7
-            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.PresetMultiple;
+            DeviceFunction func = CSLibrary.Communicator.DeviceFunction.MultiAnalogWrite;
             command[1] = (byte)func; // 機能コード
 
             // 相対アドレス番号 : 先頭(上位→下位)
@@ -477,7 +477,7 @@ namespace RennoFen.Parameter
             command = new byte[81];    // 37 Word * 2 + 7
             Array.Clear(command, 0, command.Length);
             command[0] = 0x01;   // CP番号
-            func = CSLibrary.Communicator.DeviceFunction.PresetMultiple;
+            func = CSLibrary.Communicator.DeviceFunction.MultiAnalogWrite;
             command[1] = (byte)func; // 機能コード
 
             // 相対アドレス番号 : 先頭(上位→下位)

@@ -479,7 +479,7 @@ namespace RennoFen.Parameter
 
             command.Add( 1 );
 
-            var function = DeviceFunction.ReadHoldingRegisters;
+            var function = DeviceFunction.AnalogConfigRead;
             command.Add( (byte)function );
 
             // Start address is sent as a big-endian 16-bit value, as Modbus requires; Reverse
@@ -644,7 +644,7 @@ namespace RennoFen.Parameter
 
             command[ 0 ] = 1;
 
-            var function = DeviceFunction.WriteMultipleRegisters;
+            var function = DeviceFunction.MultiAnalogWrite;
             command[ 1 ] = (byte)function;
 
             var start = function.GetRelativeCode( 40252 );
@@ -738,7 +738,7 @@ namespace RennoFen.Parameter
 
             command[ 0 ] = 1;
 
-            command[ 1 ] = (byte)DeviceFunction.WriteSingleRegister;
+            command[ 1 ] = (byte)DeviceFunction.AnalogConfigWrite;
 
             // The start offset is derived with the bulk-write function, not WriteSingleRegister;
             // the same relative code is assumed to apply to both.

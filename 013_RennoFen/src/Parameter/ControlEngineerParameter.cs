@@ -144,7 +144,7 @@ namespace RennoFen.Parameter
                 // Modbusリクエスト生成
                 var command = new List<byte>();
                 command.Add((byte)1); // physical/stationのアドレスを全局アドレス(1)で送りたいから(1)指定
-                const DeviceFunction readCode = DeviceFunction.ReadAnalogOutputHoldingRegisters;
+                const DeviceFunction readCode = DeviceFunction.AnalogConfigRead;
                 command.Add((byte)readCode);
                 ushort baseCode = readCode.GetRelativeCode(reference);
                 // The device expects the high byte first; BitConverter gives low byte first on
@@ -169,7 +169,7 @@ namespace RennoFen.Parameter
             const int reference = 31001;
             var command = new List<byte>();
             command.Add((byte)1); // 何がなんでも1
-            const DeviceFunction readCode = DeviceFunction.ReadDescreteInputs;
+            const DeviceFunction readCode = DeviceFunction.DigitalInputRead;
             command.Add((byte)readCode);
             ushort baseCode = readCode.GetRelativeCode(reference);
             command.AddRange(BitConverter.GetBytes(baseCode).Reverse());
@@ -211,7 +211,7 @@ namespace RennoFen.Parameter
                 // Modbusリクエスト生成
                 var command = new List<byte>();
                 command.Add((byte)1); // physical/stationのアドレスを全局アドレス(1)で送りたいから(1)指定
-                const DeviceFunction readCode = DeviceFunction.PresetMultipleRegisters;
+                const DeviceFunction readCode = DeviceFunction.MultiAnalogWrite;
                 command.Add((byte)readCode);
                 ushort baseCode = readCode.GetRelativeCode(reference); // 基準コード
                 command.AddRange(BitConverter.GetBytes(baseCode).Reverse()); // Modbusは[上位8bit - 下位8bit]と並んでいるが、リトルエンディアンだと[下位8bit - 上位8bit]となるので差し替え
@@ -241,7 +241,7 @@ namespace RennoFen.Parameter
                 var command = new List<byte>();
                 // Address 0 is the Modbus broadcast address, so no unit sends a reply.
                 command.Add((byte)0); // physical/stationのアドレスをブロードキャストアドレス(0)で送りたいから(0)指定
-                const DeviceFunction readCode = DeviceFunction.PresetMultipleRegisters;
+                const DeviceFunction readCode = DeviceFunction.MultiAnalogWrite;
                 command.Add((byte)readCode);
                 ushort baseCode = readCode.GetRelativeCode(reference); // 基準コード
                 command.AddRange(BitConverter.GetBytes(baseCode).Reverse()); // Modbusは[上位8bit - 下位8bit]と並んでいるが、リトルエンディアンだと[下位8bit - 上位8bit]となるので差し替え
@@ -270,7 +270,7 @@ namespace RennoFen.Parameter
             {
                 var command = new List<byte>(); // Modbusリクエスト生成
                 command.Add((byte)1); // physical/stationのアドレスを全局アドレス(1)で送りたいから(1)指定
-                const DeviceFunction readCode = DeviceFunction.ForceSingleCoil;
+                const DeviceFunction readCode = DeviceFunction.AnalogConfigWrite;
                 command.Add((byte)readCode);
                 ushort baseCode = readCode.GetRelativeCode(DeviceCode.SystemReboot); // 基準コード
                 command.AddRange(BitConverter.GetBytes(baseCode).Reverse()); // Modbusは[上位8bit - 下位8bit]と並んでいるが、リトルエンディアンだと[下位8bit - 上位8bit]となるので差し替え

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Communicator;
-using LogManager;
-using CSLibrary.Structures;
 using System.Xml.Serialization;
 using System.Collections;
 using C1.Win.C1FlexGrid;
 using CSLibrary;
-using RennoFen.EventControl;
 
 namespace RennoFen.Parameter
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using RennoFen.Type;
 
 namespace RennoFen.Parameter
 {
@@ -27,7 +28,7 @@ namespace RennoFen.Parameter
                         // A record that doesn't allow minus values takes the setting from its
                         // linked limit record, so the limit can't accept minus values that this
                         // record's value can't hold.
-                        param.AllowMinus = param.MaximumInstance.AllowMinus;
+                        param.AllowMinus = ((ParameterRecord)param.MaximumInstance).AllowMinus;
                     }
                 }
                 if (param.MinimumReference != null)
@@ -35,7 +36,7 @@ namespace RennoFen.Parameter
                     param.MinimumInstance = this._dictionary.GetOrDefault(param.MinimumReference.Value);
                     if (!param.AllowMinus)
                     {
-                        param.AllowMinus = param.MinimumInstance.AllowMinus;
+                        param.AllowMinus = ((ParameterRecord)param.MinimumInstance).AllowMinus;
                     }
                 }
 

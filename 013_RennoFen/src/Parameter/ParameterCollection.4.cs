@@ -1,5 +1,4 @@
 using System;
-using RennoFen.Transporter;
 
 namespace RennoFen.Parameter {
     public partial class ParameterCollection {

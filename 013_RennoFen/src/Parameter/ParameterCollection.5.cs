@@ -1,5 +1,4 @@
 using CSLibrary;
-using Communicator;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using RennoFen.Data2;
-using Common;
 
 using type = RennoFen.Type;
 

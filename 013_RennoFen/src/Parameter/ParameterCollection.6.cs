@@ -9,7 +9,6 @@ using RennoFen.Type;
 using RennoFen.Type2;
 using RennoFen.Properties;
 
-using Communicator;
 
 
 
@@ -707,7 +706,7 @@ namespace RennoFen.Parameter
 				// B-DIモジュール：入力モード
 				// レジスタブロック通信：通信タイプ
 				var transferType = new Dictionary<byte[], string>();
-				foreach (TransferType type in Enum.GetValues(typeof(TransferType)))
+				foreach (Type2.TransferType type in Enum.GetValues(typeof(Type2.TransferType)))
 				{
 					byte[] values = BitConverter.GetBytes((Int16)type);
 					transferType.Add(values, type.GetDisplayText());
@@ -715,7 +714,7 @@ namespace RennoFen.Parameter
 				
 				// レジスタブロック通信：トリガリセット
 				var triggerReset = new Dictionary<byte[], string>();
-				foreach (TriggerResetType type in Enum.GetValues(typeof(TriggerResetType)))
+				foreach (Type2.TriggerResetType type in Enum.GetValues(typeof(Type2.TriggerResetType)))
 				{
 					byte[] values = BitConverter.GetBytes((Int16)(UInt16)type);
 					triggerReset.Add(values, type.GetDisplayText());
@@ -723,7 +722,7 @@ namespace RennoFen.Parameter
 				
 				// DI連動タスク：連動動作
 				var relActivity = new Dictionary<byte[], string>();
-				foreach (TriggerType type in Enum.GetValues(typeof(TriggerType)))
+				foreach (Type2.TriggerType type in Enum.GetValues(typeof(Type2.TriggerType)))
 				{
 					byte[] values = BitConverter.GetBytes((Int16)type);
 					relActivity.Add(values, type.GetDisplayText());

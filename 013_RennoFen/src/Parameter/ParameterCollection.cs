@@ -3,11 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Collections.Generic;
 using RennoFen.Type;
-using RennoFen.Mode;
-using RennoFen.Common;
-using RennoFen.Common.MasterData;
 using CSLibrary;
-using RennoFen.Command;
 
 namespace RennoFen.Parameter
 {

@@ -534,7 +534,7 @@ namespace RennoFen.Parameter
 
             // Only analog codes produce a command. For other read codes, or with no codes at all,
             // the result is null.
-            if (ReadCode == DeviceFunction.ANALOG_CONFIG|| WriteCode == DeviceFunction.ANALOG_SET)
+            if (ReadCode == DeviceFunction.AnalogConfigRead|| WriteCode == DeviceFunction.AnalogConfigWrite)
             {
                 // Analog
                 return new AnalogConfigEntity(ReferenceCode)
@@ -542,7 +542,7 @@ namespace RennoFen.Parameter
             }
             else if(ReadCode != null)
             {
-                if (ReadCode == DeviceFunction.ANALOG_INPUT)
+                if (ReadCode == DeviceFunction.AnalogInputRead)
                 {
                     return new AnalogInputEntity(ReferenceCode)
                     { Data = Data, ReadCode = ReadCode };
@@ -563,13 +563,13 @@ namespace RennoFen.Parameter
             // and ReadCode and WriteCode are not copied.
             var data = convertFrom(value);
 
-            if (ReadCode == DeviceFunction.ANALOG_CONFIG|| WriteCode == DeviceFunction.ANALOG_SET)
+            if (ReadCode == DeviceFunction.AnalogConfigRead|| WriteCode == DeviceFunction.AnalogConfigWrite)
             {
                 // Analog config
                 return new AnalogConfigEntity(ReferenceCode)
                 { Data = data };
             }
-            else if (ReadCode == DeviceFunction.ANALOG_INPUT)
+            else if (ReadCode == DeviceFunction.AnalogInputRead)
             {
                 return new AnalogInputEntity(ReferenceCode)
                 { Data = data };

@@ -12,7 +12,7 @@ namespace RennoFen.Properties
 	/// </summary>
 	public class LocalizeEnumConverter : EnumConverter
 	{
-		public LocalizeEnumConverter(Type type)
+		public LocalizeEnumConverter(System.Type type)
 			: base(type)
 		{
 		}
@@ -45,7 +45,7 @@ namespace RennoFen.Properties
 			return base.ConvertFrom(context, culture, value);
 		}
 
-		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
+		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, System.Type destinationType)
 		{
 			if (destinationType != typeof(string))
 			{

@@ -12,7 +12,7 @@ namespace RennoFen.Properties
 			// Frame 1 is the caller, so this must be called directly from the class whose
 			// resources are wanted.
 			StackFrame stackFrame = new StackFrame(1);
-			Type reflectedType = stackFrame.GetMethod().ReflectedType;
+			System.Type reflectedType = stackFrame.GetMethod().ReflectedType;
 			string @namespace = reflectedType.Namespace;
 			// Nested types use the enclosing type's name, so they share its resource file.
 			string text = (reflectedType.DeclaringType != null) ? reflectedType.DeclaringType.Name : reflectedType.Name;

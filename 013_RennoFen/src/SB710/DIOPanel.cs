@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 
 using PrintResources = RennoFen.Properties.PrintResources;
 

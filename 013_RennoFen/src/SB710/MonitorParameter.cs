@@ -11,7 +11,6 @@ using RennoFen.Panel;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using RennoFen.Type;
-using CSLibrary.Table;
 
 namespace RennoFen.SB710
 {

@@ -657,8 +657,8 @@ namespace RennoFen.SB710
 			double maximum = double.NaN;
 			if (!Parameter.Config.AutoSV)
 			{
-				minimum = Parameter.Config.MinimumScale;
-				maximum = Parameter.Config.MaximumScale;
+				minimum = (double)Parameter.Config.MinimumScale;
+				maximum = (double)Parameter.Config.MaximumScale;
 			}
 			// NaN leaves the axis on automatic scaling. Fixed limits come from the config only
 			// when AutoSV or AutoTime is off, and X always starts at 0 seconds.

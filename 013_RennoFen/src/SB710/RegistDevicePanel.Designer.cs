@@ -2,7 +2,6 @@ using RennoFen.Controls;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,6 +13,7 @@ using System.Drawing.Printing;
 using RennoFen.SB710.Register;
 using SBSeries.Common.Register;
 using RennoFen.Type;
+using RennoFen.Extensions;
 using RegisterFactory = RennoFen.LANMETIX.Register.RegisterFactory;
 
 namespace RennoFen.SB710

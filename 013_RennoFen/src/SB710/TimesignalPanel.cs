@@ -1,5 +1,4 @@
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using RennoFen.Controls;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Controls;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using CSLibrary.Properties;
 using CSLibrary.Communicator;
 using RennoFen.Config;
 using RennoFen.Properties;

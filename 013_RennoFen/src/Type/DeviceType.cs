@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RennoFen.Parameter;
-using RennoFen.SB710.Data;
 using RennoFen.Data;
 using RennoFen.SB710.Register;
-using RennoFen.Wizard;
 using RennoFen.Properties;
-using CSLibrary.Properties;
-using RennoFen.Exceptions;
 
 namespace RennoFen.Type
 {

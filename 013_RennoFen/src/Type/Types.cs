@@ -7,7 +7,7 @@ namespace RennoFen.Type
     [TypeConverter(typeof(RennoFen.Properties.LocalizeEnumConverter))]
     public enum DeviceVersion
     {
-        Ver1, Ver2
+        Ver1, Ver2, None
     }
 
     public enum EventMode : ushort
@@ -72,6 +72,8 @@ namespace RennoFen.Type
         JPt100I,
         JPt100II,
         Pt50,
+        JPt100II2,
+        JPt100III,
 
         mV20 = 17,
         mV100,
@@ -160,6 +162,7 @@ namespace RennoFen.Type
         Slave,
         Master,
         Standalone,
+        Slave2,
     }
 
     public enum SVSelectType : ushort
@@ -337,6 +340,8 @@ namespace RennoFen.Type2
         JPt100I,
         JPt100II,
         Pt50,
+        RTD1,
+        RTD2,
 
         mV20=17,
         mV100,

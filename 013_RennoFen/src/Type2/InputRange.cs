@@ -2,7 +2,6 @@ using System;
 
 namespace RennoFen.Type2
 {
-    using InputType = Type2.InputType;
 
     /// <summary>
     /// 入力レンジ

@@ -58,7 +58,8 @@ namespace CSLibrary.Communicator.Protocol
                 }
                 else
                 {
-                    rest = read(size - 2 + 2);
+                    // The fixed size counts slave and function: size - 2 bytes and the CRC follow.
+                    rest = read(size);
                 }
             }
             var frame = head.Concat(rest).ToArray();
@@ -70,8 +71,10 @@ namespace CSLibrary.Communicator.Protocol
         /// <summary>応答の確認: スレーブアドレスと機能コードの一致、例外応答(fc | 0x80)はNAK</summary>
         public static byte[] Validate(byte[] command, byte[] receive)
         {
-            if (receive.Length < 2 || receive[0] != command[0] || (receive[1] & ~(byte)DeviceFunction.Error) != command[1])
+            if (receive.Length < 2 || receive[0] != command[0])
                 throw new CommErrorException(CommErrorType.InvalidResponse, receive);
+            if ((receive[1] & ~(byte)DeviceFunction.Error) != command[1])
+                throw new CommErrorException(CommErrorType.ReceiveMismatch, receive);
             if ((receive[1] & (byte)DeviceFunction.Error) != 0)
             {
                 byte? code = receive.Length > 2 ? receive[2] : (byte?)null;

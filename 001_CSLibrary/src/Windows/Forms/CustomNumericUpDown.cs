@@ -139,6 +139,17 @@ namespace CSLibrary.Windows.Forms
             return (int)GetDecimalValue();
         }
 
+        /// <summary>The typed value as an int (validated), or null when the text is not a number.</summary>
+        public int? GetInt32()
+        {
+            decimal value;
+            if (NumericFormat.TryParse(Text, AllowExponent, out value) == false)
+            {
+                return null;
+            }
+            return (int)NumericFormat.Validate(value, base.Minimum, base.Maximum, 0, ValidateAction);
+        }
+
         /// <summary>
         /// Sets the value rounded to DecimalPlace; with Clamp an out-of-range value becomes the
         /// nearest bound, with None it throws as NumericUpDown.Value does.

@@ -39,6 +39,10 @@ namespace CSLibrary.Windows.Forms
         [DefaultValue(true)]
         public bool AllowMinus { get; set; } = true;
 
+        /// <summary>When true the text may be typed in exponent notation (1.5E+3).</summary>
+        [DefaultValue(false)]
+        public bool AllowExponent { get; set; }
+
         [DefaultValue(DecimalPlaceFormat.Default)]
         public DecimalPlaceFormat DecimalPlaceFormat
         {
@@ -66,7 +70,7 @@ namespace CSLibrary.Windows.Forms
         public decimal GetDecimalValue()
         {
             decimal value;
-            if (NumericFormat.TryParse(Text, false, out value) == false)
+            if (NumericFormat.TryParse(Text, AllowExponent, out value) == false)
             {
                 value = 0m;
             }
@@ -122,7 +126,7 @@ namespace CSLibrary.Windows.Forms
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (NumericFormat.CanInput(Text, SelectionStart, SelectionLength, e.KeyChar, DecimalDigits, DecimalPlace, AllowMinus, false) == false)
+            if (NumericFormat.CanInput(Text, SelectionStart, SelectionLength, e.KeyChar, DecimalDigits, DecimalPlace, AllowMinus, AllowExponent) == false)
             {
                 e.Handled = true;
             }

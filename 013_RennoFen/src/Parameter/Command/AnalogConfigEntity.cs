@@ -35,8 +35,8 @@ namespace RennoFen.Parameter.Command
         /// </summary>
         public AnalogConfigEntity() : this(0) { Data = new byte[2]; }
         public AnalogConfigEntity(int code) : base(code,
-                                                   DeviceFunction.ReadAnalogOutputHoldingRegisters, 
-                                                   DeviceFunction.PresetSingleRegister, 
+                                                   DeviceFunction.AnalogConfigRead, 
+                                                   DeviceFunction.AnalogConfigWrite, 
                                                    FromConverter,
                                                    ToConverter) { Data = new byte[2]; }
         private static short FromConverter(byte[] binary)

@@ -23,7 +23,7 @@ namespace RennoFen.Parameter.Command
         /// <summary>
         /// Input registers are read-only, so the write function and the to-converter are null.
         /// </summary>
-        public AnalogInputEntity(int code) : base(code, DeviceFunction.ReadAnalogInputRegisters, null, FromConverter, null) { Data = new byte[2]; }
+        public AnalogInputEntity(int code) : base(code, DeviceFunction.AnalogInputRead, null, FromConverter, null) { Data = new byte[2]; }
         /// <summary>
         /// Data is decoded in machine byte order, the same as in AnalogConfigEntity.
         /// </summary>

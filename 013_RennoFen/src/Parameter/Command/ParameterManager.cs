@@ -312,7 +312,7 @@ namespace RennoFen.Parameter.Command
             ret.Add((byte)func);
             var code = func.GetRelativeCode(refCode);
             ret.AddRange(BitConverter.GetBytes(code).Reverse());
-            if (func == DeviceFunction.WriteRegisters)
+            if (func == DeviceFunction.MultiAnalogWrite)
             {
                 ret.AddRange(BitConverter.GetBytes(count).Reverse());
                 // The byte count is one byte holding registers times 2. For example, 10 registers
@@ -321,7 +321,7 @@ namespace RennoFen.Parameter.Command
                 var byteCount = (byte)(count * sizeof(UInt16));
                 ret.Add(byteCount);
             }
-            else if (func == DeviceFunction.StepWrite)
+            else if (func == DeviceFunction.LargeMultiAnalogWrite)
             {
                 ret.AddRange(BitConverter.GetBytes(count).Reverse());
                 // Here the byte count is two bytes, high byte first. For example, 200 registers
@@ -593,23 +593,19 @@ namespace RennoFen.Parameter.Command
             var receiveCount = 0;
             switch (responseCode)
             {
-                case DeviceFunction.ReadHoldingRegisters:
-                case DeviceFunction.ReadInputRegisters:
-                    receiveCount = receive[2];
-                    break;
-                case DeviceFunction.ReadInputRegister:
-                case DeviceFunction.ReadHoldingRegister:
+                case DeviceFunction.AnalogInputRead:
+                case DeviceFunction.AnalogConfigRead:
                     // byte count/2 = data count
                     receiveCount = receive[2] / 2;
                     break;
-                case DeviceFunction.StepReadInputRegister:
-                case DeviceFunction.StepReadInputRegisters:
+                case DeviceFunction.LargeAnalogConfigRead:
+                case DeviceFunction.LargeAnalogInputRead:
                     // byte count(2byte)/2 = data count
                     receiveCount = BitConverter.ToInt16(new[] { receive[3], receive[2] }, 0) / 2;
                     break;
 
-                case DeviceFunction.ReadCoil:
-                case DeviceFunction.ReadDiscreteInput:
+                case DeviceFunction.DigitalBitRead:
+                case DeviceFunction.DigitalInputRead:
                     // byte count/4 = data count
                     receiveCount = receive[2] / 4;
                     break;
@@ -629,8 +625,8 @@ namespace RennoFen.Parameter.Command
             var param = Parameters.FirstOrDefault(r => r.ReferenceCode == referenceCode);
             if (param == null)
             {
-                if (readFunc == DeviceFunction.ReadHoldingRegister) param = new AnalogConfigEntity(referenceCode);
-                else if (readFunc == DeviceFunction.ReadInputRegister) param = new AnalogInputEntity(referenceCode);
+                if (readFunc == DeviceFunction.AnalogConfigRead) param = new AnalogConfigEntity(referenceCode);
+                else if (readFunc == DeviceFunction.AnalogInputRead) param = new AnalogInputEntity(referenceCode);
             }
             return param;
         }
@@ -651,9 +647,9 @@ namespace RennoFen.Parameter.Command
             var readCount = count;
             // Above 64 registers, the ReadRegisters flag is ORed into the single-register read
             // function, so a different function byte is sent.
-            if (count > 64 && (func == DeviceFunction.ReadHoldingRegister || func == DeviceFunction.ReadInputRegister))
+            if (count > 64 && (func == DeviceFunction.AnalogConfigRead || func == DeviceFunction.AnalogInputRead))
             {
-                func |= DeviceFunction.ReadRegisters;
+                func = func == DeviceFunction.AnalogConfigRead ? DeviceFunction.LargeAnalogConfigRead : DeviceFunction.LargeAnalogInputRead;
             }
             var code = func.GetRelativeCode(param.ReferenceCode);
 
@@ -678,7 +674,7 @@ namespace RennoFen.Parameter.Command
             var writeLength = func.GetDataSize();
             // Normal read replies carry a one-byte byte count, so register data starts at offset
             // 3.
-            if (func == DeviceFunction.ReadHoldingRegister || func == DeviceFunction.ReadInputRegister)
+            if (func == DeviceFunction.AnalogConfigRead || func == DeviceFunction.AnalogInputRead)
             {
                 var data = new byte[writeLength];
                 for (int i = 3; i < receive.Length; i += writeLength)
@@ -695,8 +691,8 @@ namespace RennoFen.Parameter.Command
                     else
                     {
                         IParameter newparam = null;
-                        if (func == DeviceFunction.ReadHoldingRegister) newparam = new AnalogConfigEntity(refCode);
-                        else if (func == DeviceFunction.ReadInputRegister) newparam = new AnalogInputEntity(refCode);
+                        if (func == DeviceFunction.AnalogConfigRead) newparam = new AnalogConfigEntity(refCode);
+                        else if (func == DeviceFunction.AnalogInputRead) newparam = new AnalogInputEntity(refCode);
 
                         newparam.Data = data.Reverse().ToArray();
                         // Registers with no known parameter are added to Parameters, so reads can
@@ -709,7 +705,7 @@ namespace RennoFen.Parameter.Command
                     refCode++;
                 }
             }
-            else if (func == DeviceFunction.StepReadInputRegister || func == DeviceFunction.StepReadInputRegisters)
+            else if (func == DeviceFunction.LargeAnalogConfigRead || func == DeviceFunction.LargeAnalogInputRead)
             {
                 var data = new byte[writeLength];
                 // Step read replies carry a two-byte byte count, so data starts at offset 4.
@@ -725,8 +721,8 @@ namespace RennoFen.Parameter.Command
                     else
                     {
                         IParameter newparam = null;
-                        if (func == DeviceFunction.StepReadInputRegister) newparam = new AnalogConfigEntity(refCode);
-                        else if (func == DeviceFunction.StepReadInputRegisters) newparam = new AnalogInputEntity(refCode);
+                        if (func == DeviceFunction.LargeAnalogConfigRead) newparam = new AnalogConfigEntity(refCode);
+                        else if (func == DeviceFunction.LargeAnalogInputRead) newparam = new AnalogInputEntity(refCode);
 
                         newparam.Data = data.Reverse().ToArray();
                         Parameters.Add(newparam);
@@ -817,7 +813,7 @@ namespace RennoFen.Parameter.Command
             // The model is read as 5 registers from 49551. Each register carries two ASCII
             // characters, high byte first, so the model is up to 10 characters with trailing NULs
             // trimmed.
-            params1.AddRange(CommProc(comm, slave, 49551, DeviceFunction.ReadHoldingRegister, 5));
+            params1.AddRange(CommProc(comm, slave, 49551, DeviceFunction.AnalogConfigRead, 5));
             // An empty result after both attempts is reported as a timeout.
             if (!params1.Any()) throw new System.TimeoutException(Resources.ParameterManager.Exception_Timeout);
             var cmpModel = new string(params1.Where(r => r.ReferenceCode.IsRanged(49551, 49555)).OrderBy(r => r.ReferenceCode)
@@ -839,7 +835,7 @@ namespace RennoFen.Parameter.Command
             var params1 = new List<IParameter>();
             // The slave address is read from register 40251. Data holds it low byte first after
             // Transelate's reversal, which matches BitConverter on little-endian Windows.
-            params1.AddRange(CommProc(comm, slave, 40251, DeviceFunction.ReadHoldingRegister, 1));
+            params1.AddRange(CommProc(comm, slave, 40251, DeviceFunction.AnalogConfigRead, 1));
             if (!params1.Any()) throw new System.TimeoutException(Resources.ParameterManager.Exception_Timeout);
 
             var cmpSlave1 = BitConverter.ToUInt16(params1.First().Data, 0);

@@ -124,7 +124,7 @@ namespace RennoFen.Parameter.Controls
             Font = (Font)editorAttributes["Font"];
             // Range and value are loaded under ClampOnOver; Complete is set back only after Value
             // is assigned at the end of this method.
-            numericTextBox.ValidateAction = ValidateRangeAction.ClampOnOver;
+            numericTextBox.ValidateAction = ValidateRangeAction.Clamp;
             if (_cell.Parameter is ParameterRecord param)
             {
                 var max = 0.0;
@@ -154,7 +154,7 @@ namespace RennoFen.Parameter.Controls
             {
                 Value = (double)_cell.Value;
             }
-            numericTextBox.ValidateAction = ValidateRangeAction.Complete;
+            numericTextBox.ValidateAction = ValidateRangeAction.Clamp;
         }
 
         public bool C1EditorKeyDownFinishEdit(KeyEventArgs e)

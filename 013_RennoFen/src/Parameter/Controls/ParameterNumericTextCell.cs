@@ -2,46 +2,15 @@ namespace RennoFen.Parameter.Controls
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Diagnostics;
     using System.Linq;
-    using System.Windows.Forms;
     using C1.Win.C1FlexGrid;
 
     /// <summary>
     /// 数値パラメータを表示・編集するグリッドのセル。
     /// </summary>
-    public class ParameterNumericTextCell : AbsParameterCellStyles, IParameterControl, IParameterClearControl, IParameterCell
+    public class ParameterNumericTextCell : ParameterCellBase
     {
         #region " プロパティ "
-
-        /// <summary>描画されるグリッド。</summary>
-        public C1FlexGrid Grid { get; private set; }
-
-        /// <summary>描画されている行。</summary>
-        public int Row { get; private set; }
-
-        /// <summary>描画されている列。</summary>
-        public int Column { get; private set; }
-
-        /// <summary>パラメータ制御する個数を取得する。</summary>
-        public int Count => 1;
-
-        /// <summary>値が編集されているか。</summary>
-        public bool HasEdited { get; private set; } = false;
-
-        /// <summary>値が無効か。</summary>
-        public bool HasError { get; set; } = false;
-
-        /// <summary>制御するかどうか。</summary>
-        [Browsable(false)]
-        public bool Enable { get; set; } = true;
-
-        /// <summary>リファレンスコードを示す値を取得または設定する。</summary>
-        [Category("パラメータ")]
-        [Description("アドレスを指定します。")]
-        [Browsable(true)]
-        public int ReferenceCode { get; set; } = 0;
 
         /// <summary>チャンネル番号 (呼び出し側が使う付加情報)。</summary>
         public int Channel { get; set; }
@@ -52,24 +21,25 @@ namespace RennoFen.Parameter.Controls
         /// <summary>インデックス (呼び出し側が使う付加情報)。</summary>
         public int Index { get; set; }
 
-        /// <summary>アドレスに対応するパラメータ情報。</summary>
-        [Browsable(false)]
-        public IParameterRecord Parameter { get; private set; }
-
-        /// <summary>パラメータのリスト。</summary>
-        [Browsable(false)]
-        public List<IParameterRecord> Parameters { get; private set; } = new List<IParameterRecord>();
-
-        /// <summary>リファレンスに対応するパラメータのセクション。</summary>
-        [Browsable(false)]
-        public IEnumerable<ParameterRecord> Records => this.Parameters.Cast<ParameterRecord>();
-
         /// <summary>パラメータの値 (記録の値) を取得または設定する。</summary>
         public double Value
         {
-            get => this.Parameter.Value;
-            set => this.Parameter.Value = value;
+            get => this.IsSingle ? BitConverter.ToSingle(this.GetRegisterBytes().Reverse().ToArray(), 0) : this.Parameter.Value;
+            set
+            {
+                if (this.IsSingle)
+                {
+                    this.SetRegisterBytes(BitConverter.GetBytes((float)value).Reverse().ToArray());
+                }
+                else
+                {
+                    this.Parameter.Value = value;
+                }
+            }
         }
+
+        /// <summary>2 個の記録を 1 つの単精度浮動小数点数 (上位ワードが先) として扱うか。</summary>
+        public bool IsSingle { get; set; }
 
         /// <summary>
         /// 小数点位置。設定されていない場合はパラメータの小数点位置を使う。
@@ -107,9 +77,8 @@ namespace RennoFen.Parameter.Controls
 
         /// <summary>インスタンスを初期化する。</summary>
         public ParameterNumericTextCell(C1FlexGrid grid, int row, int col)
-            : this()
+            : base(grid, row, col)
         {
-            this.SetCell(grid, row, col);
         }
 
         /// <summary>インスタンスを初期化する。</summary>
@@ -129,142 +98,14 @@ namespace RennoFen.Parameter.Controls
 
         #endregion // コンストラクタ
 
-        #region " イベント "
-
-        /// <summary>パラメータが変更された時の動作。</summary>
-        public event EventHandler<CancelEventArgs<IParameterRecord>> ParameterChanged;
-
-        /// <summary>パラメータが変更された時の動作。</summary>
-        public void OnParameterChanged(IParameterRecord record)
-        {
-            if (record == null)
-            {
-                return;
-            }
-
-            // 購読者がいればスタイルの更新は購読者に任せる (ParameterReferenceCell と同じ)。
-            if (this.ParameterChanged != null)
-            {
-                this.ParameterChanged.Invoke(this, new CancelEventArgs<IParameterRecord>(record));
-            }
-            else
-            {
-                this.UpdateStyle();
-            }
-        }
-
-        #endregion
-
         #region " パブリックメソッド "
-
-        /// <summary>パラメータを制御するセルを指定する。</summary>
-        public void SetCell(C1FlexGrid grid, int row, int col)
-        {
-            this.Grid = grid;
-            this.Row = row;
-            this.Column = col;
-
-            this.InitializeStyles(this.Grid, this.Row, this.Column);
-        }
-
-        /// <summary>スタイルを更新する。</summary>
-        public void UpdateStyle()
-            => this.UpdateStyle(this.Parameters.Any(r => r.IsEdited));
-
-        /// <summary>スタイルを更新する。</summary>
-        public void UpdateStyle(bool isEdited)
-        {
-            if (this.Grid == null || this.Grid.IsDisposed)
-            {
-                return;
-            }
-            else if (this.Grid.InvokeRequired)
-            {
-                this.Grid.Invoke(new MethodInvoker(() => this.UpdateStyle(isEdited)));
-                return;
-            }
-
-            this.HasEdited = isEdited;
-
-            CellStyle cs;
-            if (!this.Enable)
-            {
-                cs = this.Disable;
-            }
-            else if (this.HasError)
-            {
-                cs = this.Error;
-            }
-            else
-            {
-                cs = this.HasEdited ? this.Edited : this.Normal;
-            }
-
-            if (this.Row < this.Grid.Rows.Count && this.Column < this.Grid.Cols.Count)
-            {
-                this.Grid.SetCellStyle(this.Row, this.Column, cs);
-            }
-        }
-
-        /// <summary>イベントハンドラを解除する。</summary>
-        public void ClearParameterRecord()
-        {
-            foreach (var r in this.Parameters)
-            {
-                r.ValueChanged -= this.Parameter_ValueChanged;
-            }
-
-            this.Grid = null;
-            this.Row = 0;
-            this.Column = 0;
-        }
-
-        /// <summary>パラメータを工場出荷値に戻す。</summary>
-        public void Reset()
-            => this.Parameters.ForEach(r => r.ResetValue());
-
-        /// <summary>値が工場出荷値のままか。</summary>
-        public bool IsDefaultCell()
-            => this.Parameters.All(r => r.DefaultData == null || r.Data.SequenceEqual(r.DefaultData));
-
-        /// <summary>パラメータ記録を設定する。</summary>
-        public void SetParameterRecord(IParameterRecord record)
-        {
-            if (record == null)
-            {
-                return;
-            }
-
-            this.ReferenceCode = record.ReferenceCode;
-            this.Bind(code => (ParameterRecord)record);
-        }
-
-        /// <summary>パラメータ記録を設定する。</summary>
-        public void SetParameterRecord(ParameterCollection collection)
-            => this.Bind(code => collection[code]);
-
-        /// <summary>コントロールのパラメータを記録に書き戻す。</summary>
-        public void UpdateParameter()
-        {
-        }
-
-        /// <summary>書き込み命令を取得する。</summary>
-        public IEnumerable<IParameter> GetWriteCommand()
-        {
-            if (this.Parameters.Any(r => r.IsEdited))
-            {
-                return this.Parameters.Select(r => r.CreateCommand(false)).ToArray();
-            }
-
-            return Enumerable.Empty<IParameter>();
-        }
 
         /// <summary>記録の値を表示 (編集) する値に変換する。</summary>
         public double GetDisplayValue()
             => this.ToConverter != null ? this.ToConverter(this, this.Value) : this.Value;
 
         /// <summary>文字列からパラメータ値を設定する。</summary>
-        public void FromString(string text)
+        public override void FromString(string text)
         {
             if (this.FromStringConverter != null)
             {
@@ -323,51 +164,5 @@ namespace RennoFen.Parameter.Controls
         }
 
         #endregion // パブリックメソッド
-
-        #region " プライベートメソッド "
-
-        /// <summary>
-        /// リファレンスの記録を結び付ける。記録は一度だけ結び付けられる。
-        /// </summary>
-        private void Bind(Func<int, ParameterRecord> find)
-        {
-            if (this.Parameter != null)
-            {
-                return;
-            }
-
-            try
-            {
-                var r = find(this.ReferenceCode);
-                r.ValueChanged += this.Parameter_ValueChanged;
-                this.Parameters.Add(r);
-                this.Parameter = r;
-
-                this.UpdateStyle();
-            }
-            catch (Exception)
-            {
-                Trace.WriteLine($"機器にパラメータが存在しません。リファレンス[{this.ReferenceCode}]");
-                throw;
-            }
-        }
-
-        /// <summary>値が変更された時の動作。</summary>
-        private void Parameter_ValueChanged(object sender, EventArgs ev)
-        {
-            if (this.Grid == null || this.Grid.IsDisposed)
-            {
-                return;
-            }
-            else if (this.Grid.InvokeRequired)
-            {
-                this.Grid.Invoke(new MethodInvoker(() => this.Parameter_ValueChanged(sender, ev)));
-                return;
-            }
-
-            this.OnParameterChanged(sender as IParameterRecord);
-        }
-
-        #endregion // プライベートメソッド
     }
 }

@@ -120,7 +120,7 @@ namespace RennoFen.Parameter.Controls
             {
                 // Clip is in effect only while the initial value is set, then Correction takes
                 // over for the user's typing.
-                this.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clip;
+                this.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
                 decimal maxPropety = default(decimal);
                 decimal minProperty = default(decimal);
 
@@ -141,7 +141,7 @@ namespace RennoFen.Parameter.Controls
                     // stored value still opens as a valid number.
                     this.SetValue(v.RoundingRange(minProperty, maxPropety));
                 }
-                this.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Correction;
+                this.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
             }
             else
             {
@@ -302,12 +302,12 @@ namespace RennoFen.Parameter.Controls
         /// <summary>
         /// パラメータ情報の対象機器。
         /// </summary>
-        public Type.DeviceType Device { get; set; } = Type.DeviceType.CTRL;
+        public RennoFen.Type.DeviceType Device { get; set; } = RennoFen.Type.DeviceType.CTRL;
 
         /// <summary>
         /// コマンド機能。
         /// </summary>
-        public CSLibrary.Communicator.DeviceFunction Function { get; set; } = CSLibrary.Communicator.DeviceFunction.SetParameter;
+        public CSLibrary.Communicator.DeviceFunction Function { get; set; } = CSLibrary.Communicator.DeviceFunction.AnalogConfigRead;
 
         /// <summary>
         /// 制御するかどうか。

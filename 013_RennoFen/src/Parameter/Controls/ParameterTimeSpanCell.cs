@@ -4,7 +4,6 @@ using System.Linq;
 
 using C1.Win.C1FlexGrid;
 using System.ComponentModel;
-using RennoFen.Parameter.Commands;
 using System.Collections.Generic;
 
 namespace RennoFen.Parameter.Controls

@@ -6,7 +6,6 @@ using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util.BaseControls;
 using CSLibrary.Windows.Forms;
 using ct = System.ComponentModel;
 using RennoFen.Properties;
@@ -221,7 +220,7 @@ namespace RennoFen.Parameter.Controls
             this.hNumericTextBox.TabIndex = 0;
             this.hNumericTextBox.Text = "999";
             this.hNumericTextBox.TextAlign = HorizontalAlignment.Right;
-            this.hNumericTextBox.ValidateAction = ValidateRangeAction.Round;
+            this.hNumericTextBox.ValidateAction = ValidateRangeAction.Clamp;
             this.hNumericTextBox.KeyDown += new KeyEventHandler(this.NumericTextBox_KeyDown);
             // 
             // lNumericTextBox
@@ -238,7 +237,7 @@ namespace RennoFen.Parameter.Controls
             this.lNumericTextBox.TabIndex = 1;
             this.lNumericTextBox.Text = "59";
             this.lNumericTextBox.TextAlign = HorizontalAlignment.Right;
-            this.lNumericTextBox.ValidateAction = ValidateRangeAction.Round;
+            this.lNumericTextBox.ValidateAction = ValidateRangeAction.Clamp;
             this.lNumericTextBox.KeyDown += new KeyEventHandler(this.NumericTextBox_KeyDown);
             // 
             // spliterLabel

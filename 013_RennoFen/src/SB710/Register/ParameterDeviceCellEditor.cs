@@ -7,7 +7,6 @@ using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using RennoFen.Parameter.Controls;
 using RennoFen.Properties;
 

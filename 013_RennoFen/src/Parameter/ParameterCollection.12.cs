@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Linq;
+using CSLibrary;
+
+namespace RennoFen.Parameter
+{
+    public partial class ParameterCollection
+    {
+        /// <summary>
+        /// コントローラ (Ver1) のパラメータ定義。定義の表は失われているため空で、
+        /// CreateParameters は空の定義では Collection を変えません。
+        /// </summary>
+        private static IEnumerable<ParameterRecord> CreateParameter()
+            => Enumerable.Empty<ParameterRecord>();
+
+        /// <summary>
+        /// コントローラ (Ver2) のパラメータ定義 (表は失われているため空)。
+        /// </summary>
+        private static IEnumerable<ParameterRecord> CreateParameter2()
+            => Enumerable.Empty<ParameterRecord>();
+
+        /// <summary>
+        /// SB710 通信モジュール (Ver1) のパラメータ定義 (表は失われているため空)。
+        /// </summary>
+        private static IEnumerable<ParameterRecord> CreateCOM2Parameter()
+            => Enumerable.Empty<ParameterRecord>();
+
+        /// <summary>
+        /// 通信モジュール (Ver2) のパラメータ定義 (表は失われているため空)。
+        /// </summary>
+        private static IEnumerable<ParameterRecord> CreateCOM2Parameter2()
+            => Enumerable.Empty<ParameterRecord>();
+
+        /// <summary>
+        /// コントローラ (Ver1) のパラメータキャッシュ初期設定。
+        /// 辞書を Collection から作り直し、名称と参照先を解決して連動処理を付けます。
+        /// </summary>
+        public void InitializeCollection(Type.DeviceType devType)
+        {
+            this.LinkRecords();
+            this.GroupParameteRelationship();
+        }
+
+        /// <summary>
+        /// コントローラ (Ver2) のパラメータキャッシュ初期設定。
+        /// </summary>
+        public void InitializeCollection2(Type.DeviceType devType)
+        {
+            this.LinkRecords();
+            this.GroupParameteRelationship2();
+        }
+
+        /// <summary>
+        /// InitializeCOMCollection と同じく、辞書を作り直して名称と上限・下限・小数点位置・状態の参照先を解決します。
+        /// </summary>
+        private void LinkRecords()
+        {
+            _dictionary = Collection.ToDictionary(r => r.ReferenceCode, r => r);
+
+            foreach (ParameterRecord parameter in Collection)
+            {
+                parameter.DataName = Properties.ParameterResources.ResourceManager.GetString(string.Format("PARAM_{0}", parameter.ReferenceCode), Properties.ParameterResources.Culture);
+                if (parameter.MaximumReference != null)
+                    parameter.MaximumInstance = _dictionary.GetOrDefault(parameter.MaximumReference.Value);
+                if (parameter.MinimumReference != null)
+                    parameter.MinimumInstance = _dictionary.GetOrDefault(parameter.MinimumReference.Value);
+                if (parameter.DecimalReference != null)
+                    parameter.DecimalInstance = _dictionary.GetOrDefault(parameter.DecimalReference.Value);
+                if (parameter.StatusReference != null)
+                    parameter.StatusInstance = _dictionary.GetOrDefault(parameter.StatusReference.Value);
+            }
+        }
+    }
+}

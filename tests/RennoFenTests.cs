@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using RennoFen;
+using RennoFen.Data;
+using RennoFen.Type;
+using Xunit;
+
+namespace Tests
+{
+    public class RennoFenTests
+    {
+        /// <summary>Runs the body on an STA thread (the workspace builds WinForms pages) with a time limit.</summary>
+        static void RunSta(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(thread.Join(60000), "timed out");
+            if (error != null) throw new Exception("in STA thread", error);
+        }
+
+        [Fact]
+        public void WorkspaceWithControllerIsSavedAndOpenedWithTheSameDevices()
+        {
+            RunSta(() =>
+            {
+                var path = Path.Combine(Path.GetTempPath(), "rf-" + Guid.NewGuid().ToString("N") + ".xml");
+                try
+                {
+                    var config = new CommunicationConfig();
+                    var ws = new WorkSpace(config);
+                    // The workspace page's "Add" button: the first free address becomes the master controller.
+                    ws.AddDevice();
+                    ws.AddDevice(DeviceType.DI, 2, RelationType.Slave, string.Empty);
+                    ws.NodeName = "Line A";
+                    ws.Save(path);
+
+                    var opened = WorkSpace.Load(path, config);
+                    Assert.Equal(path, opened.SavePath);
+                    Assert.Equal("Line A", opened.NodeName);
+                    Assert.Equal(
+                        ws.RawDevices.Select(d => $"{d.GetType().FullName} {d.Device} {d.Address} {d.Mode} {d.Model} {d.Version} {d.NodeName}"),
+                        opened.RawDevices.Select(d => $"{d.GetType().FullName} {d.Device} {d.Address} {d.Mode} {d.Model} {d.Version} {d.NodeName}"));
+                    var controller = opened.RawDevices.First();
+                    Assert.IsType<RennoFen.Data2.DeviceInfo>(controller);
+                    Assert.Equal(DeviceType.CTRL, controller.Device);
+                    Assert.Equal(RelationType.Master, controller.Mode);
+                    // The reopened devices are built again: their tree nodes hang under the workspace node.
+                    Assert.Equal(opened.RawDevices.Select(d => d.Node), opened.Node.Nodes.Cast<System.Windows.Forms.TreeNode>());
+                    Assert.NotEmpty(controller.Children);
+                }
+                finally
+                {
+                    File.Delete(path);
+                }
+            });
+        }
+    }
+}
