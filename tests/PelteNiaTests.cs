@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using ModbusDevice;
+using NamedPipeService;
+using Xunit;
+
+namespace Tests
+{
+    public class PelteNiaTests
+    {
+        /// <summary>
+        /// The host's read path: PelteNia.exe started as the host starts it polls the device stand-in and answers a pipe
+        /// read of PV and SV of two channels with the values the device holds (decimal point of channel 1 from 31051).
+        /// </summary>
+        [Fact]
+        public void CollectorAnswersPipeReadWithTheDeviceValues()
+        {
+            var map = new RegisterMap();
+            map.Load(new[] { "30301 253 187", "30551 250 300", "31051 1" }, false);
+            using (var device = new DeviceServer(map))
+            {
+                device.Start(-1, 0);
+                var id = new Random().Next(100, 999).ToString();
+                var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "PelteNia.exe");
+                var arguments = $"/DeviceID={id} /Ethernet /IP=127.0.0.1 /Port={device.RtuPort} /Slave=1";
+                var info = System.Type.GetType("Mono.Runtime") != null ? new ProcessStartInfo("mono", $"\"{exe}\" {arguments}") : new ProcessStartInfo(exe, arguments);
+                info.UseShellExecute = false;
+                using (var collector = Process.Start(info))
+                {
+                    try
+                    {
+                        PipeCommand reply = null;
+                        // On the default scheduler: the pipes start their loops with Task.Factory.StartNew.
+                        Assert.True(Task.Run(() =>
+                        {
+                            var client = new NamedPipeClient(id);
+                            var sw = Stopwatch.StartNew();
+                            do
+                            {
+                                Thread.Sleep(1000);
+                                var command = new PipeCommand();
+                                command.AddCommands(new[] { @"Device1\CH1\PV", @"Device1\CH1\SV", @"Device1\CH2\PV", @"Device1\CH2\SV" });
+                                reply = client.ReceiveData(command);
+                            } while ((reply.ComResult != ComResult.Normal || reply[@"Device1\CH2\SV"].Value != "300") && sw.Elapsed.TotalSeconds < 30);
+                            client.SendClose();
+                        }).Wait(40000));
+                        Assert.Equal(ComResult.Normal, reply.ComResult);
+                        Assert.Equal("25.3", reply[@"Device1\CH1\PV"].Value);
+                        Assert.Equal("25.0", reply[@"Device1\CH1\SV"].Value);
+                        Assert.Equal("187", reply[@"Device1\CH2\PV"].Value);
+                        Assert.Equal("300", reply[@"Device1\CH2\SV"].Value);
+                    }
+                    finally
+                    {
+                        if (!collector.WaitForExit(5000)) collector.Kill();
+                    }
+                }
+            }
+        }
+    }
+}
