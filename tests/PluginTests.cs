@@ -28,11 +28,11 @@ namespace Tests
 
             foreach (var list in lists)
             {
-                // Address 5 of every area: its text (e.g. "40006:...", "03:00005", "DM00005", "W5") reads back as the same area and address.
+                // Address 26 of every area: its text (e.g. "40027:...", "03:00026", "CR000110", "W1A") reads back as the same area and address.
                 foreach (var register in list.RegisterList)
                 {
-                    var parsed = list.FromString(register.ToString(5));
-                    Assert.True(register == parsed.Item1 && parsed.Item2 == 5, $"{list.Name} {register.Symbol}: {register.ToString(5)}");
+                    var parsed = list.FromString(register.ToString(26));
+                    Assert.True(register == parsed.Item1 && parsed.Item2 == 26, $"{list.Name} {register.Symbol}: {register.ToString(26)}");
                 }
                 // An address in no area is refused: no register, or an exception.
                 Tuple<Register, ushort> bad = null;

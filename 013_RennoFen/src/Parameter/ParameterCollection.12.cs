@@ -7,31 +7,6 @@ namespace RennoFen.Parameter
     public partial class ParameterCollection
     {
         /// <summary>
-        /// コントローラ (Ver1) のパラメータ定義。定義の表は失われているため空で、
-        /// CreateParameters は空の定義では Collection を変えません。
-        /// </summary>
-        private static IEnumerable<ParameterRecord> CreateParameter()
-            => Enumerable.Empty<ParameterRecord>();
-
-        /// <summary>
-        /// コントローラ (Ver2) のパラメータ定義 (表は失われているため空)。
-        /// </summary>
-        private static IEnumerable<ParameterRecord> CreateParameter2()
-            => Enumerable.Empty<ParameterRecord>();
-
-        /// <summary>
-        /// SB710 通信モジュール (Ver1) のパラメータ定義 (表は失われているため空)。
-        /// </summary>
-        private static IEnumerable<ParameterRecord> CreateCOM2Parameter()
-            => Enumerable.Empty<ParameterRecord>();
-
-        /// <summary>
-        /// 通信モジュール (Ver2) のパラメータ定義 (表は失われているため空)。
-        /// </summary>
-        private static IEnumerable<ParameterRecord> CreateCOM2Parameter2()
-            => Enumerable.Empty<ParameterRecord>();
-
-        /// <summary>
         /// コントローラ (Ver1) のパラメータキャッシュ初期設定。
         /// 辞書を Collection から作り直し、名称と参照先を解決して連動処理を付けます。
         /// </summary>
