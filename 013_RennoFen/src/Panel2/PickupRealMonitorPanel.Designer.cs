@@ -63,6 +63,7 @@ namespace RennoFen.Panel2
             // 
             this.intervalSpin.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.intervalSpin.AllowMinus = false;
+            this.intervalSpin.AutoSize = false;
             this.intervalSpin.BackColor = System.Drawing.Color.Transparent;
             this.intervalSpin.DecimalDigits = 4;
             this.intervalSpin.Increment = new decimal(new int[] {
@@ -83,7 +84,7 @@ namespace RennoFen.Panel2
             0});
             this.intervalSpin.Name = "intervalSpin";
             this.intervalSpin.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
-            this.intervalSpin.Size = new System.Drawing.Size(180, 52);
+            this.intervalSpin.Size = new System.Drawing.Size(180, 26);
             this.intervalSpin.Title = "Interval";
             this.intervalSpin.Unit = "ms";
             this.intervalSpin.ValidateAction = CSLibrary.Windows.Forms.ValidateRangeAction.Clamp;
