@@ -26,6 +26,9 @@ namespace Tests
         [Fact]
         public void WorkspaceWithControllerIsSavedAndOpenedWithTheSameDevices()
         {
+            // As Program.Main: the register lists of the plug-ins in <exe>/Devices (bin/Devices) are loaded first.
+            if (!RennoFen.LANMETIX.Register.RegisterFactory.IsInitialized)
+                RennoFen.LANMETIX.Register.RegisterFactory.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices"), SearchOption.TopDirectoryOnly);
             RunSta(() =>
             {
                 var path = Path.Combine(Path.GetTempPath(), "rf-" + Guid.NewGuid().ToString("N") + ".xml");

@@ -63,7 +63,6 @@ namespace RennoFen.Panel2
             // 
             this.intervalSpin.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.intervalSpin.AllowMinus = false;
-            this.intervalSpin.AutoSize = false;
             this.intervalSpin.BackColor = System.Drawing.Color.Transparent;
             this.intervalSpin.DecimalDigits = 4;
             this.intervalSpin.Increment = new decimal(new int[] {

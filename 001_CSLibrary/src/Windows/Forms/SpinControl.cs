@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,6 +24,17 @@ namespace CSLibrary.Windows.Forms
             Controls.Add(TitleLabel);
             Size = new Size(120, UpDownControl.PreferredHeight);
             ResumeLayout(false);
+        }
+
+        /// <summary>Width the up-down gets in the preferred size, between the two labels.</summary>
+        private const int UpDownWidth = 80;
+
+        /// <summary>Title, up-down and unit side by side (a tool strip host sizes the control by it).</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            var title = TitleLabel.Text.Length == 0 ? 0 : TitleLabel.PreferredWidth;
+            var unit = UnitLabel.Text.Length == 0 ? 0 : UnitLabel.PreferredWidth;
+            return new Size(title + UpDownWidth + unit + Padding.Horizontal, Math.Max(UpDownControl.PreferredHeight, TitleLabel.PreferredHeight) + Padding.Vertical);
         }
     }
 }
