@@ -6,12 +6,13 @@ using CSLibrary.Communicator.Protocol;
 using ModbusDevice;
 using RennoFen.Data;
 using RennoFen.Parameter;
+using RennoFen.Parameter.Controls;
 using RennoFen.Type;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>The pages written for the lost ones: factory page (Ver1/Ver2) and real pickup monitor (Ver2), read from the Modbus stand-in.</summary>
+    /// <summary>The pages written for the lost ones: factory page (Ver1/Ver2), real pickup monitor (Ver2) and the Ver1 group dialog, read from the Modbus stand-in.</summary>
     public class RennoFenPanelsTests
     {
         static ParameterCollection CreateTable(DeviceVersion version)
@@ -80,6 +81,26 @@ namespace Tests
                 Assert.Equal(200, grid.Rows.Count - grid.Rows.Fixed);
                 Assert.Equal(new object[] { "Oven", true, "250" }, new object[] { grid.Rows[1].Caption, grid.Rows[1].Visible, grid.GetDataDisplay(1, 1) });
                 Assert.False(grid.Rows[2].Visible);
+            }
+        }
+
+        [Fact]
+        public void GroupDialogOfTheVer1PatternPageReportsThePickedGroup()
+        {
+            var info = new DeviceInfo(DeviceType.CTRL, "node", 1, RelationType.Master) { Collection = CreateTable(DeviceVersion.Ver1) };
+            using (var dialog = new RennoFen.GroupParameterDialog(new GroupParameter(info)))
+            {
+                int picked = -1;
+                dialog.SelectedGroupNumber += (s, e) => picked = e.Value;
+                dialog.Show();
+                var grid = (C1FlexGrid)dialog.Controls.Find("flexGrid", true).Single();
+                // Group 3's cells are the device's group table (41801 + 2 * 53 for SV/P of CH1).
+                Assert.Contains(Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed),
+                    r => (grid[r, grid.Cols.Fixed + 2] as IParameterControl)?.Records.Any(p => p.ReferenceCode == 41802 + 2 * 53) == true);
+                grid.Col = grid.Cols.Fixed + 2;
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { System.EventArgs.Empty });
+                Assert.Equal(3, picked);
             }
         }
 

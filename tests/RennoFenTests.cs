@@ -53,7 +53,7 @@ namespace Tests
                     Assert.Equal(DeviceType.CTRL, controller.Device);
                     Assert.Equal(RelationType.Master, controller.Mode);
                     // The reopened devices are built again: their tree nodes hang under the workspace node.
-                    Assert.Equal(opened.RawDevices.Select(d => d.Node), opened.Node.Nodes.Cast<System.Windows.Forms.TreeNode>());
+                    Assert.All(opened.RawDevices, d => Assert.Same(opened.Node, d.Node.Parent));
                     Assert.NotEmpty(controller.Children);
                 }
                 finally

@@ -268,16 +268,23 @@ namespace C1.Win.C1FlexGrid
             SetCellStyle(row, col, styles[styleName]);
         }
 
-        /// <summary>The style a cell shows with: own style, else row, else column, else Normal/Fixed/Alternate.</summary>
+        /// <summary>
+        /// The style a cell shows with: what the cell's own style defines, over what the row's style defines, over
+        /// the column's, over Normal (Fixed for fixed cells).
+        /// </summary>
         internal CellStyle GetCellStyleDisplay(int row, int col)
         {
             var own = GetCellStyle(row, col);
-            if (own != null) return own;
             bool isFixed = row < rows.Fixed || col < cols.Fixed;
-            var r = rows[row];
-            var c = cols[col];
-            if (isFixed) return r.StyleFixed ?? c.StyleFixed ?? styles.Fixed;
-            return r.Style ?? c.Style ?? styles.Normal;
+            var rs = isFixed ? rows[row].StyleFixed : rows[row].Style;
+            var cs = isFixed ? cols[col].StyleFixed : cols[col].Style;
+            var root = isFixed ? styles.Fixed : styles.Normal;
+            if (rs == null && cs == null) return own ?? root;
+            var display = new CellStyle(styles, (own ?? rs ?? cs).Name, root);
+            if (cs != null) display.CopyDefinedFrom(cs);
+            if (rs != null) display.CopyDefinedFrom(rs);
+            if (own != null) display.CopyDefinedFrom(own);
+            return display;
         }
 
         #endregion

@@ -43,6 +43,22 @@ namespace C1.Win.C1FlexGrid
             get { return font ?? (basedOn != null ? basedOn.Font : (owner != null ? owner.DefaultFont : System.Windows.Forms.Control.DefaultFont)); }
         }
 
+        /// <summary>
+        /// Copies what the style defines (its own values and those of the styles it is based on, up to the
+        /// grid's Normal/Fixed root) into this one.
+        /// </summary>
+        internal void CopyDefinedFrom(CellStyle s)
+        {
+            if (s.basedOn != null && s.basedOn.basedOn != null) CopyDefinedFrom(s.basedOn);
+            if (s.backColor.HasValue) backColor = s.backColor;
+            if (s.foreColor.HasValue) foreColor = s.foreColor;
+            if (s.font != null) font = s.font;
+            if (s.textAlign.HasValue) textAlign = s.textAlign;
+            if (s.backgroundImage != null) backgroundImage = s.backgroundImage;
+            if (s.backgroundImageLayout.HasValue) backgroundImageLayout = s.backgroundImageLayout;
+            if (s.display.HasValue) display = s.display;
+        }
+
         /// <summary>Sets one property from its text form (style strings of the designer: Key:Value).</summary>
         internal void SetProperty(string key, string value)
         {

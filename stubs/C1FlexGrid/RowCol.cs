@@ -39,13 +39,21 @@ namespace C1.Win.C1FlexGrid
         public bool AllowMerging { get; set; }
         public bool AllowResizing { get; set; } = true;
 
-        public Type DataType { get { return dataType; } set { dataType = value; Changed(); } }
+        // Like the grid it stands for, a row or column keeps DataType, DataMap and Editor with its own style,
+        // so setting one of them creates that style (Style is not null afterwards).
+        public Type DataType { get { return dataType; } set { dataType = value; OwnStyle(); Changed(); } }
 
         /// <summary>Key to display text of the cells; a key not in the map shows as its own text.</summary>
-        public IDictionary DataMap { get { return dataMap; } set { dataMap = value; Changed(); } }
+        public IDictionary DataMap { get { return dataMap; } set { dataMap = value; OwnStyle(); Changed(); } }
 
         /// <summary>The editor control used for the cells of this row or column (null: built-in one).</summary>
-        public Control Editor { get; set; }
+        public Control Editor { get { return editor; } set { editor = value; OwnStyle(); } }
+        private Control editor;
+
+        private void OwnStyle()
+        {
+            if (style == null && Grid != null) style = NewStyle(false);
+        }
 
         public bool Visible
         {

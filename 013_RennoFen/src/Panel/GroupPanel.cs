@@ -336,25 +336,25 @@ namespace RennoFen.Panel
                 // added, so each channel block has 11 rows instead of 12.
                 if(Readonly)
                 {
-                    rootRow = AddRow(grid, "Parameter_P", 0x0000A002, ch, 0, collection);
+                    rootRow = AddRow(grid, "Parameter_P", 41802, ch, 0, collection);
                     toggleRows.Add(rootRow);
                 }
                 else
                 {
-                    rootRow = AddRow(grid, "Parameter_SV", 0x0000A001, ch, 0, collection);
+                    rootRow = AddRow(grid, "Parameter_SV", 41801, ch, 0, collection);
                     toggleRows.Add(rootRow);
-                    AddRow(grid, "Parameter_P", 0x0000A002, ch, 1, collection);
+                    AddRow(grid, "Parameter_P", 41802, ch, 1, collection);
                 }
-                AddRow(grid, "Parameter_I", 0x0000A003, ch, 1, collection);
-                AddRow(grid, "Parameter_D", 0x0000A004, ch, 1, collection);
-                AddRow(grid, "Parameter_Event1", 0x0000A005, ch, 1, collection);
-                AddRow(grid, "Parameter_Event2", 0x0000A006, ch, 1, collection);
-                AddRow(grid, "Parameter_Event3", 0x0000A007, ch, 1, collection);
-                AddRow(grid, "Parameter_Event4", 0x0000A008, ch, 1, collection);
-                AddRow(grid, "Parameter_LimitL", 0x0000A009, ch, 1, collection);
-                AddRow(grid, "Parameter_LimitH", 0x0000A00A, ch, 1, collection);
-                AddRow(grid, "Parameter_Gain", 0x0000A00B, ch, 1, collection);
-                var lastRow = AddRow(grid, "Parameter_Shift", 0x0000A00C, ch, 1, collection);
+                AddRow(grid, "Parameter_I", 41803, ch, 1, collection);
+                AddRow(grid, "Parameter_D", 41804, ch, 1, collection);
+                AddRow(grid, "Parameter_Event1", 41805, ch, 1, collection);
+                AddRow(grid, "Parameter_Event2", 41806, ch, 1, collection);
+                AddRow(grid, "Parameter_Event3", 41807, ch, 1, collection);
+                AddRow(grid, "Parameter_Event4", 41808, ch, 1, collection);
+                AddRow(grid, "Parameter_LimitL", 41809, ch, 1, collection);
+                AddRow(grid, "Parameter_LimitH", 41810, ch, 1, collection);
+                AddRow(grid, "Parameter_Gain", 41811, ch, 1, collection);
+                var lastRow = AddRow(grid, "Parameter_Shift", 41812, ch, 1, collection);
 
                 if(rootRow != null && lastRow != null)
                 {
@@ -365,17 +365,17 @@ namespace RennoFen.Panel
             }
 
             //温度補正
-            var tempRow = AddRow(grid, "Parameter_TemperatureCompensation", 0x0000A031, 0, 0, collection);
+            var tempRow = AddRow(grid, "Parameter_TemperatureCompensation", 41849, 0, 0, collection);
             // Rows without a channel show the same name in columns 0 and 1, so both cells are
             // merged into one.
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             //ON信号タイマ
-            tempRow = AddTimeRow(grid, "Parameter_TimeSignal_ON", 0x0000A032, collection);
+            tempRow = AddTimeRow(grid, "Parameter_TimeSignal_ON", 41850, collection);
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             //OFF信号タイマ
-            tempRow = AddTimeRow(grid, "Parameter_TimeSignal_OFF", 0x0000A034, collection);
+            tempRow = AddTimeRow(grid, "Parameter_TimeSignal_OFF", 41852, collection);
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             // Saved expand states are applied by position, after all rows exist. Toggle row t
@@ -442,8 +442,8 @@ namespace RennoFen.Panel
                     //テキストボックスのラッパークラスをセットする.
                     var addressValue = address + ch_offset + ((col.DataIndex) * 53);
                     // The reference code combines three offsets: the item address, 12 per channel
-                    // and 53 per data column. For the SV item (0xA001) on CH3 in data column 2
-                    // this is 0xA001 + 24 + 106 = 0xA083. Rows with ch 0, such as temperature
+                    // and 53 per data column. For the SV item (41801) on CH3 in data column 2
+                    // this is 41801 + 24 + 106 = 41931. Rows with ch 0, such as temperature
                     // compensation, get no channel offset.
                     var cell = new ParameterNumericTextCell(grid,
                                                                                             row.Index, col.Index)
@@ -488,7 +488,7 @@ namespace RennoFen.Panel
             row.Editor = new ParameterTimeSpanCellEditor();
 
             // Timer rows have no channel offset. The address moves only by 53 per data column, so
-            // the ON timer in data column 1 is 0xA032 + 53 = 0xA067.
+            // the ON timer in data column 1 is 41850 + 53 = 41903.
             foreach(C1.Win.C1FlexGrid.Column col in grid.Cols)
             {
                 //ゲインの設定列[0] と それ以外の列[1-52] で分けています.
@@ -573,25 +573,25 @@ namespace RennoFen.Panel
 
                 if (Readonly)
                 {
-                    rootRow = ReferenceAddRow(grid, "Parameter_P", 0x0000A002, ch, 0, collection);
+                    rootRow = ReferenceAddRow(grid, "Parameter_P", 41802, ch, 0, collection);
                     toggleRows.Add(rootRow);
                 }
                 else
                 {
-                    rootRow = ReferenceAddRow(grid, "Parameter_SV", 0x0000A001, ch, 0, collection);
+                    rootRow = ReferenceAddRow(grid, "Parameter_SV", 41801, ch, 0, collection);
                     toggleRows.Add(rootRow);
-                    ReferenceAddRow(grid, "Parameter_P", 0x0000A002, ch, 1, collection);
+                    ReferenceAddRow(grid, "Parameter_P", 41802, ch, 1, collection);
                 }
-                ReferenceAddRow(grid, "Parameter_I", 0x0000A003, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_D", 0x0000A004, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_Event1", 0x0000A005, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_Event2", 0x0000A006, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_Event3", 0x0000A007, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_Event4", 0x0000A008, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_LimitL", 0x0000A009, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_LimitH", 0x0000A00A, ch, 1, collection);
-                ReferenceAddRow(grid, "Parameter_Gain", 0x0000A00B, ch, 1, collection);
-                var lastRow = ReferenceAddRow(grid, "Parameter_Shift", 0x0000A00C, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_I", 41803, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_D", 41804, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_Event1", 41805, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_Event2", 41806, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_Event3", 41807, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_Event4", 41808, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_LimitL", 41809, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_LimitH", 41810, ch, 1, collection);
+                ReferenceAddRow(grid, "Parameter_Gain", 41811, ch, 1, collection);
+                var lastRow = ReferenceAddRow(grid, "Parameter_Shift", 41812, ch, 1, collection);
 
                 if(rootRow != null && lastRow != null)
                 {
@@ -600,15 +600,15 @@ namespace RennoFen.Panel
             }
 
             //温度補正
-            var tempRow = ReferenceAddRow(grid, "Parameter_TemperatureCompensation", 0x0000A031, 0, 0, collection);
+            var tempRow = ReferenceAddRow(grid, "Parameter_TemperatureCompensation", 41849, 0, 0, collection);
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             //ON信号タイマ
-            tempRow = ReferenceAddTimeRow(grid, "Parameter_TimeSignal_ON", 0x0000A032, collection);
+            tempRow = ReferenceAddTimeRow(grid, "Parameter_TimeSignal_ON", 41850, collection);
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             //OFF信号タイマ
-            tempRow = ReferenceAddTimeRow(grid, "Parameter_TimeSignal_OFF", 0x0000A034, collection);
+            tempRow = ReferenceAddTimeRow(grid, "Parameter_TimeSignal_OFF", 41852, collection);
             grid.MergedRanges.Add(grid.GetCellRange(tempRow.Index, 0, tempRow.Index, 1));
 
             for (int t = 0; t < toggleRows.Count; t++)
