@@ -47,7 +47,7 @@ namespace C1.Win.C1FlexGrid
 
         private HitTestInfo MouseHit()
         {
-            return IsHandleCreated ? HitTest(PointToClient(Control.MousePosition)) : new HitTestInfo(HitTestTypeEnum.None, -1, -1, Point.Empty);
+            return IsHandleCreated ? HitTest(PointToClient(Control.MousePosition)) : new HitTestInfo(HitTestTypeEnum.None, -1, -1);
         }
 
         internal void OnLayoutChanged()
@@ -257,18 +257,18 @@ namespace C1.Win.C1FlexGrid
             EnsureLayout();
             var pt = new Point(x, y);
             var area = CellArea();
-            if (!area.Contains(pt)) return new HitTestInfo(HitTestTypeEnum.None, -1, -1, pt);
+            if (!area.Contains(pt)) return new HitTestInfo(HitTestTypeEnum.None, -1, -1);
             int c = x < fixedWidth ? Find(colPos, colSize, 0, cols.Fixed, x) : Find(colPos, colSize, cols.Fixed, cols.Count, x - fixedWidth + scrollX);
             int r = y < fixedHeight ? Find(rowPos, rowSize, 0, rows.Fixed, y) : Find(rowPos, rowSize, rows.Fixed, rows.Count, y - fixedHeight + scrollY);
-            if (r < 0 || c < 0) return new HitTestInfo(HitTestTypeEnum.None, r, c, pt);
-            if (r < rows.Fixed) return new HitTestInfo(HitTestTypeEnum.ColumnHeader, r, c, pt);
-            if (c < cols.Fixed) return new HitTestInfo(HitTestTypeEnum.RowHeader, r, c, pt);
+            if (r < 0 || c < 0) return new HitTestInfo(HitTestTypeEnum.None, r, c);
+            if (r < rows.Fixed) return new HitTestInfo(HitTestTypeEnum.ColumnHeader, r, c);
+            if (c < cols.Fixed) return new HitTestInfo(HitTestTypeEnum.RowHeader, r, c);
             var rect = GetCellRect(r, c);
             if (c == tree.Column && rows[r].Node != null && TreeSymbolRect(rect, rows[r].Node.Level).Contains(pt))
-                return new HitTestInfo(HitTestTypeEnum.OutlineTree, r, c, pt);
-            if (IsCheckCell(r, c) && CheckRect(rect).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.Checkbox, r, c, pt);
-            if (HasButton(r, c) && ButtonRect(RangeRect(GetMergedRange(r, c))).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.EditButton, r, c, pt);
-            return new HitTestInfo(HitTestTypeEnum.Cell, r, c, pt);
+                return new HitTestInfo(HitTestTypeEnum.OutlineTree, r, c);
+            if (IsCheckCell(r, c) && CheckRect(rect).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.Checkbox, r, c);
+            if (HasButton(r, c) && ButtonRect(RangeRect(GetMergedRange(r, c))).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.EditButton, r, c);
+            return new HitTestInfo(HitTestTypeEnum.Cell, r, c);
         }
 
         private Rectangle TreeSymbolRect(Rectangle cell, int level)
@@ -543,7 +543,7 @@ namespace C1.Win.C1FlexGrid
                         Select(hit.Row, cols.Fixed, hit.Row, cols.Count - 1, false);
                     return;
             }
-            bool wasCurrent = hit.Row == row && hit.Column == col && Selection.IsSingleCell;
+            bool wasCurrent = hit.Row == row && hit.Column == col && rowSel == row && colSel == col;
             if ((ModifierKeys & Keys.Shift) != 0 && row >= rows.Fixed && col >= cols.Fixed)
                 Select(row, col, hit.Row, hit.Column, true);
             else

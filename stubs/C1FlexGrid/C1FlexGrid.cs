@@ -257,7 +257,7 @@ namespace C1.Win.C1FlexGrid
         {
             if (!IsCellValid(row, col)) throw new ArgumentOutOfRangeException(row < 0 || row >= rows.Count ? "row" : "col");
             var cell = rows[row].GetCell(cols[col], style != null);
-            if (cell == null) return;
+            if (cell == null || cell.Style == style) return;
             cell.Style = style;
             InvalidateCell(row, col);
         }
@@ -341,8 +341,16 @@ namespace C1.Win.C1FlexGrid
         public int RowSel { get { return rowSel; } }
         public int ColSel { get { return colSel; } }
 
-        /// <summary>The selected block, from the cursor cell to RowSel/ColSel.</summary>
-        public CellRange Selection { get { return new CellRange(this, row, col, rowSel, colSel); } }
+        /// <summary>The selected block, from the cursor cell to RowSel/ColSel (whole rows in SelectionMode Row).</summary>
+        public CellRange Selection
+        {
+            get
+            {
+                if (SelectionMode == SelectionModeEnum.Row && row >= 0 && cols.Count > cols.Fixed)
+                    return new CellRange(this, row, cols.Fixed, rowSel, cols.Count - 1);
+                return new CellRange(this, row, col, rowSel, colSel);
+            }
+        }
 
         public SelectionModeEnum SelectionMode { get; set; }
 
@@ -351,11 +359,6 @@ namespace C1.Win.C1FlexGrid
         public void Select(int r1, int c1, int r2, int c2, bool show)
         {
             if (editing && !FinishEditing(false)) return;
-            if (SelectionMode == SelectionModeEnum.Row && cols.Count > 0)
-            {
-                c1 = Math.Min(cols.Fixed, cols.Count - 1);
-                c2 = cols.Count - 1;
-            }
             row = Clamp(r1, rows.Count); col = Clamp(c1, cols.Count);
             rowSel = Clamp(r2, rows.Count); colSel = Clamp(c2, cols.Count);
             if (show && row >= 0 && col >= 0) ShowCell(row, col);

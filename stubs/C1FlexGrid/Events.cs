@@ -87,15 +87,14 @@ namespace C1.Win.C1FlexGrid
     /// <summary>Where a point of the grid falls.</summary>
     public class HitTestInfo
     {
-        internal HitTestInfo(HitTestTypeEnum type, int row, int column, Point point)
+        internal HitTestInfo(HitTestTypeEnum type, int row, int column)
         {
-            Type = type; Row = row; Column = column; Point = point;
+            Type = type; Row = row; Column = column;
         }
 
         public HitTestTypeEnum Type { get; private set; }
         public int Row { get; private set; }
         public int Column { get; private set; }
-        internal Point Point { get; private set; }
     }
 
     /// <summary>

@@ -469,13 +469,6 @@ namespace C1.Win.C1FlexGrid
 
         public void Remove(Column col) { if (col != null && col.owner == this) RemoveItem(col.Index); }
 
-        internal int IndexOf(string name)
-        {
-            for (int i = 0; i < items.Count; i++)
-                if (string.Equals(items[i].Name, name, StringComparison.OrdinalIgnoreCase)) return i;
-            return -1;
-        }
-
         public IEnumerator<Column> GetEnumerator()
         {
             foreach (var i in items.ToArray()) yield return (Column)i;

@@ -47,6 +47,13 @@ namespace RennoFen.Parameter
         /// </summary>
         private static readonly int[] GroupSelectorCodes = { 40305, 40325, 40355, 40375 };
 
+        /// <summary>
+        /// MV of the four channels (ChannelControl: 40303 + groupOffset). The output bar takes its range from the
+        /// records' MinimumInstance/MaximumInstance: the limit low/high of the same channel block (+11/+12, RunningPanel
+        /// "Header_CH_LimitL/H" 40314/40315), one decimal (raw -50..1050 as the bar's designer range).
+        /// </summary>
+        private static readonly int[] MVCodes = { 40303, 40323, 40353, 40373 };
+
         private static IEnumerable<ParameterRecord> CreateParameter()
             => CreateRecords(ControllerCodes);
 
@@ -87,7 +94,10 @@ namespace RennoFen.Parameter
             {
                 var input = (code < 100000 ? code / 10000 : code / 100000) == 3;
                 var limits = System.Array.IndexOf(GroupSelectorCodes, code) >= 0 ? "1,,32" : ",,";
-                list.Add(ParameterRecord.Parse(input ? $"{code},4,,,,,,,,0," : $"{code},3,6,,,{limits},,0,"));
+                var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,,,{limits},,0,";
+                if (System.Array.IndexOf(MVCodes, code) >= 0)
+                    line = $"{code},3,6,,{code + 11},-5,{code + 12},105,,1,";
+                list.Add(ParameterRecord.Parse(line));
             }
             return list;
         }

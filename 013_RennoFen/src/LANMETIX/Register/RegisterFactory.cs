@@ -83,6 +83,7 @@ namespace RennoFen.LANMETIX.Register
 			case RegistDeviceType.KeyenceKV8:          return RegisterFactory.GetRegister("KV8000");
 			case RegistDeviceType.PanasonicFP:         return RegisterFactory.GetRegister("DI");
 			case RegistDeviceType.Yamatake:            return RegisterFactory.GetRegister("SB100");
+			case RegistDeviceType.Control:             return RegisterFactory.GetRegister("SB100");
 			default: return null;
 			}
 		}
@@ -113,6 +114,11 @@ namespace RennoFen.LANMETIX.Register
 			case RTUDeviceType.JU:        return RegisterFactory.GetRegister("JU");
 			case RTUDeviceType.JW:        return RegisterFactory.GetRegister("JW");
 			case RTUDeviceType.General:   return RegisterFactory.GetRegister("Modbus");
+			// Version-2 pickup devices: controller, DI/DO modules and the COM2 head.
+			case RTUDeviceType.Priority:  return RegisterFactory.GetRegister("SB100");
+			case RTUDeviceType.DI:        return RegisterFactory.GetRegister("SB500");
+			case RTUDeviceType.DO:        return RegisterFactory.GetRegister("SB600");
+			case RTUDeviceType.Head:      return RegisterFactory.GetRegister("SB710");
 			default: return null;
 			}
 		}
