@@ -292,7 +292,7 @@ namespace RennoFen.Data
       {
         while (_requestStop == false)
         {
-          Thread.Yield();
+          Thread.Sleep(1);
           // While paused the connection is closed once and the loop sleeps in 100 ms steps;
           // PeriodicConnected returns to true on the first cycle after the pause ends.
           if (_requestPause)
@@ -307,8 +307,8 @@ namespace RennoFen.Data
             continue;
           }
           // Work runs at most once per PeriodicSpan (33 ms), so at most about 30 queued actions
-          // are handled per second; Thread.Yield keeps the loop from holding a full core while it
-          // waits.
+          // are handled per second; the 1 ms sleep keeps the loop from holding a full core while
+          // it waits (Thread.Yield returns at once when no other thread is ready, and spun).
           if (sw.ElapsedMilliseconds > PeriodicSpan)
           {
             sw.Restart();
