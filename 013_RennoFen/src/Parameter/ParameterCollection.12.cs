@@ -43,6 +43,14 @@ namespace RennoFen.Parameter
                 if (parameter.StatusReference != null)
                     parameter.StatusInstance = _dictionary.GetOrDefault(parameter.StatusReference.Value);
             }
+
+            // プログラム運転状態 (40405): MonitorPanel と ProgramStatusEditor が選択肢を引く表。COM2 の 400405 と同じ状態。
+            if (_dictionary.ContainsKey(40405))
+                _dictionary[40405].DataMap = new System.Collections.Generic.Dictionary<byte[], string>
+                {
+                    { new byte[] { 1, 0 }, "RESET" }, { new byte[] { 2, 0 }, "RUN" }, { new byte[] { 4, 0 }, "STOP" },
+                    { new byte[] { 5, 0 }, "END" }, { new byte[] { 6, 0 }, "ADV" },
+                };
         }
     }
 }

@@ -54,6 +54,13 @@ namespace RennoFen.Parameter
         /// </summary>
         private static readonly int[] MVCodes = { 40303, 40323, 40353, 40373 };
 
+        /// <summary>
+        /// Minimum/maximum (+1/+2) and linear scale zero/span (+3/+4) of each input channel (40001 + 50 per channel):
+        /// their StatusInstance is the channel's input type (InputPanel: "StatusInstance holds the channel's input type").
+        /// </summary>
+        private static string InputTypeStatus(int code)
+            => code <= 40200 && ((code - 40001) % 50).IsRanged(1, 4) ? (code - (code - 40001) % 50).ToString() : string.Empty;
+
         private static IEnumerable<ParameterRecord> CreateParameter()
             => CreateRecords(ControllerCodes);
 
@@ -94,10 +101,14 @@ namespace RennoFen.Parameter
             {
                 var input = (code < 100000 ? code / 10000 : code / 100000) == 3;
                 var limits = System.Array.IndexOf(GroupSelectorCodes, code) >= 0 ? "1,,32" : ",,";
-                var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,,,{limits},,0,";
+                var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,,,{limits},,0,{InputTypeStatus(code)}";
                 if (System.Array.IndexOf(MVCodes, code) >= 0)
                     line = $"{code},3,6,,{code + 11},-5,{code + 12},105,,1,";
-                list.Add(ParameterRecord.Parse(line));
+                var record = ParameterRecord.Parse(line);
+                // The editors take their range from Minimum/Maximum: without known limits a record spans
+                // 16 bits (AllowValidate stays false, so nothing is checked against it).
+                if (!record.AllowValidate) record.Maximum = ushort.MaxValue;
+                list.Add(record);
             }
             return list;
         }
