@@ -234,7 +234,8 @@ namespace C1.Win.C1FlexGrid
         /// <summary>Places the open editor over its cell (after scrolling or layout changes).</summary>
         private void MoveEditor()
         {
-            if (!editing || editor == null) return;
+            // The edited row may be gone: a bound list can shrink while its row is being edited.
+            if (!editing || editor == null || !IsCellValid(editRow, editCol)) return;
             var rect = RangeRect(GetMergedRange(editRow, editCol));
             var embedded = editor as IC1EmbeddedEditor;
             if (embedded != null) embedded.C1EditorUpdateBounds(rect);

@@ -64,12 +64,15 @@ namespace CSLibrary.Communicator
             }
             catch (IOException) when (Environment.OSVersion.Platform == PlatformID.Unix && File.Exists(_port.PortName))
             {
-                // "min 0 time 0": a read returns at once, with 0 bytes when nothing has come.
-                Process.Start(new ProcessStartInfo("stty", string.Format("-F {0} raw -echo min 0 time 0", _port.PortName)) { UseShellExecute = false }).WaitForExit();
                 _isPty = true;
             }
             if (_isPty)
+            {
+                // "min 0 time 0": a read returns at once, with 0 bytes when nothing has come. Set at every open,
+                // since the pty may have been made again since the last one.
+                Process.Start(new ProcessStartInfo("stty", string.Format("-F {0} raw -echo min 0 time 0", _port.PortName)) { UseShellExecute = false }).WaitForExit();
                 _pty = new FileStream(_port.PortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            }
         }
 
         public void Close()

@@ -180,7 +180,7 @@ namespace RennoFen.Data2
                 man.ReadDevice(comm, 40001, DeviceFunction.AnalogConfigRead, Device.Address, 200, Device.Collection);
                 man.ReadDevice(comm, 40301, DeviceFunction.AnalogConfigRead, Device.Address, 40, Device.Collection);
                 man.ReadDevice(comm, 40351, DeviceFunction.AnalogConfigRead, Device.Address, 50, Device.Collection);
-                man.ReadDevice(comm, 30001, DeviceFunction.DigitalInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
                 man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection);
                 man.ReadDevice(comm, 49579, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
 
@@ -298,7 +298,7 @@ namespace RennoFen.Data2
 
             try
             {
-                man.ReadDevice(comm, 30001, DeviceFunction.DigitalInputRead, Device.Address, 300, Device.Collection);
+                man.ReadDevice(comm, 30001, DeviceFunction.AnalogInputRead, Device.Address, 300, Device.Collection);
                 man.ReadDevice(comm, 40319, DeviceFunction.AnalogConfigRead, Device.Address, 1, Device.Collection);
                 man.ReadDevice(comm, 40405, DeviceFunction.AnalogConfigRead, Device.Address, 22, Device.Collection);
 

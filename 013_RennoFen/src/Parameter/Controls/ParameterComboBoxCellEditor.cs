@@ -135,8 +135,8 @@ namespace RennoFen.Parameter.Controls
             }
         }
 
-        /// <summary>選択 (入力) された値を表示する値で返す。</summary>
-        protected virtual double GetSelectedValue() => Convert.ToDouble(this.SelectedValue);
+        /// <summary>選択 (入力) された値を表示する値で返す。何も選ばれていなければ今の値のまま。</summary>
+        protected virtual double GetSelectedValue() => this.SelectedIndex < 0 ? this._cell.GetDisplayValue() : Convert.ToDouble(this.SelectedValue);
 
         /// <summary>一覧を設定した後の処理。</summary>
         protected virtual void OnInitialized()
