@@ -182,6 +182,9 @@ namespace RennoFen
         {
             // Window bounds and splitter positions are written only after the close is final, so a
             // cancelled close saves nothing.
+            // Mono does not close owned forms with their owner: closing the recording window here
+            // saves its path as on Windows (where it is already closed and this is null).
+            _recordingForm?.Close();
             XmlFileSerialization.ToXmlFile(new FormBounds().SetFormBounds(this), DirectoryHierarchy.GetConfigPath(FileName));
 
             _sysConfig.TreeDistance = contentsContainer.SplitterDistance;

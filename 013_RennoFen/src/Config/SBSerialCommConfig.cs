@@ -272,7 +272,7 @@ namespace RennoFen.Config
 		[LocalizeCategory("Category_SerialCommunication")]
 		[LocalizeDisplayName("Property_CharaType")]
 		[LocalizeDescription("Description_CharaType")]
-		[DefaultValue(CharaType._8N1)]
+		// No DefaultValue: loading sets Protocol first, whose setter changes Character, so Character is always saved.
 		public CharaType Character
 		{
 			get

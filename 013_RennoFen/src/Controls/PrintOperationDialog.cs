@@ -940,7 +940,9 @@ namespace RennoFen.Controls
                 if (this.ShowPrintDialog() == DialogResult.OK)
                 {
                     // Print raises BeginPrint and EndPrint on this dialog's handlers. EndPrint may
-                    // close the window before this returns.
+                    // close the window before this returns. Mono's preview control leaves its
+                    // PreviewPrintController on the document, so a real print gets a standard one.
+                    if (Document.PrintController.IsPreview) Document.PrintController = new StandardPrintController();
                     Document.Print();
                 }
             }
@@ -1207,7 +1209,7 @@ namespace RennoFen.Controls
             // uses this dialog's Document, not the sender.
             if (document != null
                 && false == this.CurrentPrinterIsContains()
-                && e.PrintAction == PrintAction.PrintToPreview)
+                && (e.PrintAction == PrintAction.PrintToPreview || document.PrintController.IsPreview))
             {
                 ShowExceptionMessage(document);
                 e.Cancel = true;
@@ -1231,10 +1233,11 @@ namespace RennoFen.Controls
         /// <param name="e"></param>
         private void Document_EndPrint(object sender, PrintEventArgs e)
         {
-            // Preview rendering also raises EndPrint, with PrintToPreview. Without this check, the
-            // window would close as soon as the preview was drawn, instead of after a real print.
+            // Preview rendering also raises EndPrint, with PrintToPreview (Mono reports PrintToFile,
+            // so the document's preview controller tells it too). Without this check, the window
+            // would close as soon as the preview was drawn, instead of after a real print.
             if (this.CloseWhenEndPrint
-                && e.PrintAction != PrintAction.PrintToPreview)
+                && e.PrintAction != PrintAction.PrintToPreview && !((PrintDocument)sender).PrintController.IsPreview)
             {
                 this.Close();
             }

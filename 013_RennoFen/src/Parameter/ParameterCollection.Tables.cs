@@ -10,7 +10,9 @@ namespace RennoFen.Parameter
         // the pages and the Initialize* methods name. Slave areas sized "50 (200) per module" take 25 modules,
         // the most the collection initializers (407001-408250, 445001-450000) and the module check allow.
         // 3xxxx(x) codes are input registers (read 4, no write), 4xxxx(x) holding registers (read 3, write 6).
-        // Limits, defaults and decimal places are not known and stay empty.
+        // Limits and decimal places are not known and stay empty. A holding record's default is its lowest value (the
+        // lower limit where one is given, else 0): Delete/Cut reset to DefaultData, and the print and register pages
+        // read it as a 2-byte value.
 
         /// <summary>コントローラ (CTRL/DI/DO、Ver1/Ver2) の参照コード。</summary>
         private static readonly int[] ControllerCodes =
@@ -101,9 +103,9 @@ namespace RennoFen.Parameter
             {
                 var input = (code < 100000 ? code / 10000 : code / 100000) == 3;
                 var limits = System.Array.IndexOf(GroupSelectorCodes, code) >= 0 ? "1,,32" : ",,";
-                var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,,,{limits},,0,{InputTypeStatus(code)}";
+                var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,{(limits == ",," ? 0 : 1)},,{limits},,0,{InputTypeStatus(code)}";
                 if (System.Array.IndexOf(MVCodes, code) >= 0)
-                    line = $"{code},3,6,,{code + 11},-5,{code + 12},105,,1,";
+                    line = $"{code},3,6,0,{code + 11},-5,{code + 12},105,,1,";
                 var record = ParameterRecord.Parse(line);
                 // The editors take their range from Minimum/Maximum: without known limits a record spans
                 // 16 bits (AllowValidate stays false, so nothing is checked against it).

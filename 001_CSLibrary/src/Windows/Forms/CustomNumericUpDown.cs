@@ -139,9 +139,11 @@ namespace CSLibrary.Windows.Forms
             return (int)GetDecimalValue();
         }
 
-        /// <summary>The typed value as an int (validated), or null when the text is not a number.</summary>
+        /// <summary>The value as an int (while the user types, the typed text validated), or null when that text is not a number.</summary>
         public int? GetInt32()
         {
+            // ValueChanged comes before the text is updated: unless the user is typing, Value is the current one.
+            if (!UserEdit) return (int)Value;
             decimal value;
             if (NumericFormat.TryParse(Text, AllowExponent, out value) == false)
             {

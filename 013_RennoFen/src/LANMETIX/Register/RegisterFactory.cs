@@ -114,11 +114,16 @@ namespace RennoFen.LANMETIX.Register
 			case RTUDeviceType.JU:        return RegisterFactory.GetRegister("JU");
 			case RTUDeviceType.JW:        return RegisterFactory.GetRegister("JW");
 			case RTUDeviceType.General:   return RegisterFactory.GetRegister("Modbus");
-			// Version-2 pickup devices: controller, DI/DO modules and the COM2 head.
+			// Version-2 pickup devices: controller, DI/DO modules and the COM2 head (Panel2 and LANMETIX
+			// PickupPanel.CreateDevice: CTRL, DI, DO, COM2).
 			case RTUDeviceType.Priority:  return RegisterFactory.GetRegister("SB100");
 			case RTUDeviceType.DI:        return RegisterFactory.GetRegister("SB500");
 			case RTUDeviceType.DO:        return RegisterFactory.GetRegister("SB600");
 			case RTUDeviceType.Head:      return RegisterFactory.GetRegister("SB710");
+			case RTUDeviceType.SB7122:    return RegisterFactory.GetRegister("SB100");
+			case RTUDeviceType.SB7162:    return RegisterFactory.GetRegister("SB500");
+			case RTUDeviceType.SB7222:    return RegisterFactory.GetRegister("SB600");
+			case RTUDeviceType.LANMETIX:  return RegisterFactory.GetRegister("SB710");
 			default: return null;
 			}
 		}

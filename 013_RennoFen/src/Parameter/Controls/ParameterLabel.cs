@@ -13,6 +13,13 @@ namespace RennoFen.Parameter.Controls
     /// </summary>
     public abstract class ParameterLabelBase : Label
     {
+        protected ParameterLabelBase()
+        {
+            // Mono の Label は枠に収まりきらない行を描かない (StringFormatFlags.LineLimit)。Windows と同じく切り詰めて描く。
+            if (typeof(Label).GetField("string_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) is System.Drawing.StringFormat format)
+                format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
+        }
+
         /// <summary>リファレンスコードを取得または設定します。</summary>
         [Category("パラメータ"), Description("アドレスを指定します。"), Browsable(true)]
         public int ReferenceCode { get; set; }
