@@ -84,6 +84,9 @@ namespace RennoFen.LANMETIX.Register
 			case RegistDeviceType.PanasonicFP:         return RegisterFactory.GetRegister("DI");
 			case RegistDeviceType.Yamatake:            return RegisterFactory.GetRegister("SB100");
 			case RegistDeviceType.Control:             return RegisterFactory.GetRegister("SB100");
+			// The SB series behind the COM2 (TriggerPanel: "SBSeriesRegList", device number SBSeries); None is the COM2 itself.
+			case RegistDeviceType.LANMETIX:
+			case RegistDeviceType.SBSeries:            return RegisterFactory.GetRegister("SB100");
 			default: return null;
 			}
 		}
