@@ -44,6 +44,10 @@ namespace RennoFen
                 // Must run before the main form is built so the form can read FactoryMode.
                 CheckFactoryMode();
 
+                // Mono builds the one WinForms synchronization context (where every BackgroundWorker
+                // reports progress and completion) on the first thread that makes a control: make it
+                // here, on the main thread, not on the splash thread, which ends.
+                new WindowsFormsSynchronizationContext();
                 // The splash window runs on its own thread so it stays responsive while settings
                 // and register definitions load.
                 splashWindow.ShowThread();

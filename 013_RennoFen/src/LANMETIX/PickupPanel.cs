@@ -717,8 +717,8 @@ namespace RennoFen.LANMETIX
                     AddColumns(1, Parameter.Device, collection, dic[1]);
                     IDeviceRecord rec = this.CreateDevice(Parameter.Device.Device);
                     // In this path the device list is extended only when no record of the same
-                    // name is there yet.
-                    if (!this.deviceListPanel.Tables[listName].Any(r => r.Name == rec.Name))
+                    // name is there yet (Initialize cleared the groups, so this one may not be there at all).
+                    if (!this.deviceListPanel.Tables.ContainsKey(listName) || !this.deviceListPanel.Tables[listName].Any(r => r.Name == rec.Name))
                     {
                         this.deviceListPanel.AddRecord(listName, rec, true);
                     }
