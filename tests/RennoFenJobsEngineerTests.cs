@@ -182,7 +182,7 @@ namespace Tests
         public void EngineerFormPicksTheSettingsByModelAndListsOnlyUnitsInUse()
         {
             using (var device = StartDevice("49559 \"SN0000000711\"", "40271 0xC0A8 0x010A 0xFFFF 0xFF00 0xC0A8 0x0101",
-                "40282 1000 50", "40290 10 0 60 0 100", "31001 1 4 5 0 6"))
+                "40282 1000 50", "40290 10 0 60 0 0 100", "31001 1 4 5 0 6"))
                 RunSta(() =>
                 {
                     using (var comm = new Ethernet(new ModbusTCPProtocol { UseJalvalorTCP = true }, "127.0.0.1", device.RtuPort, 2000, 0) { MaxDataCount = 50 })
@@ -195,7 +195,7 @@ namespace Tests
                             device.Map.Load(new[] { $"49551 \"{model}\"", $"30004 \"{version}\"", "49577 1" }, false);
                             form.Read();
                             var picked = Field<PropertyGrid>(form, "propertyGrid").SelectedObject;
-                            return picked.GetType().Name + " " + Field<ToolStripButton>(form, "deviceListButton").Visible + user.Messages.Count + Read(device, 40295);
+                            return picked.GetType().Name + " " + Field<ToolStripButton>(form, "deviceListButton").Visible;
                         };
                         Assert.Equal("COM4EngineerParameter True", read("SB711-00-0", "1.00  "));
                         Assert.Equal("COM2EngineerParameter True", read("SB712-00-0", "1.00  "));
@@ -219,6 +219,12 @@ namespace Tests
                         WaitFor(() => user.DeviceList != null);
                         // Units keep their position number: 1, 3 and 5 (status 1, 5, 6; the status is the row's icon).
                         Assert.Equal(new[] { "1 1 SB711-00-0", "5 3 SB711-00-0", "6 5 SB711-00-0" }, user.DeviceList.Select(r => string.Join(" ", r.Take(3))));
+
+                        // The device is gone: Read reports the read error and the grid keeps the settings read before.
+                        device.Dispose();
+                        Click(form, "readButton");
+                        Assert.Equal(new[] { new System.Resources.ResourceManager("RennoFen.Properties.EngineerForm", typeof(EngineerForm).Assembly).GetString("ReadError") }, user.Messages);
+                        Assert.Same(param, Field<PropertyGrid>(form, "propertyGrid").SelectedObject);
                     }
                 });
         }

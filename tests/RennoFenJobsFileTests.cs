@@ -102,6 +102,30 @@ namespace Tests
             ws.AddDevice(DeviceType.COM, 0, RelationType.Standalone, string.Empty);
         }
 
+        /// <summary>
+        /// The pages of the workspace's nodes, for the test to dispose: on Mono a page left to the finalizer
+        /// (ToolStripControlHost) lays out its disposed controls there and can stop the test domain from unloading.
+        /// </summary>
+        static List<Control> Pages(WorkSpace ws)
+        {
+            var pages = new List<Control> { ws.Panel as Control, ws.SystemMonitor?.Panel as Control };
+            Action<IEnumerable<INodeParameter>> add = null;
+            add = nodes =>
+            {
+                foreach (var node in nodes)
+                {
+                    pages.Add(node.Panel as Control);
+                    add(node.Children);
+                }
+            };
+            foreach (var device in ws.RawDevices)
+            {
+                pages.Add(device.Panel as Control);
+                add(device.Children);
+            }
+            return pages;
+        }
+
         static string Describe(WorkSpace ws)
             => string.Join("; ", ws.RawDevices.OrderBy(d => d.Address).Select(d => $"{d.GetType().FullName} {d.Device} {d.Address} {d.Mode} {d.Version} {d.Model} {d.NodeName} {d.Collection[40052]?.RawValue}"));
 
@@ -119,6 +143,7 @@ namespace Tests
                 var ws = Opened(form);
                 Assert.NotNull(ws);
                 AddDevices(ws);
+                var pages = Pages(ws);
                 ws.RawDevices.Single(d => d.Version == DeviceVersion.Ver1 && d.Device == DeviceType.CTRL).Collection[40052].Value = 123;
                 var saved = Describe(ws);
 
@@ -141,6 +166,7 @@ namespace Tests
                 typeof(Form).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.Copy) });
                 Assert.Equal(saved, Describe(Opened(form)));
                 Assert.EndsWith("[line.rfw]", form.Text);
+                pages.AddRange(Pages(Opened(form)));
 
                 // A path on the command line (Wakeup with the arguments of "RennoFen.exe path") opens it over the open one
                 // after two questions: open it? (Yes) and save the current one first? (No).
@@ -148,20 +174,24 @@ namespace Tests
                 Assert.Equal(0, Answering(() => form.Wakeup("RennoFen.exe", path), null, Press("Yes"), Press("No")));
                 Assert.NotSame(before, Opened(form));
                 Assert.Equal(saved, Describe(Opened(form)));
+                pages.AddRange(Pages(Opened(form)));
 
                 // Help > Version shows the program's version.
                 Assert.Equal(0, Answering(() => Item(form, "versionMenuItem").PerformClick(), seen, Press("OK")));
                 Assert.Contains(seen, t => System.Text.RegularExpressions.Regex.IsMatch(t, @"^Version \d+\.\d+\.\d+$"));
 
                 // Quit is refused while recording, without a question; otherwise it asks and ends the program.
-                Opened(form).Recording = true;
+                var last = Opened(form);
+                last.Recording = true;
                 Item(form, "quitMenuItem").PerformClick();
                 Assert.False(form.IsDisposed);
-                Opened(form).Recording = false;
+                last.Recording = false;
                 Assert.Equal(0, Answering(() => Item(form, "quitMenuItem").PerformClick(), null, Press("Yes")));
                 Assert.True(form.IsDisposed);
                 // Closing keeps the window bounds for the next start.
-                Assert.True(File.Exists(DirectoryHierarchy.GetConfigPath(MainForm.FileName)));
+                Assert.True(File.Exists(Path.Combine(folder, "RennoFen", "Config", MainForm.FileName)));
+                last.StopComm();
+                pages.ForEach(p => p?.Dispose());
             });
         }
 
@@ -174,6 +204,7 @@ namespace Tests
                 Item(form, "newMenuItem").PerformClick();
                 var ws = Opened(form);
                 AddDevices(ws);
+                var pages = Pages(ws);
                 var tree = Tree(form);
                 var ctrl2 = ws.RawDevices.First(d => d.Version == DeviceVersion.Ver2);
                 var ctrl1 = ws.RawDevices.First(d => d.Version == DeviceVersion.Ver1);
@@ -206,17 +237,17 @@ namespace Tests
                 Assert.Equal(values(first), values(patterns[1]));
                 Assert.Contains(values(patterns[1]), v => v != 0);
 
-                // Ctrl+X on the input page of the version-1 controller, Ctrl+V on that of the version-2 one: the values move.
-                var input1 = ctrl1.Children.OfType<RennoFen.Data.InputParameter>().Single();
-                var input2 = ctrl2.Children.OfType<RennoFen.Data2.InputParameter>().Single();
-                var shared = input1.Parameters.Select(r => r.ReferenceCode).Intersect(input2.Parameters.Select(r => r.ReferenceCode)).First();
-                input1.Parameters.First(r => r.ReferenceCode == shared).Value = 42;
-                select(input1);
+                // Ctrl+X on the event page of the version-1 controller, Ctrl+V on that of the version-2 one: the values move.
+                var event1 = ctrl1.Children.OfType<RennoFen.Data.EventParameter>().Single();
+                var event2 = ctrl2.Children.OfType<RennoFen.Data2.EventParameter>().Single();
+                var shared = event1.Parameters.Select(r => r.ReferenceCode).Intersect(event2.Parameters.Select(r => r.ReferenceCode)).First();
+                event1.Parameters.First(r => r.ReferenceCode == shared).Value = 42;
+                select(event1);
                 key(Keys.Control | Keys.X);
-                Assert.Equal(0, input1.Parameters.First(r => r.ReferenceCode == shared).RawValue);
-                select(input2);
+                Assert.Equal(0, event1.Parameters.First(r => r.ReferenceCode == shared).RawValue);
+                select(event2);
                 key(Keys.Control | Keys.V);
-                Assert.Equal(42, input2.Parameters.First(r => r.ReferenceCode == shared).RawValue);
+                Assert.Equal(42, event2.Parameters.First(r => r.ReferenceCode == shared).RawValue);
 
                 // Del on pattern 2 asks, then resets it to the defaults.
                 select(patterns[1]);
@@ -224,8 +255,9 @@ namespace Tests
                 Assert.All(values(patterns[1]), v => Assert.Equal(0, v));
                 Assert.Contains(values(first), v => v != 0);
 
-                Opened(form).Close().Wait(5000);
+                ws.StopComm();
                 form.Dispose();
+                pages.ForEach(p => p?.Dispose());
             });
         }
 
@@ -269,7 +301,7 @@ namespace Tests
                     Assert.Equal(print.Nodes.Count + 1, print.NodeNo);
                     Assert.True(print.PageNo > print.Nodes.Count);
                 }
-                ws.Close().Wait(5000);
+                Pages(ws).ForEach(p => p?.Dispose());
             });
         }
     }

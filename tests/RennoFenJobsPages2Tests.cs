@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using CSLibrary.Communicator;
+using CSLibrary.Communicator.Protocol;
+using ModbusDevice;
+using RennoFen;
+using RennoFen.Data;
+using RennoFen.Parameter;
+using RennoFen.Parameter.Controls;
+using RennoFen.Type;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Jobs of the version-2 device pages (Data2 nodes, Panel2 pages) and of the COM2 module (LANMETIX) against the Modbus stand-in.</summary>
+    public class RennoFenJobsPages2Tests
+    {
+        static void RunSta(Action body)
+        {
+            if (!RennoFen.LANMETIX.Register.RegisterFactory.IsInitialized)
+                RennoFen.LANMETIX.Register.RegisterFactory.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices"), SearchOption.TopDirectoryOnly);
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(thread.Join(60000), "timed out");
+            if (error != null) throw new Exception("in STA thread", error);
+        }
+
+        /// <summary>The stand-in as the device at address 1 with the given model, plus the given lines.</summary>
+        static DeviceServer StartDevice(string model, params string[] lines)
+        {
+            var map = new RegisterMap();
+            map.Load(new[] { "40251 1", $"49551 \"{model}\"", "40305 1", "40325 1", "40355 1", "40375 1" }.Concat(lines), false);
+            var device = new DeviceServer(map);
+            device.Start(0, -1);
+            return device;
+        }
+
+        static ICommunication Connect(DeviceServer device) => new Ethernet(new ModbusTCPProtocol(), "127.0.0.1", device.TcpPort, 2000, 0);
+
+        static ushort Register(DeviceServer device, int address)
+        {
+            ushort[] values;
+            Assert.True(device.Map.TryRead(4, address % 10000 - 1, 1, out values));
+            return values[0];
+        }
+
+        static T Child<T>(DeviceInfo info) => info.Children.OfType<T>().Single();
+
+        static C1FlexGrid Grid(object panel, string name) => (C1FlexGrid)((Control)panel).Controls.Find(name, true).Single();
+
+        [Fact]
+        public void ControllerPagesShowTheDeviceAndWriteEditedValues()
+        {
+            RunSta(() =>
+            {
+                // CH1: input type B (a thermocouple), minimum 10; PV 1234; MV limit high 800.
+                using (var device = StartDevice("SB111-00-0", "40001 1", "40002 10", "30101 1234", "40315 800"))
+                using (var comm = Connect(device))
+                {
+                    // The workspace page's Add button: a version-2 master controller with all its pages.
+                    var ws = new WorkSpace(new CommunicationConfig());
+                    ws.AddDevice();
+                    var info = (RennoFen.Data2.DeviceInfo)ws.RawDevices.Single();
+
+                    // Input page: minimum of CH1, and no linear scale for a thermocouple (its input type record).
+                    var input = Child<RennoFen.Data2.InputParameter>(info);
+                    input.Read(comm);
+                    var inputs = Grid(input.Panel, "channelFlexGrid");
+                    var rows = Enumerable.Range(inputs.Rows.Fixed, inputs.Rows.Count - inputs.Rows.Fixed);
+                    Assert.Contains(rows, r => inputs.GetDataDisplay(r, 1) == "10");
+                    Assert.Contains(rows, r => inputs.GetDataDisplay(r, 1) == "-----");
+
+                    // Graphic monitor: the PV of CH1 and the output bar ranged by the MV's limit records.
+                    var monitor = Child<RennoFen.Data2.ControllerMonitorParameter>(info);
+                    monitor.Read(comm);
+                    var panel = (Control)monitor.Panel;
+                    Assert.Contains(panel.Controls.Find("pvParameterLabel", true), l => l.Text == "1234");
+                    Assert.Contains(panel.Controls.Find("outputBar", true).OfType<RennoFen.Controls.OutputBar>(), b => b.Maximum == 800);
+
+                    // Running page: CH1 P edited, then Write.
+                    var running = Child<RennoFen.Data2.RunningParameter>(info);
+                    running.Parameters.Single(r => r.ReferenceCode == 40307).Value = 25;
+                    running.Write(comm);
+                    Assert.Equal(25, Register(device, 40307));
+                }
+            });
+        }
+
+        [Fact]
+        public void ListEditorWithNothingToPickKeepsTheValue()
+        {
+            RunSta(() =>
+            {
+                var table = new ParameterCollection();
+                table.CreateParameters2(DeviceType.CTRL);
+                table[40243].Value = 5;
+                using (var grid = new C1FlexGrid())
+                using (var editor = new ParameterComboBoxCellEditor())
+                {
+                    var cell = new ParameterNumericTextCell(grid, 1, 1) { ReferenceCode = 40243 };
+                    cell.SetParameterRecord(table);
+                    // The record has no DataMap, so the list is empty; Enter ends the edit.
+                    editor.C1EditorInitialize(cell, new Hashtable { { "Font", SystemFonts.DefaultFont } });
+                    editor.C1EditorKeyDownFinishEdit(new KeyEventArgs(Keys.Enter));
+                    editor.C1EditorGetValue();
+                    Assert.Equal(5, table[40243].RawValue);
+                }
+            });
+        }
+
+        [Fact]
+        public void Com2ModuleBuildsItsPagesAndReadsAndWritesThem()
+        {
+            RunSta(() =>
+            {
+                using (var device = StartDevice("SB710-00-0", "400301 321", "400316 16"))
+                using (var comm = Connect(device))
+                {
+                    // A version-2 COM module: the LANMETIX pages, among them the pickup and trigger pages with their register lists.
+                    var ws = new WorkSpace(new CommunicationConfig());
+                    ws.AddDevice(DeviceType.COM2, 1, RelationType.Master, string.Empty);
+                    var info = ws.RawDevices.Single();
+                    Assert.IsType<RennoFen.Data2.DeviceInfo>(info);
+                    Assert.NotNull(Child<RennoFen.LANMETIX.PickupParameter>(info).Panel);
+
+                    var running = Child<RennoFen.LANMETIX.RunningParameter>(info);
+                    running.Read(comm);
+                    var grid = Grid(running.Panel, "flexGrid");
+                    var rows = Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed);
+                    Assert.Equal(new[] { "321", "16" }, new[] { 400301, 400316 }.Select(code => grid.GetDataDisplay(rows.First(r =>
+                        (grid[r, 1] as IParameterControl)?.Records.Any(p => p.ReferenceCode == code) == true), 1)));
+
+                    running.Parameters.Single(r => r.ReferenceCode == 400317).Value = 9;
+                    running.Write(comm);
+                    Assert.Equal(9, Register(device, 400317));
+                }
+            });
+        }
+    }
+}
