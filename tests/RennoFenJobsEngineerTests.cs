@@ -256,7 +256,8 @@ namespace Tests
                             form.Controls.Add(panel);
                             form.Show();
                             ws.StartComm();
-                            Func<string> devices = () => string.Join(", ", ws.RawDevices.OrderBy(d => d.Index).Select(d => $"{d.Device}{d.Address}:{d.Mode}"));
+                            // In the order of the list, which the tree follows.
+                            Func<string> devices = () => string.Join(", ", ws.RawDevices.Select(d => $"{d.Device}{d.Address}:{d.Mode}"));
 
                             Click(panel, "addStripButton");
                             Click(panel, "addStripButton");

@@ -524,11 +524,19 @@ namespace C1.Win.C1FlexGrid
             OnLayoutChanged();
         }
 
-        /// <summary>Sorts the scrollable rows by the values of a column (bound rows keep their items).</summary>
+        /// <summary>Sorts the scrollable rows by the values of a column (a bound grid: its list, where it sorts).</summary>
         public void Sort(SortFlags flags, int col)
         {
             if (col < 0 || col >= cols.Count) return;
             if (editing) FinishEditing(false);
+            // A bound grid sorts its list where the list can sort: the rows follow its ListChanged, and so does
+            // whatever else reads the list in its order.
+            var binding = dataList as IBindingList;
+            if (binding != null && binding.SupportsSorting && cols[col].property != null)
+            {
+                binding.ApplySort(cols[col].property, ListSortDirection.Ascending);
+                return;
+            }
             int first = rows.Fixed;
             var data = new List<RowCol>(rows.items.GetRange(first, rows.Count - first));
             var keys = new Dictionary<RowCol, object>();
