@@ -18,7 +18,7 @@ namespace RennoFen.Data
     /// 工場パラメータ設定用ノードパラメータです。
     /// </summary>
     [Serializable]
-    public class FactoryParameter : INodeParameter, INode
+    public class FactoryParameter : INodeParameter, INode, IFactoryParameter
     {
         #region Parameters
 

@@ -20,7 +20,7 @@ namespace RennoFen.Data2
     /// Tree node and page for factory parameters. Copy and paste methods work, but AllowClipBoard
     /// reports false. It can be reset and printed in portrait.
     /// </summary>
-    public class FactoryParameter : INodeParameter, INode
+    public class FactoryParameter : INodeParameter, INode, IFactoryParameter
     {
         [XmlIgnore]
         public string NodeName

@@ -21,7 +21,7 @@ namespace RennoFen.Panel
         /// <summary>
         /// パラメータを取得します。
         /// </summary>
-        public FactoryParameter Parameter { get; private set; }
+        public IFactoryParameter Parameter { get; private set; }
 
         /// <summary>
         /// モニタリングしているかどうかを取得します。
@@ -43,7 +43,7 @@ namespace RennoFen.Panel
         /// <see cref="FactoryPanel"/>クラスの新しいインスタンスを初期化します。
         /// </summary>
         /// <param name="parameter">親パラメータオブジェクト</param>
-        public FactoryPanel(FactoryParameter parameter)
+        public FactoryPanel(IFactoryParameter parameter)
             : this()
         {
             Parameter = parameter;
