@@ -10,14 +10,16 @@ dotnet build RennoFen.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 fa
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* bin/tests/
 rm -f bin/tests/results.xml
 timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/tests/xunit.console.exe bin/tests/Tests.dll -noshadow -parallel none -appdomains denied -xml bin/tests/results.xml "$@"
-rc=$?
+# The results decide: Mono may crash in a finalizer of a left-over form after the runner has written them.
 if [ -f bin/tests/results.xml ]; then
   python3 - <<'PY'
-import xml.etree.ElementTree as E
+import sys, xml.etree.ElementTree as E
 a = E.parse("bin/tests/results.xml").getroot().find("assembly")
-print(f"{a.get('passed')} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {a.get('skipped')} skipped")
+failed = int(a.get('failed')) + int(a.get('errors', 0))
+print(f"{a.get('passed')} passed, {failed} failed, {a.get('skipped')} skipped")
+sys.exit(1 if failed or int(a.get('total')) == 0 else 0)
 PY
-else
-  echo "0 passed, 1 failed"
+  exit $?
 fi
-exit $rc
+echo "0 passed, 1 failed"
+exit 1
