@@ -9,8 +9,9 @@ dotnet build RennoFen.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 fa
 # socket wait of the code under test is still open.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* bin/tests/
 rm -f bin/tests/results.xml
-timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/tests/xunit.console.exe bin/tests/Tests.dll -noshadow -parallel none -appdomains denied -xml bin/tests/results.xml "$@"
-# The results decide: Mono may crash in a finalizer of a left-over form after the runner has written them.
+timeout 300 xvfb-run -a -s "-screen 0 1280x1024x24" mono bin/tests/xunit.console.exe bin/tests/Tests.dll -noshadow -parallel none -appdomains denied -xml bin/tests/results.xml "$@"
+# The results decide: Mono may crash in a finalizer of a left-over form, or not exit, after the runner has written
+# them (the timeout ends such a run).
 if [ -f bin/tests/results.xml ]; then
   python3 - <<'PY'
 import sys, xml.etree.ElementTree as E
