@@ -12,9 +12,9 @@ namespace SolleRix.KP2500
     /// </summary>
     public class KP2500RegisterList : IRegisterList
     {
-        public string Name => "KP2500";
+        public virtual string Name => "KP2500";
 
-        public string CultureName => Properties.Resources.Model_KP2500;
+        public virtual string CultureName => Properties.Resources.Model_KP2500;
 
         public Image Icon => Properties.Resources.kp;
 
@@ -43,7 +43,7 @@ namespace SolleRix.KP2500
                 "02,1,10,0x02,10000,10001,20000"
             };
 
-            var parameters = KP2500Parameters.CreateParameter();
+            var parameters = CreateParameter();
 
             foreach (var line in ladder)
             {
@@ -73,6 +73,8 @@ namespace SolleRix.KP2500
                 RegisterList.Add(reg);
             }
         }
+
+        protected virtual IEnumerable<SBSeries.Common.Parameter.IParameterRecord> CreateParameter() => KP2500Parameters.CreateParameter();
 
         public Tuple<Register, ushort> FromString(string text)
         {

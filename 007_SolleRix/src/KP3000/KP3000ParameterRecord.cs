@@ -27,7 +27,7 @@ namespace SolleRix.KP3000
             string[] contents = line.Split(',');
             try
             {
-                return ParseV1(contents);
+                return ParseV1<KP3000ParameterRecord>(contents);
             }
             catch(Exception)
             {
@@ -35,7 +35,7 @@ namespace SolleRix.KP3000
             }
         }
 
-        private static ParameterRecord ParseV1(string[] contents)
+        internal static ParameterRecord ParseV1<T>(string[] contents) where T : ParameterRecord, new()
         {
             // A line with the wrong field count yields null rather than an exception, so callers
             // may receive null entries.
@@ -44,7 +44,7 @@ namespace SolleRix.KP3000
                 return null;
             }
 
-            var param = new KP3000ParameterRecord();
+            var param = new T();
             param.ReferenceCode = int.Parse(contents[0]);
             param.ReadCode = contents[1].IsNullOrEmpty() ? default(byte?) : byte.Parse(contents[1]);
             param.WriteCode = contents[2].IsNullOrEmpty() ? default(byte?) : byte.Parse(contents[2]);
