@@ -670,6 +670,13 @@ namespace C1.Win.C1FlexGrid
             {
                 var box = editor as TextBoxBase;
                 if (box != null) { box.Text = e.KeyChar.ToString(); box.SelectionStart = box.Text.Length; }
+                else
+                {
+                    // A hosted editor gets the key in the box it has focused (e.g. the hours of a time editor).
+                    Control focused = editor;
+                    while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null) focused = ((ContainerControl)focused).ActiveControl;
+                    if (focused is TextBoxBase) ((TextBoxBase)focused).SelectedText = e.KeyChar.ToString();
+                }
                 e.Handled = true;
             }
         }

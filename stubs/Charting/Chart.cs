@@ -60,6 +60,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 var plot = Rectangle.FromLTRB(left, rc.Top + 12, rc.Right - 20, bottom);
                 if (plot.Width < 1 || plot.Height < 1) plot = new Rectangle(rc.Left, rc.Top, Math.Max(1, rc.Width), Math.Max(1, rc.Height));
                 area.PlotRectangle = plot;
+                area.AreaRectangle = rc;
             }
         }
 
@@ -146,6 +147,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (s.Enabled && s.IsInArea(area)) PaintSeries(g, area, s, SeriesColor(s, i));
             }
             g.Restore(state);
+            // Point labels may stand outside the plot, over the axes: they are kept inside the chart area.
+            state = g.Save();
+            g.SetClip(area.AreaRectangle);
+            foreach (var s in Series)
+                if (s.Enabled && s.IsValueShownAsLabel && s.IsInArea(area)) PaintLabels(g, area, s);
+            g.Restore(state);
         }
 
         private Color SeriesColor(Series s, int index)
@@ -169,18 +176,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
             var markerColor = s.MarkerColor.IsEmpty ? color : s.MarkerColor;
             using (var markerPen = new Pen(markerColor, 2))
             using (var markerBrush = new SolidBrush(markerColor))
-            using (var labelBrush = new SolidBrush(s.LabelForeColor))
-            {
                 for (int i = 0; i < pts.Length; i++)
-                {
                     PaintMarker(g, s.MarkerStyle, pts[i], s.MarkerSize, markerPen, markerBrush);
-                    if (!s.IsValueShownAsLabel) continue;
-                    var p = s.Points[i];
+        }
+
+        /// <summary>Value labels above the points (below where there is no room), moved inside the chart area.</summary>
+        private void PaintLabels(Graphics g, ChartArea area, Series s)
+        {
+            var rc = area.AreaRectangle;
+            var plot = RectangleF.Inflate(area.PlotRectangle, HitRadius, HitRadius);
+            using (var labelBrush = new SolidBrush(s.LabelForeColor))
+                foreach (var p in s.Points)
+                {
+                    var pt = PointOf(area, p);
+                    if (!plot.Contains(pt)) continue;
                     var text = p.YValues[0].ToString("G", CultureInfo.CurrentCulture);
                     var size = g.MeasureString(text, Font);
-                    g.DrawString(text, Font, labelBrush, pts[i].X - size.Width / 2, pts[i].Y - s.MarkerSize / 2f - size.Height - 1);
+                    float x = Math.Max(rc.Left, Math.Min(pt.X - size.Width / 2, rc.Right - size.Width));
+                    float y = pt.Y - s.MarkerSize / 2f - size.Height - 1;
+                    if (y < rc.Top) y = pt.Y + s.MarkerSize / 2f + 1;
+                    g.DrawString(text, Font, labelBrush, x, y);
                 }
-            }
         }
 
         private static void PaintMarker(Graphics g, MarkerStyle style, PointF c, int size, Pen pen, Brush brush)

@@ -94,6 +94,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         /// <summary>The rectangle the data is drawn in, in pixels of the chart (set while painting).</summary>
         internal Rectangle PlotRectangle { get; set; }
+        /// <summary>The whole rectangle of the area, axis labels included (set while painting).</summary>
+        internal Rectangle AreaRectangle { get; set; }
     }
 
     /// <summary>

@@ -110,6 +110,14 @@ namespace RennoFen.Data
             if (node != null)
             {
                 e.PageSettings.Landscape = node.Landscape;
+                // Mono's preview page and PageBounds ignore Landscape (a portrait sheet under landscape
+                // margins), so there the page gets the paper turned instead.
+                if (node.Landscape && System.Type.GetType("Mono.Runtime") != null)
+                {
+                    var paper = e.PageSettings.PaperSize;
+                    e.PageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+                    e.PageSettings.Landscape = false;
+                }
             }
         }
 
