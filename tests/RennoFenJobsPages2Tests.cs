@@ -70,6 +70,8 @@ namespace Tests
                     var ws = new WorkSpace(new CommunicationConfig());
                     ws.AddDevice();
                     var info = (RennoFen.Data2.DeviceInfo)ws.RawDevices.Single();
+                    // Its System setup page holds the pickup columns, and File > Export writes them.
+                    Assert.Contains(info.ToCSV(), l => l.StartsWith("No.50,False,"));
 
                     // Input page: minimum of CH1, and no linear scale for a thermocouple (its input type record).
                     var input = Child<RennoFen.Data2.InputParameter>(info);
@@ -113,6 +115,32 @@ namespace Tests
                     editor.C1EditorKeyDownFinishEdit(new KeyEventArgs(Keys.Enter));
                     editor.C1EditorGetValue();
                     Assert.Equal(5, table[40243].RawValue);
+                }
+            });
+        }
+
+        class TypingGrid : C1FlexGrid { public void Type(char c) => OnKeyPress(new KeyPressEventArgs(c)); }
+
+        [Fact]
+        public void TimeSignalCellTakesTheKeyThatOpensIt()
+        {
+            RunSta(() =>
+            {
+                var table = new ParameterCollection();
+                table.CreateCOM2Parameters2();
+                table.InitializeCOM2Collection2();
+                using (var form = new Form())
+                {
+                    // A cell of the COM2 Time signal page: typing "2" on it opens the editor with the 2 in the hours.
+                    var grid = new TypingGrid();
+                    form.Controls.Add(grid);
+                    grid.Cols[1].Editor = new ParameterTimeSpanCellEditor();
+                    grid[1, 1] = new ParameterTimeSpanCell(grid, 1, 1, 401651, table);
+                    form.Show();
+                    grid.Select(1, 1);
+                    grid.Type('2');
+                    grid.FinishEditing(false);
+                    Assert.Equal("2:00", grid[1, 1].ToString());
                 }
             });
         }

@@ -44,6 +44,7 @@ namespace RennoFen.Panel2
 		{
 			InitializeComponent();
 			this.Device = dev;
+			if (this.Device != null) this.Device.ModeChanged += this.Device_ModeChanged;
 			titleLabel.BackgroundImage = Resources.sectionBG;
 			titleLabel.BackgroundImageLayout = ImageLayout.Stretch;
 		}
@@ -92,12 +93,13 @@ namespace RennoFen.Panel2
 
 		public void Initialize(RennoFen.Parameter.ParameterCollection collection)
 		{
-			
+			Device_ModeChanged(this.Device, EventArgs.Empty);
 		}
 
 		public void Start()
 		{
-		
+			UpdateTagInfomation();
+			UpdateDevices();
 		}
 
 		public void Stop()
