@@ -27,6 +27,23 @@ namespace Tests
         }
 
         /// <summary>
+        /// The choice lists of the controller pages (System, Output method, Program, Fixed operation, Input) as a new
+        /// node's table gives them, "code=value:text,...": the COM2 twin's map of the same register, an enum, or the page's.
+        /// </summary>
+        [Theory]
+        [InlineData(DeviceVersion.Ver1, "49501=0:OFF,1:ON|40206=0:WIDE,1:JUST,2:ZERO|46561=0:H:M,1:M:S|40063=0:SV,1:PV|40159=0:Local SV,1:Remote SV,2:Cascade SV")]
+        [InlineData(DeviceVersion.Ver2, "49501=0:OFF,1:ALL,2:PATTERN&GROUP,3:PATTERN,4:PATTERN ALLCLEAR|40219=0:LITTLE,1:BIG|40042=0:ON,1:OFF|40210=0:SEC,1:MIN,2:HOUR|49952=0:OFF,21930:ON")]
+        public void ControllerRecordsOfferTheirChoices(DeviceVersion version, string lists)
+        {
+            var table = CreateTable(DeviceType.CTRL, version);
+            foreach (var list in lists.Split('|'))
+            {
+                var code = int.Parse(list.Split('=')[0]);
+                Assert.Equal(list, $"{code}=" + string.Join(",", table[code].DataMap.Select(r => $"{BitConverter.ToInt16(r.Key, 0)}:{r.Value}")));
+            }
+        }
+
+        /// <summary>
         /// "Comm > All Read" of a node against a stand-in whose other registers are 0; the expected values are
         /// given as "code value".
         /// </summary>

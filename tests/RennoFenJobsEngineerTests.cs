@@ -41,29 +41,9 @@ namespace Tests
             return values[0];
         }
 
-        static void RunSta(Action body)
-        {
-            if (!RennoFen.LANMETIX.Register.RegisterFactory.IsInitialized)
-                RennoFen.LANMETIX.Register.RegisterFactory.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices"), SearchOption.TopDirectoryOnly);
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(120000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body);
 
-        static void WaitFor(Func<bool> condition, int milliseconds = 30000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!condition())
-            {
-                Assert.True(sw.ElapsedMilliseconds < milliseconds, "timed out waiting");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
+        static void WaitFor(Func<bool> condition, int milliseconds = 30000) => Sta.WaitFor(condition, milliseconds);
 
         static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

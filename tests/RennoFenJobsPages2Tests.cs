@@ -21,18 +21,7 @@ namespace Tests
     /// <summary>Jobs of the version-2 device pages (Data2 nodes, Panel2 pages) and of the COM2 module (LANMETIX) against the Modbus stand-in.</summary>
     public class RennoFenJobsPages2Tests
     {
-        static void RunSta(Action body)
-        {
-            if (!RennoFen.LANMETIX.Register.RegisterFactory.IsInitialized)
-                RennoFen.LANMETIX.Register.RegisterFactory.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices"), SearchOption.TopDirectoryOnly);
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body);
 
         /// <summary>The stand-in as the device at address 1 with the given model, plus the given lines.</summary>
         static DeviceServer StartDevice(string model, params string[] lines)

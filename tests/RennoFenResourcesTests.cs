@@ -13,16 +13,7 @@ namespace Tests
     /// <summary>The program's windows are built from their embedded resources (.resx) under Mono.</summary>
     public class RennoFenResourcesTests
     {
-        static void RunSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body);
 
         [Fact]
         public void MainFormAndPagesAreBuiltFromTheirResources()

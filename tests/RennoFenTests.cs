@@ -11,17 +11,7 @@ namespace Tests
 {
     public class RennoFenTests
     {
-        /// <summary>Runs the body on an STA thread (the workspace builds WinForms pages) with a time limit.</summary>
-        static void RunSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body);
 
         [Fact]
         public void WorkspaceWithControllerIsSavedAndOpenedWithTheSameDevices()

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using CSLibrary;
 
@@ -13,6 +14,7 @@ namespace RennoFen.Parameter
         {
             this.LinkRecords();
             this.GroupParameteRelationship();
+            this.InitializeDataMaps(false);
         }
 
         /// <summary>
@@ -22,6 +24,7 @@ namespace RennoFen.Parameter
         {
             this.LinkRecords();
             this.GroupParameteRelationship2();
+            this.InitializeDataMaps(true);
         }
 
         /// <summary>
@@ -44,13 +47,79 @@ namespace RennoFen.Parameter
                     parameter.StatusInstance = _dictionary.GetOrDefault(parameter.StatusReference.Value);
             }
 
-            // プログラム運転状態 (40405): MonitorPanel と ProgramStatusEditor が選択肢を引く表。COM2 の 400405 と同じ状態。
-            if (_dictionary.ContainsKey(40405))
-                _dictionary[40405].DataMap = new System.Collections.Generic.Dictionary<byte[], string>
-                {
-                    { new byte[] { 1, 0 }, "RESET" }, { new byte[] { 2, 0 }, "RUN" }, { new byte[] { 4, 0 }, "STOP" },
-                    { new byte[] { 5, 0 }, "END" }, { new byte[] { 6, 0 }, "ADV" },
-                };
+        }
+
+        /// <summary>
+        /// 選択肢 (DataMap)。コントローラのページは COM2 のページと同じ見出しで同じレジスタを 5 桁で示すので
+        /// (40013 = 400013 "Header_CH_PVStart"、40210 = 400210 "Header_TimeUnit" ...)、Ver1 は InitializeCOM2Collection (SB710)、
+        /// Ver2 は InitializeCOM2Collection2 (LANMETIX) の同じレジスタの表を使います。4CH のレジスタは 50 ずつ並びます。
+        /// 入力種類と SV 選択は Type / Type2 の列挙、出力方式は OutputPanel の表示 (WIDE/JUST/ZERO) が選択肢です。
+        /// </summary>
+        private void InitializeDataMaps(bool ver2)
+        {
+            var svPV = DataMapOf("SV", "PV");
+            var offOn = DataMapOf("OFF", "ON");
+            var channels = new[] { 0, 50, 100, 150 };
+
+            // PVスタート (400013)、補正切替 (400044)
+            SetDataMap(svPV, channels.Select(r => 40013 + r).ToArray());
+            SetDataMap(DataMapOf("OFF", "SV"), channels.Select(r => 40044 + r).ToArray());
+            // プログラム切替 (400042)、時間単位 (400210)、電源投入時動作 (400215)
+            SetDataMap(DataMapOf("ON", "OFF"), 40042);
+            SetDataMap(DataMapOf("SEC", "MIN", "HOUR"), 40210);
+            SetDataMap(DataMapOf("CONTINUE", "READY"), 40215);
+            // プログラム運転状態 (400405)
+            SetDataMap(new Dictionary<byte[], string>
+            {
+                { new byte[] { 1, 0 }, "RESET" }, { new byte[] { 2, 0 }, "RUN" }, { new byte[] { 4, 0 }, "STOP" },
+                { new byte[] { 5, 0 }, "END" }, { new byte[] { 6, 0 }, "ADV" },
+            }, 40405);
+            // 時間表示切替 (406560)、時間表示単位 (406561、300131)
+            SetDataMap(DataMapOf("PASS", "REMAIN"), 46560);
+            SetDataMap(DataMapOf("H:M", "M:S"), 46561, 30131);
+            // パターン 1～20 の PV スタート (404502 + 88n)
+            SetDataMap(svPV, Enumerable.Range(0, 20).Select(r => 44502 + 88 * r).ToArray());
+            // ロック (409501)、周期動作 (409541)、予測制御 (409542)、設定保存先 (409580)、調整許可 (409952)
+            SetDataMap(ver2 ? DataMapOf("OFF", "ALL", "PATTERN&GROUP", "PATTERN", "PATTERN ALLCLEAR") : offOn, 49501);
+            SetDataMap(offOn, 49541, 49542);
+            SetDataMap(DataMapOf("FRAM", "RAM"), 49580);
+            SetDataMap(new Dictionary<byte[], string> { { new byte[] { 0x00, 0x00 }, "OFF" }, { new byte[] { 0xAA, 0x55 }, "ON" } }, 49952);
+            // 出力方式: OutputPanel の ToStringConverter が CH ごとの 2 ビットを WIDE/JUST/ZERO と示す
+            SetDataMap(DataMapOf("WIDE", "JUST", "ZERO"), 40206);
+
+            // 入力種類 (40001 + 50n) と SV 選択 (40009 + 50n)
+            var inputTypes = ver2
+                ? System.Enum.GetValues(typeof(Type2.InputType)).Cast<Type2.InputType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type2.ExtensionOfInputType.GetDisplayText(r))
+                : System.Enum.GetValues(typeof(Type.InputType)).Cast<Type.InputType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type.ExtensionOfInputType.GetDisplayText(r));
+            var svSelect = ver2
+                ? System.Enum.GetValues(typeof(Type2.SVSelectType)).Cast<Type2.SVSelectType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type2.ExtensionOfSVSelectType.GetDisplayText(r))
+                : System.Enum.GetValues(typeof(Type.SVSelectType)).Cast<Type.SVSelectType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type.ExtensionOfSVSelectType.GetDisplayText(r));
+            SetDataMap(inputTypes, channels.Select(r => 40001 + r).ToArray());
+            SetDataMap(svSelect, channels.Select(r => 40009 + r).ToArray());
+
+            if (!ver2) return;
+
+            // LANMETIX だけの表: 浮動小数点の並び (400219)、同期 PV (グラフィックモニタ、400416/19/22)、
+            // 予測制御状態 (300034)、ステップ状態 (300137～300139)
+            var breakErrorMap = new Dictionary<byte[], string>
+            {
+                { new byte[] { 0xFE, 0x7F }, "----" }, { new byte[] { 0xFF, 0x7F }, " +OVR" }, { new byte[] { 0x00, 0x80 }, " -OVR" },
+            };
+            SetDataMap(DataMapOf("LITTLE", "BIG"), 40219);
+            SetDataMap(breakErrorMap, 40416, 40419, 40422);
+            SetDataMap(DataMapOf("Normal", "Alarm"), 30034);
+            SetDataMap(DataMapOf("NON", "RISE", "FALL", "CONSTANT"), 30137, 30138, 30139);
+        }
+
+        /// <summary>0, 1, 2 ... の値に順に名前を付けた表。</summary>
+        private static Dictionary<byte[], string> DataMapOf(params string[] texts)
+            => texts.Select((text, value) => new { text, value }).ToDictionary(r => System.BitConverter.GetBytes((short)r.value), r => r.text);
+
+        /// <summary>表をレコードに設定します (表にないコードは飛ばします)。</summary>
+        private void SetDataMap(Dictionary<byte[], string> map, params int[] codes)
+        {
+            foreach (var code in codes.Where(r => _dictionary.ContainsKey(r)))
+                _dictionary[code].DataMap = map;
         }
     }
 }
