@@ -21,16 +21,7 @@ namespace Tests
     /// <summary>Jobs of the version-1 device pages against the Modbus stand-in: setup, pattern, monitor and auto/manual.</summary>
     public class RennoFenJobsPages1Tests
     {
-        static void RunSta(Action body)
-        {
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body);
 
         /// <summary>The stand-in as a version-1 controller at address 1 (its address, model and group selectors), plus the given lines.</summary>
         static DeviceServer StartDevice(params string[] lines)
@@ -150,7 +141,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AutoManualEditorSendsManualThroughTheWorkspaceLink()
+        public void AutoManualEditorSendsManualAndAnOutputValueThroughTheWorkspaceLink()
         {
             RunSta(() =>
             {
@@ -173,6 +164,14 @@ namespace Tests
                             var until = DateTime.Now.AddSeconds(10);
                             while (Register(device, 4, 40303 - 40001) != 0x7FFD && DateTime.Now < until) Thread.Sleep(50);
                             Assert.Equal(0x7FFD, Register(device, 4, 40303 - 40001));
+
+                            // CH3 "Output value" 12.3 % and the channel's Send button: its MV register 40353 takes 123 (one decimal).
+                            editor.Show();
+                            ((CSLibrary.Windows.Forms.CustomNumericUpDown)editor.Controls.Find("ch3NumericUpDown", true).Single()).Value = 12.3m;
+                            ((Button)editor.Controls.Find("ch3Button", true).Single()).PerformClick();
+                            until = DateTime.Now.AddSeconds(10);
+                            while (Register(device, 4, 40353 - 40001) != 123 && DateTime.Now < until) Thread.Sleep(50);
+                            Assert.Equal(123, Register(device, 4, 40353 - 40001));
                         }
                     }
                     finally
@@ -180,6 +179,20 @@ namespace Tests
                         ws.StopComm();
                     }
                 }
+            });
+        }
+
+        [Fact]
+        public void InputPagePaintsItsChannelsAfterItsNodeIsDeleted()
+        {
+            RunSta(() =>
+            {
+                var page = new InputParameter(Controller());
+                // Edit > Delete of the Input node resets its records to their defaults; the Minimum row formats
+                // its value by the channel's input type (40001 + 50 per channel), as the grid paints it.
+                page.Delete();
+                var grid = Grid(page.Panel, "channelFlexGrid");
+                Assert.Equal("0", grid.GetDataDisplay(grid.Rows.Fixed + 1, 4));
             });
         }
     }

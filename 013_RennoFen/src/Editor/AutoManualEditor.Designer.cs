@@ -203,6 +203,7 @@ namespace RennoFen.Editor
             resources.ApplyResources(this.ch2Button, "ch2Button");
             this.ch2Button.Name = "ch2Button";
             this.ch2Button.UseVisualStyleBackColor = true;
+            this.ch2Button.Click += new System.EventHandler(this.SendButton_Click);
             // 
             // ch3GroupBox
             // 
@@ -270,6 +271,7 @@ namespace RennoFen.Editor
             resources.ApplyResources(this.ch3Button, "ch3Button");
             this.ch3Button.Name = "ch3Button";
             this.ch3Button.UseVisualStyleBackColor = true;
+            this.ch3Button.Click += new System.EventHandler(this.SendButton_Click);
             // 
             // ch4GroupBox
             // 
@@ -337,6 +339,7 @@ namespace RennoFen.Editor
             resources.ApplyResources(this.ch4Button, "ch4Button");
             this.ch4Button.Name = "ch4Button";
             this.ch4Button.UseVisualStyleBackColor = true;
+            this.ch4Button.Click += new System.EventHandler(this.SendButton_Click);
             // 
             // sendButton
             // 

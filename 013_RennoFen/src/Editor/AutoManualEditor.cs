@@ -7,6 +7,7 @@ using RennoFen.Properties;
 using RennoFen.Parameter;
 using RennoFen.Parameter.Command;
 using System;
+using System.Linq;
 
 namespace RennoFen.Editor
 {
@@ -96,9 +97,21 @@ namespace RennoFen.Editor
             man.WriteDevice(comm, this._device.Address);
         }
 
+        /// <summary>
+        /// Sends the output value of the clicked button's channel (its group box) to the MV register that the
+        /// channel's Auto/Manual buttons name in their Tag (a string; the Output value button's Tag is its group
+        /// box), as ChannelControl's output bar writes it.
+        /// </summary>
         private void SendButton_Click(object sender, EventArgs e)
         {
+            Control grp = (sender as Control)?.Parent;
+            string code = grp?.Controls.OfType<RadioButton>().Select(r => r.Tag).OfType<string>().FirstOrDefault();
+            var spin = grp?.Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CSLibrary.Windows.Forms.CustomNumericUpDown>()).FirstOrDefault();
+            if (code == null || spin == null)
+            { return; }
 
+            IParameter cmd = this._device.Collection[Convert.ToInt32(code)].CreateCommand(spin.GetDoubleValue());
+            this.Write(cmd);
         }
 
         private void InputRadioButton_CheckedChanged(object sender, EventArgs e)

@@ -11,8 +11,8 @@ namespace RennoFen.Parameter
         // the most the collection initializers (407001-408250, 445001-450000) and the module check allow.
         // 3xxxx(x) codes are input registers (read 4, no write), 4xxxx(x) holding registers (read 3, write 6).
         // Limits and decimal places are not known and stay empty. A holding record's default is its lowest value (the
-        // lower limit where one is given, else 0): Delete/Cut reset to DefaultData, and the print and register pages
-        // read it as a 2-byte value.
+        // lower limit where one is given, else 0; the input types 5): Delete/Cut reset to DefaultData, and the print
+        // and register pages read it as a 2-byte value.
 
         /// <summary>コントローラ (CTRL/DI/DO、Ver1/Ver2) の参照コード。</summary>
         private static readonly int[] ControllerCodes =
@@ -106,6 +106,10 @@ namespace RennoFen.Parameter
                 var line = input ? $"{code},4,,,,,,,,0," : $"{code},3,6,{(limits == ",," ? 0 : 1)},,{limits},,0,{InputTypeStatus(code)}";
                 if (System.Array.IndexOf(MVCodes, code) >= 0)
                     line = $"{code},3,6,0,{code + 11},-5,{code + 12},105,,1,";
+                // The input type of each channel (40001 + 50 per channel) defaults to what a new controller gets
+                // (InitializeInputRange/InitializeInputRange2: 5 = K1); 0 names no version-1 InputType.
+                if (!input && code <= 40200 && (code - 40001) % 50 == 0)
+                    line = $"{code},3,6,5,,,,,,0,";
                 var record = ParameterRecord.Parse(line);
                 // The editors take their range from Minimum/Maximum: without known limits a record spans
                 // 16 bits (AllowValidate stays false, so nothing is checked against it).
