@@ -43,30 +43,9 @@ namespace Tests
             return (short)values[0];
         }
 
-        /// <summary>Runs the body on an STA thread (the workspace builds WinForms pages) with a time limit.</summary>
-        static void RunSta(Action body)
-        {
-            if (!RennoFen.LANMETIX.Register.RegisterFactory.IsInitialized)
-                RennoFen.LANMETIX.Register.RegisterFactory.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Devices"), SearchOption.TopDirectoryOnly);
-            Exception error = null;
-            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(90000), "timed out");
-            if (error != null) throw new Exception("in STA thread", error);
-        }
+        static void RunSta(Action body) => Sta.Run(body, 90000);
 
-        static void WaitFor(Func<bool> condition, int milliseconds = 30000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (!condition())
-            {
-                Assert.True(sw.ElapsedMilliseconds < milliseconds, "timed out waiting");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
+        static void WaitFor(Func<bool> condition, int milliseconds = 30000) => Sta.WaitFor(condition, milliseconds);
 
         /// <summary>What a Communication menu item does (ws.AddCommunication(ws.X)), then waits until the workspace thread has run it.</summary>
         static void Menu(WorkSpace ws, Action<ICommunication> action)

@@ -153,7 +153,13 @@ namespace Tests
                 Assert.True(File.Exists(path));
                 Assert.EndsWith("[line.rfw]", form.Text);
 
-                // Close asks to save first: "No" closes without saving.
+                // Close asks to save first: "No" closes without saving. With a page node selected the closed workspace
+                // must not stay the selected one (the title and the next drop below would still find it), and the page
+                // goes even when the focus left its grid for its tool strip (a pending validation on Mono).
+                var events = ws.RawDevices[0].Children.OfType<RennoFen.Data2.EventParameter>().Single();
+                Tree(form).SelectedNode = events.Node;
+                form.ActiveControl = All((Control)events.Panel).First(c => c.GetType().Name == "C1FlexGrid");
+                form.ActiveControl = All((Control)events.Panel).OfType<ToolStrip>().First();
                 Assert.Equal(0, Answering(() => Item(form, "closeMenuItem").PerformClick(), null, Press("No")));
                 Assert.Null(Opened(form));
                 Assert.DoesNotContain("line.rfw", form.Text);

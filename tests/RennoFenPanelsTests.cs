@@ -104,6 +104,26 @@ namespace Tests
             }
         }
 
+        [Theory]
+        [InlineData(DeviceVersion.Ver1)]
+        [InlineData(DeviceVersion.Ver2)]
+        public void GraphicMonitorChannelPanelsHoldTheirValueLabels(DeviceVersion version)
+        {
+            // The PV/SV/group labels of each channel must lie inside its black panel as shown (Mono draws right-aligned
+            // text flush to the label edge, so a label reaching past the panel loses its last digit).
+            using (var form = new Form { Width = 1280, Height = 800 })
+            {
+                var page = (Control)(version == DeviceVersion.Ver1 ? new ControllerMonitorParameter().Panel : new RennoFen.Data2.ControllerMonitorParameter().Panel);
+                page.Dock = DockStyle.Fill;
+                form.Controls.Add(page);
+                form.Show();
+                Application.DoEvents();
+                var panel = page.Controls.Find("ch1Control", true).Single().Controls.Find("controlPanel", false).Single();
+                foreach (var name in new[] { "pvParameterLabel", "svParameterLabel", "groupParameterLabel" })
+                    Assert.True(panel.Controls[name].Right <= panel.ClientSize.Width, name + " ends at " + panel.Controls[name].Right + " in a panel of " + panel.ClientSize.Width);
+            }
+        }
+
         static int StartDevice(DeviceServer device)
         {
             device.Start(0, -1);

@@ -375,6 +375,11 @@ namespace RennoFen
 
         void ClearWorkSpace()
         {
+            // Mono throws NullReferenceException removing a page that is still in the form's pending
+            // validation chain (focus left it for a tool strip button); activating the tree first
+            // validates and empties that chain.
+            ActiveControl = treeView;
+
             // Each workspace is closed before its node is removed, so its communication stops
             // while it can still be reached.
             foreach (TreeNode item in treeView.Nodes)
@@ -387,6 +392,9 @@ namespace RennoFen
             }
 
             treeView.Nodes.Clear();
+            // Mono keeps a selected child node as SelectedNode after Clear (Windows drops it), and
+            // SelectedWorkSpace would still find the closed workspace through its parents.
+            treeView.SelectedNode = null;
 
             // The editor panel is stopped and removed after the tree is emptied, and the help view
             // is blanked.

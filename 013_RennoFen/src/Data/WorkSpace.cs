@@ -893,8 +893,9 @@ namespace RennoFen.Data
           oldDev.VersionChanged -= Device_DeviceVersionChanged;
           oldDev.VersionChanging -= Device_DeviceVersionChanging;
 
+          var at = oldDev.Node.Index; // a removed node's Index is 0 on Mono
           this.Node?.Nodes.Remove(oldDev.Node);
-          this.Node?.Nodes.Insert(oldDev.Node.Index, device.Node);
+          this.Node?.Nodes.Insert(at, device.Node);
         }
         else
         {

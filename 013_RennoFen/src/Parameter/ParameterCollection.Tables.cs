@@ -114,6 +114,8 @@ namespace RennoFen.Parameter
                 // The editors take their range from Minimum/Maximum: without known limits a record spans
                 // 16 bits (AllowValidate stays false, so nothing is checked against it).
                 if (!record.AllowValidate) record.Maximum = ushort.MaxValue;
+                // The PV of each channel (30101 + 50 per channel) is signed: its COM2 twin 300101 shows 0x8000 as -OVR.
+                if (input && code <= 30300 && (code - 30101) % 50 == 0) record.AllowMinus = true;
                 list.Add(record);
             }
             return list;

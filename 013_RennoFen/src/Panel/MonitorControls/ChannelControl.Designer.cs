@@ -259,7 +259,7 @@ namespace RennoFen.Panel.MonitorControls
             this.svLabel.ForeColor = System.Drawing.Color.White;
             this.svLabel.Location = new System.Drawing.Point(-4, 52);
             this.svLabel.Name = "svLabel";
-            this.svLabel.Size = new System.Drawing.Size(44, 22);
+            this.svLabel.Size = new System.Drawing.Size(44, 24);
             this.svLabel.TabIndex = 3;
             this.svLabel.Text = "SV";
             this.svLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -270,7 +270,7 @@ namespace RennoFen.Panel.MonitorControls
             this.pvLabel.ForeColor = System.Drawing.Color.White;
             this.pvLabel.Location = new System.Drawing.Point(-4, 12);
             this.pvLabel.Name = "pvLabel";
-            this.pvLabel.Size = new System.Drawing.Size(44, 22);
+            this.pvLabel.Size = new System.Drawing.Size(44, 24);
             this.pvLabel.TabIndex = 2;
             this.pvLabel.Text = "PV";
             this.pvLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -303,7 +303,7 @@ namespace RennoFen.Panel.MonitorControls
             this.outlabel.ForeColor = System.Drawing.Color.White;
             this.outlabel.Location = new System.Drawing.Point(1, 193);
             this.outlabel.Name = "outlabel";
-            this.outlabel.Size = new System.Drawing.Size(69, 22);
+            this.outlabel.Size = new System.Drawing.Size(69, 24);
             this.outlabel.TabIndex = 19;
             this.outlabel.Text = "MV";
             this.outlabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -314,7 +314,7 @@ namespace RennoFen.Panel.MonitorControls
             this.unitLabel.ForeColor = System.Drawing.Color.White;
             this.unitLabel.Location = new System.Drawing.Point(174, 193);
             this.unitLabel.Name = "unitLabel";
-            this.unitLabel.Size = new System.Drawing.Size(24, 22);
+            this.unitLabel.Size = new System.Drawing.Size(24, 24);
             this.unitLabel.TabIndex = 25;
             this.unitLabel.Text = "%";
             this.unitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

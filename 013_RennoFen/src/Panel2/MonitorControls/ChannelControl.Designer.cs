@@ -69,7 +69,7 @@ namespace RennoFen.Panel2.MonitorControls
 			this.controlPanel.ForeColor = System.Drawing.Color.LightGray;
 			this.controlPanel.Location = new System.Drawing.Point(6, 22);
 			this.controlPanel.Name = "controlPanel";
-			this.controlPanel.Size = new System.Drawing.Size(192, 166);
+			this.controlPanel.Size = new System.Drawing.Size(200, 166);
 			this.controlPanel.TabIndex = 0;
 			// 
 			// tcStatusLabel
@@ -275,7 +275,7 @@ namespace RennoFen.Panel2.MonitorControls
 			this.svLabel.ForeColor = System.Drawing.Color.White;
 			this.svLabel.Location = new System.Drawing.Point(-4, 52);
 			this.svLabel.Name = "svLabel";
-			this.svLabel.Size = new System.Drawing.Size(44, 22);
+			this.svLabel.Size = new System.Drawing.Size(44, 24);
 			this.svLabel.TabIndex = 3;
 			this.svLabel.Text = "SV";
 			this.svLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -286,7 +286,7 @@ namespace RennoFen.Panel2.MonitorControls
 			this.pvLabel.ForeColor = System.Drawing.Color.White;
 			this.pvLabel.Location = new System.Drawing.Point(-4, 12);
 			this.pvLabel.Name = "pvLabel";
-			this.pvLabel.Size = new System.Drawing.Size(44, 22);
+			this.pvLabel.Size = new System.Drawing.Size(44, 24);
 			this.pvLabel.TabIndex = 2;
 			this.pvLabel.Text = "PV";
 			this.pvLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -319,7 +319,7 @@ namespace RennoFen.Panel2.MonitorControls
 			this.outlabel.ForeColor = System.Drawing.Color.White;
 			this.outlabel.Location = new System.Drawing.Point(1, 218);
 			this.outlabel.Name = "outlabel";
-			this.outlabel.Size = new System.Drawing.Size(69, 22);
+			this.outlabel.Size = new System.Drawing.Size(69, 24);
 			this.outlabel.TabIndex = 19;
 			this.outlabel.Text = "MV";
 			this.outlabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -330,7 +330,7 @@ namespace RennoFen.Panel2.MonitorControls
 			this.unitLabel.ForeColor = System.Drawing.Color.White;
 			this.unitLabel.Location = new System.Drawing.Point(174, 218);
 			this.unitLabel.Name = "unitLabel";
-			this.unitLabel.Size = new System.Drawing.Size(24, 22);
+			this.unitLabel.Size = new System.Drawing.Size(24, 24);
 			this.unitLabel.TabIndex = 25;
 			this.unitLabel.Text = "%";
 			this.unitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
