@@ -28,7 +28,8 @@ namespace RennoFen.Parameter
         }
 
         /// <summary>
-        /// InitializeCOMCollection と同じく、辞書を作り直して名称と上限・下限・小数点位置・状態の参照先を解決します。
+        /// 辞書を作り直して名称 ("PARAM_" + リファレンスコードのリソース) と上限・下限・小数点位置・状態の参照先を解決します
+        /// (COM モジュールとコントローラ)。
         /// </summary>
         private void LinkRecords()
         {
@@ -46,7 +47,6 @@ namespace RennoFen.Parameter
                 if (parameter.StatusReference != null)
                     parameter.StatusInstance = _dictionary.GetOrDefault(parameter.StatusReference.Value);
             }
-
         }
 
         /// <summary>

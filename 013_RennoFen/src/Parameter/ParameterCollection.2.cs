@@ -306,21 +306,7 @@ namespace RennoFen.Parameter
             // The dictionary is rebuilt from Collection, so it must run after Collection is
             // filled, and a duplicate ReferenceCode throws. Any later code that reads _dictionary
             // depends on this rebuild.
-            _dictionary = Collection.ToDictionary(r => r.ReferenceCode, r => r);
-
-            foreach (ParameterRecord parameter in Collection.Cast<ParameterRecord>())
-            {
-                // Display names come from resources keyed "PARAM_" plus the reference code.
-                parameter.DataName = Properties.ParameterResources.ResourceManager.GetString(string.Format("PARAM_{0}", parameter.ReferenceCode), Properties.ParameterResources.Culture);
-                if (parameter.MaximumReference != null)
-                    parameter.MaximumInstance = _dictionary.GetOrDefault(parameter.MaximumReference.Value);
-                if (parameter.MinimumReference != null)
-                    parameter.MinimumInstance = _dictionary.GetOrDefault(parameter.MinimumReference.Value);
-                if (parameter.DecimalReference != null)
-                    parameter.DecimalInstance = _dictionary.GetOrDefault(parameter.DecimalReference.Value);
-                if (parameter.StatusReference != null)
-                    parameter.StatusInstance = _dictionary.GetOrDefault(parameter.StatusReference.Value);
-            }
+            this.LinkRecords();
 
 
             var modbusTypeMap = new Dictionary<byte[], string>();
