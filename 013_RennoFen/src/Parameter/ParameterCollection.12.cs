@@ -88,12 +88,8 @@ namespace RennoFen.Parameter
             SetDataMap(DataMapOf("WIDE", "JUST", "ZERO"), 40206);
 
             // 入力種類 (40001 + 50n) と SV 選択 (40009 + 50n)
-            var inputTypes = ver2
-                ? System.Enum.GetValues(typeof(Type2.InputType)).Cast<Type2.InputType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type2.ExtensionOfInputType.GetDisplayText(r))
-                : System.Enum.GetValues(typeof(Type.InputType)).Cast<Type.InputType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type.ExtensionOfInputType.GetDisplayText(r));
-            var svSelect = ver2
-                ? System.Enum.GetValues(typeof(Type2.SVSelectType)).Cast<Type2.SVSelectType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type2.ExtensionOfSVSelectType.GetDisplayText(r))
-                : System.Enum.GetValues(typeof(Type.SVSelectType)).Cast<Type.SVSelectType>().ToDictionary(r => System.BitConverter.GetBytes((short)r), r => Type.ExtensionOfSVSelectType.GetDisplayText(r));
+            var inputTypes = ver2 ? DataMapOf<Type2.InputType>(Type2.ExtensionOfInputType.GetDisplayText) : DataMapOf<Type.InputType>(Type.ExtensionOfInputType.GetDisplayText);
+            var svSelect = ver2 ? DataMapOf<Type2.SVSelectType>(Type2.ExtensionOfSVSelectType.GetDisplayText) : DataMapOf<Type.SVSelectType>(Type.ExtensionOfSVSelectType.GetDisplayText);
             SetDataMap(inputTypes, channels.Select(r => 40001 + r).ToArray());
             SetDataMap(svSelect, channels.Select(r => 40009 + r).ToArray());
 
@@ -114,6 +110,10 @@ namespace RennoFen.Parameter
         /// <summary>0, 1, 2 ... の値に順に名前を付けた表。</summary>
         private static Dictionary<byte[], string> DataMapOf(params string[] texts)
             => texts.Select((text, value) => new { text, value }).ToDictionary(r => System.BitConverter.GetBytes((short)r.value), r => r.text);
+
+        /// <summary>列挙の各値にその表示名を付けた表。</summary>
+        private static Dictionary<byte[], string> DataMapOf<T>(System.Func<T, string> text)
+            => System.Enum.GetValues(typeof(T)).Cast<T>().ToDictionary(r => System.BitConverter.GetBytes(System.Convert.ToInt16(r)), text);
 
         /// <summary>表をレコードに設定します (表にないコードは飛ばします)。</summary>
         private void SetDataMap(Dictionary<byte[], string> map, params int[] codes)
