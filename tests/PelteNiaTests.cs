@@ -13,13 +13,14 @@ namespace Tests
     {
         /// <summary>
         /// The host's read path: PelteNia.exe started as the host starts it polls the device stand-in and answers a pipe
-        /// read of PV and SV of two channels with the values the device holds (decimal point of channel 1 from 31051).
+        /// read of PV and SV of two channels with the values the device holds (decimal point of channel 1 from 31051), and
+        /// a read of an alarm value of the shipped item list from the device (type 40017, decimal point 40010, value 40310).
         /// </summary>
         [Fact]
         public void CollectorAnswersPipeReadWithTheDeviceValues()
         {
             var map = new RegisterMap();
-            map.Load(new[] { "30301 253 187", "30551 250 300", "31051 1" }, false);
+            map.Load(new[] { "30301 253 187", "30551 250 300", "31051 1", "40010 1", "40017 1", "40310 155" }, false);
             using (var device = new DeviceServer(map))
             {
                 device.Start(-1, 0);
@@ -32,7 +33,7 @@ namespace Tests
                 {
                     try
                     {
-                        PipeCommand reply = null;
+                        PipeCommand reply = null, alarm = null;
                         // On the default scheduler: the pipes start their loops with Task.Factory.StartNew.
                         Assert.True(Task.Run(() =>
                         {
@@ -45,6 +46,9 @@ namespace Tests
                                 command.AddCommands(new[] { @"Device1\CH1\PV", @"Device1\CH1\SV", @"Device1\CH2\PV", @"Device1\CH2\SV" });
                                 reply = client.ReceiveData(command);
                             } while ((reply.ComResult != ComResult.Normal || reply[@"Device1\CH2\SV"].Value != "300") && sw.Elapsed.TotalSeconds < 30);
+                            var alarmCommand = new PipeCommand();
+                            alarmCommand.AddCommands(new[] { @"Device1\CH1\Alarm1-Value" });
+                            alarm = client.ReceiveData(alarmCommand);
                             client.SendClose();
                         }).Wait(40000));
                         Assert.Equal(ComResult.Normal, reply.ComResult);
@@ -52,6 +56,7 @@ namespace Tests
                         Assert.Equal("25.0", reply[@"Device1\CH1\SV"].Value);
                         Assert.Equal("187", reply[@"Device1\CH2\PV"].Value);
                         Assert.Equal("300", reply[@"Device1\CH2\SV"].Value);
+                        Assert.Equal("15.5", alarm[@"Device1\CH1\Alarm1-Value"].Value);
                     }
                     finally
                     {

@@ -675,7 +675,7 @@ public class CollectForm : Form, IRemoteObject {
 			var r = $"alarm[1-4]-value";
 			foreach (var cmd in command.Commands) {
 				var item = ItemIDs.Items[cmd.ID];
-				if (Regex.IsMatch(item.ItemName, r) && !deviceNos.Contains(item.DeviceNo)) {
+				if (Regex.IsMatch(item.ItemName, r, RegexOptions.IgnoreCase) && !deviceNos.Contains(item.DeviceNo)) {
 					deviceNos.Add(item.DeviceNo);
 				}
 			}
@@ -849,7 +849,7 @@ public class CollectForm : Form, IRemoteObject {
 		if (command.Commands.Any() == false) return command;
 		// Only alarm value requests go to the device through the worker. The unanchored pattern
 		// matches anywhere in the ID. All other items are answered from stored data.
-		if (command.Commands.Any(r => Regex.IsMatch(r.ID, alarmValueString))) {
+		if (command.Commands.Any(r => Regex.IsMatch(r.ID, alarmValueString, RegexOptions.IgnoreCase))) {
 			// The pending-request rule is the same as for writes: answer Timeout and queue
 			// ReadDevice again.
 			if (_readCommand != null) {
