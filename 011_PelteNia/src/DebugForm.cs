@@ -215,6 +215,11 @@ public class CollectForm : Form, IRemoteObject {
 		Application.Exit();
 	}
 
+	// No lease, as a zero LifetimeServices.LeaseTime means on .NET; Mono would end it after ~10 s.
+	public override object InitializeLifetimeService() {
+		return null;
+	}
+
 	#endregion
 
 	#region パブリックメソッド - 接続設定

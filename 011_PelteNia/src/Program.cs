@@ -225,7 +225,8 @@ namespace PelteNia
             var cp = Process.GetCurrentProcess();
 
             // A zero lease time makes remoted objects live without expiry, so the marshaled form
-            // stays reachable for the life of the process.
+            // stays reachable for the life of the process (under Mono only with the null lease of
+            // CollectForm.InitializeLifetimeService).
             LifetimeServices.LeaseTime = TimeSpan.Zero;
             LifetimeServices.RenewOnCallTime = TimeSpan.Zero;
 
