@@ -74,7 +74,6 @@ namespace RennoFen.LANMETIX
             this.channelGrid.Rows.Count = 1;
             this.channelGrid.Rows.DefaultSize = 24;
             this.channelGrid.StyleInfo = resources.GetString("channelGrid.StyleInfo");
-            this.channelGrid.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.ChannelGrid_AfterEdit);
             this.channelGrid.CellChecked += new C1.Win.C1FlexGrid.RowColEventHandler(this.channelFlexGrid_CellChecked);
             // 
             // tableLayoutPanel
