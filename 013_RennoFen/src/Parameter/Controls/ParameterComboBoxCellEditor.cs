@@ -10,7 +10,7 @@ namespace RennoFen.Parameter.Controls
 
     /// <summary>
     /// ParameterNumericTextCell を一覧から選んで編集するエディタ。
-    /// 一覧は UseDatamap が true ならパラメータの DataMap (Tuple&lt;short, string&gt;)、
+    /// 一覧は UseDatamap が true ならセルの DataMap、なければパラメータの DataMap (Tuple&lt;short, string&gt;)、
     /// false なら呼び出し側が設定した DataSource / ValueMember / DisplayMember。
     /// </summary>
     [DesignTimeVisible(false)]
@@ -22,7 +22,7 @@ namespace RennoFen.Parameter.Controls
         /// <summary>確定方法。</summary>
         protected ConfirmMode _mode = ConfirmMode.Round;
 
-        /// <summary>パラメータの DataMap を一覧に使うか。</summary>
+        /// <summary>セルかパラメータの DataMap を一覧に使うか。</summary>
         public bool UseDatamap { get; set; } = true;
 
         public ParameterComboBoxCellEditor()
@@ -78,9 +78,10 @@ namespace RennoFen.Parameter.Controls
             this.Font = (Font)editorAttributes["Font"];
 
             var record = (ParameterRecord)this._cell.Parameter;
-            if (this.UseDatamap && record.DataMap != null)
+            var map = this._cell.DataMap?.Select(r => Tuple.Create((short)r.Key, r.Value)) ?? record.DataMap?.Select(r => Tuple.Create(r.Key.ToInt16(), r.Value));
+            if (this.UseDatamap && map != null)
             {
-                this.DataSource = record.DataMap.Select(r => Tuple.Create(r.Key.ToInt16(), r.Value)).ToList();
+                this.DataSource = map.ToList();
                 this.DisplayMember = "Item2";
                 this.ValueMember = "Item1";
             }
