@@ -38,13 +38,15 @@ namespace Tests
         static ushort Register(DeviceServer device, int address)
         {
             ushort[] values;
-            Assert.True(device.Map.TryRead(4, address % 10000 - 1, 1, out values));
+            Assert.True(device.Map.TryRead(4, address % (address < 100000 ? 10000 : 100000) - 1, 1, out values));
             return values[0];
         }
 
         static T Child<T>(DeviceInfo info) => info.Children.OfType<T>().Single();
 
         static C1FlexGrid Grid(object panel, string name) => (C1FlexGrid)((Control)panel).Controls.Find(name, true).Single();
+
+        static void Key(Control control, Keys key) => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
 
         [Fact]
         public void ControllerPagesShowTheDeviceAndWriteEditedValues()
@@ -139,12 +141,12 @@ namespace Tests
         {
             RunSta(() =>
             {
-                using (var device = StartDevice("SB710-00-0", "400301 321", "400316 16"))
+                using (var device = StartDevice("SB711-00-0", "400301 321", "400316 16", "430002 2"))
                 using (var comm = Connect(device))
                 {
                     // A version-2 COM module: the LANMETIX pages, among them the pickup and trigger pages with their register lists.
                     var ws = new WorkSpace(new CommunicationConfig());
-                    ws.AddDevice(DeviceType.COM2, 1, RelationType.Master, string.Empty);
+                    ws.AddDevice(DeviceType.COM2, 1, RelationType.Master, "SB711-00-0");
                     var info = ws.RawDevices.Single();
                     Assert.IsType<RennoFen.Data2.DeviceInfo>(info);
                     Assert.NotNull(Child<RennoFen.LANMETIX.PickupParameter>(info).Panel);
@@ -159,6 +161,33 @@ namespace Tests
                     running.Parameters.Single(r => r.ReferenceCode == 400317).Value = 9;
                     running.Write(comm);
                     Assert.Equal(9, Register(device, 400317));
+
+                    // Control page: ticking the first "CH sync PV" box sets its bit, which Write sends.
+                    var control = Child<RennoFen.LANMETIX.ControlParameter>(info);
+                    control.Read(comm);
+                    var sync = Grid(control.Panel, "channelGrid");
+                    sync.Select(sync.Rows.Fixed, sync.Cols.Fixed);
+                    Key(sync, Keys.Space);
+                    control.Write(comm);
+                    Assert.Equal(1, Register(device, 400410));
+
+                    // Program control trigger page: Device No. offers the RTU controller 102 (an SB100 at 430002).
+                    var trigger = Child<RennoFen.LANMETIX.TransferParameter>(info).Children.OfType<RennoFen.LANMETIX.ProgramControlTriggerParameter>().Single();
+                    using (var form = new Form())
+                    {
+                        form.Controls.Add((Control)trigger.Panel);
+                        form.Show();
+                        trigger.Read(comm);
+                        var rtu = Grid(trigger.Panel, "flexGrid");
+                        rtu.Select(rtu.Rows.Fixed, 1);
+                        Key(rtu, Keys.F2);
+                        ((ComboBox)rtu.Editor).SelectedValue = (short)102;
+                        rtu.FinishEditing(false);
+                        trigger.Write(comm);
+                        Assert.Equal(102, Register(device, 430101));
+                        trigger.Read(comm);
+                        Assert.Equal("#2:SB100", rtu.GetDataDisplay(rtu.Rows.Fixed, 1));
+                    }
                 }
             });
         }
