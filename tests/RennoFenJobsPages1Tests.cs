@@ -140,6 +140,36 @@ namespace Tests
             });
         }
 
+        [Theory]
+        [InlineData(DeviceVersion.Ver1)]
+        [InlineData(DeviceVersion.Ver2)]
+        public void DIOMonitorWritesTheChosenDOState(DeviceVersion version)
+        {
+            RunSta(() =>
+            {
+                using (var device = StartDevice())
+                using (var comm = Connect(device))
+                {
+                    var info = Controller();
+                    info.ParentWorkSpace = new WorkSpace(new CommunicationConfig()) { Monitoring = true };
+                    var v1 = version == DeviceVersion.Ver1 ? new DIOMonitorParameter(info) : null;
+                    var v2 = v1 == null ? new RennoFen.Data2.DIOMonitorParameter(info) : null;
+                    var form = new Form();
+                    form.Controls.Add((Control)(v1?.Panel ?? v2.Panel));
+                    form.Show();
+                    var grid = Grid(v1?.Panel ?? v2.Panel, "doFlexGrid");
+                    // F2 on the first DO cell, ON chosen in its list, Enter; then the write the page queued.
+                    grid.Select(1, 3);
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.F2) });
+                    ((ComboBox)grid.Editor).SelectedIndex = 1;
+                    grid.FinishEditing(false);
+                    if (v1 != null) v1.Write(comm); else v2.Write(comm);
+                    Assert.Equal(1, Register(device, 4, ((ParameterNumericTextCell)grid[1, 3]).ReferenceCode - 40001));
+                    Assert.Equal("ONStatus", grid.GetCellStyle(1, 3).Name);
+                }
+            });
+        }
+
         [Fact]
         public void AutoManualEditorSendsManualAndAnOutputValueThroughTheWorkspaceLink()
         {

@@ -308,6 +308,8 @@ namespace RennoFen.Panel
 				if (!isEven)
 				{
 					referenceCode += 2;
+					// The two states of the ONStatus/OFFStatus rule below; DOFlexGrid_ValidateEdit writes the one chosen.
+					col.Editor = new RennoFen.Parameter.Controls.ParameterComboBoxCellEditor() { UseDatamap = false, DataSource = new[] { Tuple.Create((short)0, "OFF"), Tuple.Create((short)1, "ON") }, ValueMember = "Item1", DisplayMember = "Item2" };
 				}
 
 				foreach (Row row in this.doFlexGrid.Rows)

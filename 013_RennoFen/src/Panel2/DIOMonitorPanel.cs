@@ -263,6 +263,8 @@ namespace RennoFen.Panel2
                 if (!isReadOffset)
                 {
                     code += 2;
+                    // The two states of the ONStatus/OFFStatus rule below; DOFlexGrid_ValidateEdit writes the one chosen.
+                    col.Editor = new ParameterComboBoxCellEditor() { UseDatamap = false, DataSource = new[] { Tuple.Create((short)0, "OFF"), Tuple.Create((short)1, "ON") }, ValueMember = "Item1", DisplayMember = "Item2" };
                 }
 
                 foreach (Row row in this.doFlexGrid.Rows)
