@@ -72,10 +72,19 @@ namespace Tests
 
                     // Graphic monitor: the PV of CH1 and the output bar ranged by the MV's limit records.
                     var monitor = Child<RennoFen.Data2.ControllerMonitorParameter>(info);
+                    info.TagManager.SetDecimalPoint(47001, 1);
                     monitor.Read(comm);
                     var panel = (Control)monitor.Panel;
                     Assert.Contains(panel.Controls.Find("pvParameterLabel", true), l => l.Text == "1234");
                     Assert.Contains(panel.Controls.Find("outputBar", true).OfType<RennoFen.Controls.OutputBar>(), b => b.Maximum == 800);
+                    // Its pickup pane: pickup 1 has 1 decimal, so 45.6 typed in its editor is the 456 that AfterEdit writes.
+                    var pickups = Grid(monitor.Panel, "pickupGrid");
+                    var editor = (ParameterNumericTextCellEditor)pickups.Cols[1].Editor;
+                    editor.C1EditorInitialize(pickups[1, 1], new Hashtable { { "Font", SystemFonts.DefaultFont } });
+                    editor.Text = "45.6";
+                    editor.C1EditorKeyDownFinishEdit(new KeyEventArgs(Keys.Enter));
+                    editor.C1EditorGetValue();
+                    Assert.Equal(456, ((ParameterNumericTextCell)pickups[1, 1]).Parameter.RawValue);
 
                     // Running page: CH1 P edited, then Write.
                     var running = Child<RennoFen.Data2.RunningParameter>(info);

@@ -70,16 +70,17 @@ namespace Tests
             using (var comm = new Ethernet(new ModbusTCPProtocol(), "127.0.0.1", StartDevice(device), 2000, 0))
             {
                 var info = new RennoFen.Data2.DeviceInfo(DeviceType.CTRL, "node", 1, RelationType.Master) { Collection = CreateTable(DeviceVersion.Ver2) };
-                // Only the first pickup (tag 46601 -> input 32001) is set up to be shown.
+                // Only the first pickup (tag 46601 -> input 32001) is set up to be shown, with 1 decimal.
                 info.TagManager.SetEnable(46601, true);
                 info.TagManager.SetVisible(46601, true);
                 info.TagManager.SetTag(46601, "Oven");
+                info.TagManager.SetDecimalPoint(46601, 1);
                 var page = new RennoFen.Data2.PickupRealMonitorParameter(info);
                 page.Read(comm);
 
                 var grid = Grid(page, "flexGrid");
                 Assert.Equal(200, grid.Rows.Count - grid.Rows.Fixed);
-                Assert.Equal(new object[] { "Oven", true, "250" }, new object[] { grid.Rows[1].Caption, grid.Rows[1].Visible, grid.GetDataDisplay(1, 1) });
+                Assert.Equal(new object[] { "Oven", true, "25.0" }, new object[] { grid.Rows[1].Caption, grid.Rows[1].Visible, grid.GetDataDisplay(1, 1) });
                 Assert.False(grid.Rows[2].Visible);
             }
         }

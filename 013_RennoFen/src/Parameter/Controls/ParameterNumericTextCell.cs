@@ -21,10 +21,10 @@ namespace RennoFen.Parameter.Controls
         /// <summary>インデックス (呼び出し側が使う付加情報)。</summary>
         public int Index { get; set; }
 
-        /// <summary>パラメータの値 (記録の値) を取得または設定する。</summary>
+        /// <summary>パラメータの値 (記録の値を DecimalPlace の桁で読んだ値) を取得または設定する。</summary>
         public double Value
         {
-            get => this.IsSingle ? BitConverter.ToSingle(this.GetRegisterBytes().Reverse().ToArray(), 0) : this.Parameter.Value;
+            get => this.IsSingle ? BitConverter.ToSingle(this.GetRegisterBytes().Reverse().ToArray(), 0) : this.Parameter.Value / Math.Pow(10, this.DecimalPlace - this.Parameter.DecimalPlace);
             set
             {
                 if (this.IsSingle)
@@ -33,7 +33,7 @@ namespace RennoFen.Parameter.Controls
                 }
                 else
                 {
-                    this.Parameter.Value = value;
+                    this.Parameter.Value = value * Math.Pow(10, this.DecimalPlace - this.Parameter.DecimalPlace);
                 }
             }
         }
@@ -42,7 +42,8 @@ namespace RennoFen.Parameter.Controls
         public bool IsSingle { get; set; }
 
         /// <summary>
-        /// 小数点位置。設定されていない場合はパラメータの小数点位置を使う。
+        /// 小数点位置。値はこの桁で読み書きする (生の値 123 は 1 桁で 12.3、12.3 は 123 で書く)。
+        /// 設定されていない場合はパラメータの小数点位置を使う。
         /// </summary>
         public int DecimalPlace
         {
