@@ -9,7 +9,8 @@ namespace RennoFen.Controls
     /// The "please wait" window: a title, a progress bar with an optional rate label and an
     /// optional Cancel button whose press cancels the Cancel token. ShowWindow and StartThread
     /// run the window on a thread of its own, so it keeps drawing and answering the Cancel button
-    /// while the caller's thread works; its properties may be set from any thread.
+    /// while the caller's thread works (under Mono, for a caller that makes windows, on the caller's
+    /// thread); its properties may be set from any thread.
     /// </summary>
     public class StandbyWindow : Form
     {
@@ -144,12 +145,25 @@ namespace RennoFen.Controls
         private static StandbyWindow ShowOnThread(Action<StandbyWindow> setup)
         {
             StandbyWindow window = null;
+            Action create = () =>
+            {
+                window = new StandbyWindow { StartPosition = FormStartPosition.CenterScreen, TopMost = true };
+                setup?.Invoke(window);
+            };
+            // Mono's X11 WinForms is not safe with two threads running message loops (they race on the windows'
+            // invalid areas and X events): there a caller that makes windows itself shows the window, drawn at once.
+            if (System.Type.GetType("Mono.Runtime") != null && SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+            {
+                create();
+                window.Show();
+                window.Refresh();
+                return window;
+            }
             // Not disposed: the window thread may still set it when the window closes.
             var shown = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                window = new StandbyWindow { StartPosition = FormStartPosition.CenterScreen, TopMost = true };
-                setup?.Invoke(window);
+                create();
                 window.Shown += (sender, e) => shown.Set();
                 window.FormClosed += (sender, e) => shown.Set();
                 Application.Run(window);

@@ -598,7 +598,7 @@ namespace RennoFen.Panel
                 }
 
                 return device;
-            }, rect).ContinueWith((r) =>
+            }, rect, CancellationToken.None, TaskCreationOptions.None, DialogScheduler).ContinueWith((r) =>
             {
                 if (InvokeRequired)
                 {
@@ -679,6 +679,12 @@ namespace RennoFen.Panel
             }
             return result;
         }
+
+        /// <summary>
+        /// Where the wait dialogs of Update run: a thread pool thread, or under Mono the panel's thread, since Mono's
+        /// X11 WinForms is not safe with two threads running message loops (the work is invoked there anyway).
+        /// </summary>
+        static TaskScheduler DialogScheduler => System.Type.GetType("Mono.Runtime") != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default;
 
         void AllAdd()
         {
@@ -814,7 +820,7 @@ namespace RennoFen.Panel
                 }
 
                 return result;
-            }, rect).ContinueWith((r) =>
+            }, rect, CancellationToken.None, TaskCreationOptions.None, DialogScheduler).ContinueWith((r) =>
             {
                 if (InvokeRequired)
                 {
