@@ -257,6 +257,12 @@ namespace Tests
                             WaitFor(() => found.Rows.Count == found.Rows.Fixed + 25);
                             var first = (DeviceInfo)found.Rows[found.Rows.Fixed].UserData;
                             Assert.Equal("DI SB500-00-0 1 Slave Ver2", $"{first.Device} {first.Model} {first.Address} {first.Mode} {first.Version}");
+                            // Close hides the results; the next Search shows them again.
+                            Click(panel, "closeButton");
+                            Assert.False(found.Visible);
+                            Click(panel, "searchStripButton");
+                            WaitFor(() => found.Rows.Count == found.Rows.Fixed + 25);
+                            Assert.True(found.Visible);
 
                             // Update: the list is replaced by the devices found (after the user's OK); reading them is declined.
                             Click(panel, "deviceUpdateButton");

@@ -899,6 +899,7 @@ namespace RennoFen.Panel
             WorkSpace.AddCommunication(WorkSpace.SearchDevice);
             SearchDeviceClear();
 
+            splitContainer.Panel2Collapsed = false;
             searchGrid.Visible = true;
             closeButton.Visible = true;
             deviceUpdateButton.Visible = true;
