@@ -76,26 +76,37 @@ namespace Tests
                 {
                     var link = Path.Combine(Path.GetTempPath(), "rfcomm-" + Guid.NewGuid().ToString("N").Substring(0, 8));
                     var socat = Process.Start(new ProcessStartInfo("socat", $"pty,link={link},raw,echo=0 tcp:127.0.0.1:{device.RtuPort}") { UseShellExecute = false });
+                    var data = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+                    Environment.SetEnvironmentVariable("XDG_DATA_HOME", link + "-data");
+                    MainForm form = null;
                     WorkSpace ws = null;
                     try
                     {
                         WaitFor(() => File.Exists(link), 5000);
                         Environment.SetEnvironmentVariable("COM10", link);
-                        ws = new WorkSpace(Settings(device));
+                        // File > New on the main window: the workspace runs on the saved connector, Serial.
+                        form = new MainForm(Settings(device), new SystemConfig());
+                        form.Show();
+                        Func<string, ToolStripMenuItem> item = name => (ToolStripMenuItem)typeof(MainForm)
+                            .GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                        item("newMenuItem").PerformClick();
+                        ws = (WorkSpace)((TreeView)form.Controls.Find("treeView", true).Single()).Nodes[0].Tag;
                         ws.AddDevice();
                         var controller = ws.RawDevices.Single();
-                        ws.CommunicationType = ConnectionType.Serial;
-                        ws.StartComm();
+                        Assert.True(item("serialStripMenuItem").Checked);
 
                         // All Read over the serial line (a pty bridged to the stand-in's RTU port).
                         Menu(ws, ws.AllReadDevice);
                         Assert.Equal(new[] { 1234, 250 }, new[] { controller.Collection[30101].RawValue, controller.Collection[40002].RawValue });
 
-                        // The connector box: Ethernet from now on; the serial bridge is gone.
+                        // Settings > Connector > Ethernet, through the connector box: the box, the saved type and the check
+                        // marks follow, and the next frames go over Ethernet (the serial bridge is gone).
                         socat.Kill();
                         socat.WaitForExit(2000);
-                        ws.CommunicationType = ConnectionType.Ethernet;
-                        ws.ClearConnection();
+                        item("ethernetStripMenuItem").PerformClick();
+                        Assert.Equal(ConnectionType.Ethernet, form.Controls.Find("connectorComboBox", true).OfType<ComboBox>().Single().SelectedValue);
+                        Assert.Equal(ConnectionType.Ethernet, SystemConfig.Load().CommunicationType);
+                        Assert.Equal("False True False", string.Join(" ", new[] { "serial", "ethernet", "engineering" }.Select(n => item(n + "StripMenuItem").Checked)));
 
                         // All Write sends the edited minimum of CH2 (40052).
                         controller.Collection[40052].Value = 123;
@@ -113,6 +124,9 @@ namespace Tests
                     finally
                     {
                         ws?.StopComm();
+                        form?.Dispose();
+                        Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+                        if (Directory.Exists(link + "-data")) Directory.Delete(link + "-data", true);
                         if (!socat.HasExited) socat.Kill();
                     }
                 });

@@ -476,20 +476,20 @@ namespace RennoFen
             // serialStripMenuItem
             // 
             resources.ApplyResources(this.serialStripMenuItem, "serialStripMenuItem");
-            this.serialStripMenuItem.CheckOnClick = true;
             this.serialStripMenuItem.Name = "serialStripMenuItem";
+            this.serialStripMenuItem.Click += new System.EventHandler(this.ConnectorMenuItem_Click);
             // 
             // ethernetStripMenuItem
             // 
             resources.ApplyResources(this.ethernetStripMenuItem, "ethernetStripMenuItem");
-            this.ethernetStripMenuItem.CheckOnClick = true;
             this.ethernetStripMenuItem.Name = "ethernetStripMenuItem";
+            this.ethernetStripMenuItem.Click += new System.EventHandler(this.ConnectorMenuItem_Click);
             // 
             // engineeringStripMenuItem
             // 
             resources.ApplyResources(this.engineeringStripMenuItem, "engineeringStripMenuItem");
-            this.engineeringStripMenuItem.CheckOnClick = true;
             this.engineeringStripMenuItem.Name = "engineeringStripMenuItem";
+            this.engineeringStripMenuItem.Click += new System.EventHandler(this.ConnectorMenuItem_Click);
             // 
             // helpMenuItem
             // 

@@ -51,6 +51,10 @@ namespace RennoFen
             // EngineerMenuItem_Click casts it back.
             usbEngineerMenuItem.Tag = ConnectionType.Engineer;
             etherEngineerMenuItem.Tag = ConnectionType.EtherEng;
+            // The connector menu items carry theirs too; ConnectorMenuItem_Click picks it in the box.
+            serialStripMenuItem.Tag = ConnectionType.Serial;
+            ethernetStripMenuItem.Tag = ConnectionType.Ethernet;
+            engineeringStripMenuItem.Tag = ConnectionType.Engineer;
 
             UpdateTitle();
             InitializeConnector();
@@ -1522,6 +1526,12 @@ namespace RennoFen
 
         void ConnectorComboBox_SelectedValueChanged(object sender, EventArgs e)
         {
+            // The connector menu's check marks follow the box, from the saved type set in OnLoad on.
+            foreach (ToolStripMenuItem item in connectorStripMenuItem.DropDownItems)
+            {
+                item.Checked = item.Tag.Equals(connectorComboBox.SelectedValue);
+            }
+
             // Ignores changes raised before the form is created, such as binding the data source
             // in the constructor and setting the saved type in OnLoad.
             if (!Created)
@@ -1741,7 +1751,7 @@ namespace RennoFen
 
         void ConnectorMenuItem_Click(object sender, EventArgs e)
         {
-              
+            SetConnectionType((ConnectionType)((ToolStripMenuItem)sender).Tag);
         }
 
         #endregion
