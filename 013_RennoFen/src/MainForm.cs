@@ -601,10 +601,6 @@ namespace RennoFen
             {
                 Cursor = Cursors.WaitCursor;
 
-                // Mono: clearing an expanded tree scrolls it, which hangs in XIfEvent while the standby window's
-                // thread runs its message loop; collapsed first, ClearWorkSpace below scrolls nothing.
-                treeView.CollapseAll();
-
                 // The standby window runs on its own thread. This callback sets it up and may
                 // receive null, in which case nothing is configured.
                 StandbyWindow.StartThread((window) =>
