@@ -222,7 +222,7 @@ namespace Tests
                     tree.Focus();
                     Application.DoEvents();
                 };
-                Action<Keys> key = keys => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new KeyEventArgs(keys) });
+                Action<Keys> key = keys => Sta.Key(tree, keys);
 
                 // A node without clipboard data leaves the Edit items off.
                 select(ctrl2.Children.OfType<RennoFen.Data2.MonitorParameter>().Single());

@@ -160,7 +160,7 @@ namespace Tests
                     var grid = Grid(v1?.Panel ?? v2.Panel, "doFlexGrid");
                     // F2 on the first DO cell, ON chosen in its list, Enter; then the write the page queued.
                     grid.Select(1, 3);
-                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.F2) });
+                    Sta.Key(grid, Keys.F2);
                     ((ComboBox)grid.Editor).SelectedIndex = 1;
                     grid.FinishEditing(false);
                     if (v1 != null) v1.Write(comm); else v2.Write(comm);

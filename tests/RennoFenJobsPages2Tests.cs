@@ -46,8 +46,6 @@ namespace Tests
 
         static C1FlexGrid Grid(object panel, string name) => (C1FlexGrid)((Control)panel).Controls.Find(name, true).Single();
 
-        static void Key(Control control, Keys key) => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
-
         [Fact]
         public void ControllerPagesShowTheDeviceAndWriteEditedValues()
         {
@@ -176,7 +174,7 @@ namespace Tests
                     control.Read(comm);
                     var sync = Grid(control.Panel, "channelGrid");
                     sync.Select(sync.Rows.Fixed, sync.Cols.Fixed);
-                    Key(sync, Keys.Space);
+                    Sta.Key(sync, Keys.Space);
                     control.Write(comm);
                     Assert.Equal(1, Register(device, 400410));
 
@@ -189,7 +187,7 @@ namespace Tests
                         trigger.Read(comm);
                         var rtu = Grid(trigger.Panel, "flexGrid");
                         rtu.Select(rtu.Rows.Fixed, 1);
-                        Key(rtu, Keys.F2);
+                        Sta.Key(rtu, Keys.F2);
                         ((ComboBox)rtu.Editor).SelectedValue = (short)102;
                         rtu.FinishEditing(false);
                         trigger.Write(comm);

@@ -24,6 +24,9 @@ namespace Tests
             if (error != null) throw new Exception("in STA thread", error);
         }
 
+        /// <summary>A key pressed on the control, as its own key handling receives it.</summary>
+        public static void Key(Control control, Keys key) => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+
         /// <summary>Pumps the message loop until the condition holds.</summary>
         public static void WaitFor(Func<bool> condition, int milliseconds = 30000)
         {
