@@ -156,7 +156,8 @@ namespace Tests
         /// <summary>
         /// Over Ethernet (the link EthernetCommConfig.CreateEngineer makes, on the stand-in's port): the settings class and
         /// the broadcast/device-list buttons follow the model and ROM version read; a changed network address is
-        /// flagged until it is written; the device list leaves out units whose status is not 1, 2, 3, 5 or 6.
+        /// flagged until it is written; the device list leaves out units whose status is not 1, 2, 3, 5 or 6; a plain
+        /// module writes its Prediction setting.
         /// </summary>
         [Fact]
         public void EngineerFormPicksTheSettingsByModelAndListsOnlyUnitsInUse()
@@ -200,11 +201,21 @@ namespace Tests
                         // Units keep their position number: 1, 3 and 5 (status 1, 5, 6; the status is the row's icon).
                         Assert.Equal(new[] { "1 1 SB711-00-0", "5 3 SB711-00-0", "6 5 SB711-00-0" }, user.DeviceList.Select(r => string.Join(" ", r.Take(3))));
 
+                        // A plain module: the network block, then Prediction alone through Write Single Register.
+                        device.Map.Load(new[] { "49542 1" }, false);
+                        read("SB700-00-0", "2.00  ");
+                        var plain = (COMEngineerParameter)Field<PropertyGrid>(form, "propertyGrid").SelectedObject;
+                        Assert.Equal(PredictionType.ON, plain.Prediction);
+                        plain.IPAddress = "192.168.1.30";
+                        plain.Prediction = PredictionType.OFF;
+                        form.Write(plain);
+                        Assert.Equal(new[] { 0xC0A8, 0x011E, 0 }, new[] { Read(device, 40271), Read(device, 40272), Read(device, 49542) });
+
                         // The device is gone: Read reports the read error and the grid keeps the settings read before.
                         device.Dispose();
                         Click(form, "readButton");
                         Assert.Equal(new[] { new System.Resources.ResourceManager("RennoFen.Properties.EngineerForm", typeof(EngineerForm).Assembly).GetString("ReadError") }, user.Messages);
-                        Assert.Same(param, Field<PropertyGrid>(form, "propertyGrid").SelectedObject);
+                        Assert.Same(plain, Field<PropertyGrid>(form, "propertyGrid").SelectedObject);
                     }
                 });
         }

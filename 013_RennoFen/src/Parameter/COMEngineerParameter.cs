@@ -732,9 +732,8 @@ namespace RennoFen.Parameter
             LastSubnetmask = SubnetMask;
             LastGateway = DefaultGateway;
 
-            // Write Single Register frame: unit id, function, address hi/lo, value hi/lo, then two
-            // trailing zero bytes left in the 8-byte buffer.
-            command = new byte[ 8 ];
+            // Write Single Register frame: unit id, function, address hi/lo, value hi/lo.
+            command = new byte[ 6 ];
 
             command[ 0 ] = 1;
 
