@@ -119,13 +119,13 @@ namespace CSLibrary.Communicator
                 int i = 0;
                 if (Int32.TryParse(value, out i))
                 {
-                    // The parsed value is clamped to 0..UInt16.MaxValue before it is assigned to
+                    // The parsed value is clamped to 0..Int32.MaxValue before it is assigned to
                     // Baudrate.
-                    Baudrate = i.RoundingRange(0, UInt16.MaxValue);
+                    Baudrate = i.RoundingRange(0, Int32.MaxValue);
                 }
                 else
                 {
-                    Show(string.Format(Resources.Exception_RangeFormat, 0, UInt16.MaxValue), Resources.Property_Baudrate, OK, Hand);
+                    Show(string.Format(Resources.Exception_RangeFormat, 0, Int32.MaxValue), Resources.Property_Baudrate, OK, Hand);
                 }
             }
         }
