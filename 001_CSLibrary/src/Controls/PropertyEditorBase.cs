@@ -71,6 +71,10 @@ namespace CSLibrary.Controls
                             }
                         };
 
+                        // The items are refreshed on every edit so the control lists the current
+                        // choices.
+                        InitializeItems();
+
                         // The current value must be pushed into the control before it is shown, so
                         // that it opens on the existing selection.
                         SetValue(property, value);
