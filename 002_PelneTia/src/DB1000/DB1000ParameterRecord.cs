@@ -74,7 +74,7 @@ namespace PelneTia.DB1000
             {
                 // The default is scaled by the decimal places and stored as two bytes; for example
                 // 1.5 with one place gives 15, and -1.5 gives -15 as a signed value.
-                instance.DefaultData = d < 0 ? BitConverter.GetBytes((Int16)(d * Math.Pow(10, instance.DecimalPlace))) : BitConverter.GetBytes((UInt16)(d * Math.Pow(10, instance.DecimalPlace)));
+                instance.DefaultData = d < 0 ? BitConverter.GetBytes((Int16)Math.Round(d.Value * Math.Pow(10, instance.DecimalPlace))) : BitConverter.GetBytes((UInt16)Math.Round(d.Value * Math.Pow(10, instance.DecimalPlace)));
                 instance.Data = instance.DefaultData;
             }
             return instance;
