@@ -55,11 +55,11 @@ namespace PelneTia.DB2000
             record.AllowMinus = (defaultValue.HasValue && defaultValue.Value < 0) || record.Maximum < 0 || record.Minimum < 0;
             if (defaultValue.HasValue)
             {
-                // The default is scaled by 10^DecimalPlace and truncated toward zero into 16 bits:
+                // The default is scaled by 10^DecimalPlace and rounded to the nearest integer into 16 bits:
                 // 12.34 with 2 places gives 1234; -1.5 with 1 place gives -15 as a signed short.
                 // Negative values use short, others ushort; values outside the 16-bit range are
                 // not rejected here.
-                record.DefaultData = (defaultValue.Value < 0) ? BitConverter.GetBytes((short)(defaultValue.Value * Math.Pow(10.0, record.DecimalPlace))) : BitConverter.GetBytes((ushort)(defaultValue.Value * Math.Pow(10.0, record.DecimalPlace)));
+                record.DefaultData = (defaultValue.Value < 0) ? BitConverter.GetBytes((short)Math.Round(defaultValue.Value * Math.Pow(10.0, record.DecimalPlace))) : BitConverter.GetBytes((ushort)Math.Round(defaultValue.Value * Math.Pow(10.0, record.DecimalPlace)));
                 record.Data = record.DefaultData;
             }
 
