@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 
@@ -64,12 +65,12 @@ namespace JWDevices.JW
 			if (record.AllowValidate == true)
 			{
 				record.MinimumReference = contents[4].IsNullOrEmpty() ? null : (int?)int.Parse(contents[4]);
-				record.Minimum = double.Parse(contents[5]);
+				record.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
 				record.MaximumReference = contents[6].IsNullOrEmpty() ? null : (int?)int.Parse(contents[6]);
-				record.Maximum = double.Parse(contents[7]);
+				record.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
 			}
 			record.StatusReference = contents[10].IsNullOrEmpty() ? null : (int?)int.Parse(contents[10]);
-			var defaultValue = contents[3].IsNullOrEmpty() ? null : (double?)double.Parse(contents[3]);
+			var defaultValue = contents[3].IsNullOrEmpty() ? null : (double?)double.Parse(contents[3], CultureInfo.InvariantCulture);
 
 			// && binds before ||, so a negative default, maximum or minimum each allows minus
 			// values.
