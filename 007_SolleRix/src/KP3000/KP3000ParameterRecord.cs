@@ -70,7 +70,7 @@ namespace SolleRix.KP3000
             if (defaultValue.HasValue)
             {
                 // change scale
-                param.DefaultData = defaultValue.HasValue && defaultValue.Value < 0 ? BitConverter.GetBytes((short)(defaultValue * Math.Pow(10, param.DecimalPlace)).Value) : BitConverter.GetBytes((ushort)(defaultValue * Math.Pow(10, param.DecimalPlace)).Value);
+                param.DefaultData = defaultValue.HasValue && defaultValue.Value < 0 ? BitConverter.GetBytes((short)Math.Round((defaultValue * Math.Pow(10, param.DecimalPlace)).Value)) : BitConverter.GetBytes((ushort)Math.Round((defaultValue * Math.Pow(10, param.DecimalPlace)).Value));
                 param.Data = param.DefaultData;
             }
 
