@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Xml.Serialization;
 using SBSeries.Common.Parameter;
 
@@ -55,15 +56,15 @@ namespace LHDevices.LH100
             if (record.AllowValidate == true)
             {
                 record.MinimumReference = !contents[4].IsNullOrEmpty() ? (int?)int.Parse(contents[4]) : null;
-                record.Minimum = double.Parse(contents[5]);
+                record.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
 
                 record.MaximumReference = !contents[6].IsNullOrEmpty() ? (int?)int.Parse(contents[6]) : null;
-                record.Maximum = double.Parse(contents[7]);
+                record.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
             }
 
             record.StatusReference = !contents[10].IsNullOrEmpty() ? (int?)int.Parse(contents[10]) : null;
 
-            var def = !contents[3].IsNullOrEmpty() ? (double?)double.Parse(contents[3]) : null;
+            var def = !contents[3].IsNullOrEmpty() ? (double?)double.Parse(contents[3], CultureInfo.InvariantCulture) : null;
 
             // Values stay unsigned unless the default or a limit is negative. Example: 40211 has
             // minimum -100, so AllowMinus is true.
