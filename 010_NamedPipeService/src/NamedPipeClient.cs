@@ -20,6 +20,8 @@ namespace NamedPipeService
 
         private int AliveCount { get; set; }
 
+        private int aliveGeneration;
+
         /// <summary>
         /// Write-only; it retunes only the connection and write watchers, so the read watcher keeps
         /// the 3000 ms it was built with.
@@ -78,14 +80,15 @@ namespace NamedPipeService
         }
 
         /// <summary>
-        /// Runs forever with no stop condition, and each call adds another loop. WatchDogTimer is
+        /// Runs until SendClose or the next Start call, which replaces any earlier loop. WatchDogTimer is
         /// created but never started, so this loop is the only source of keep-alives.
         /// </summary>
         public void Start()
         {
+            int generation = Interlocked.Increment(ref this.aliveGeneration);
             Task.Factory.StartNew(() =>
             {
-                while (true)
+                while (Thread.VolatileRead(ref this.aliveGeneration) == generation)
                 {
                     SendAlive();
                     Thread.Sleep(3000);
@@ -115,6 +118,7 @@ namespace NamedPipeService
         {
             // Write only, no reply is awaited, because the server returns after a close code
             // without writing back.
+            Interlocked.Increment(ref this.aliveGeneration);
             Write(Define.CloseCode);
         }
 
