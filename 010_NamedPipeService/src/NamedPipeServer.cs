@@ -48,6 +48,8 @@ namespace NamedPipeService
         public double WatchDogTimerInterval { get { return WatchDogTimer.Interval; } set { WatchDogTimer.Interval = value; } }
 
         System.Timers.Timer ConnectionTimeOutWacher { get; set; }
+
+        CancellationTokenSource watchDogCts;
         #endregion
         #endregion
 
@@ -66,6 +68,24 @@ namespace NamedPipeService
         private void Worker_DoWork(object sender, DoWorkEventArgs e)
         {
             StartPipeServer();
+            StopWatchDog();
+        }
+
+        private void StopWatchDog()
+        {
+            var cts = watchDogCts;
+            if (cts == null || cts.IsCancellationRequested) return;
+            cts.Cancel();
+            WatchDogTimer.Stop();
+            try
+            {
+                using (var client = new NamedPipeClientStream(Define.ServerName, Define.WD_PipeName + PipeID, PipeDirection.Out))
+                { client.Connect((int)ConnectionTimeOutWacher.Interval); }
+            }
+            catch (Exception exc)
+            {
+                Debug.WriteLine(exc);
+            }
         }
         
         #endregion
@@ -83,6 +103,7 @@ namespace NamedPipeService
             { }
             else
             {
+                watchDogCts = new CancellationTokenSource();
                 Worker.RunWorkerAsync();
                 Task.Factory.StartNew(() =>
                 {
@@ -202,6 +223,7 @@ namespace NamedPipeService
 
         public void Dispose()
         {
+            StopWatchDog();
             if (Worker != null)
             { Worker.Dispose(); }
         }
@@ -212,7 +234,8 @@ namespace NamedPipeService
         /// </summary>
         private void WatchDogLoop()
         {
-            while (true)
+            var token = watchDogCts.Token;
+            while (!token.IsCancellationRequested)
             {
                 WatchDogTimer.Start();
                 IdleStopWatch.Start();
@@ -240,6 +263,8 @@ namespace NamedPipeService
         private void WatchDogTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             WatchDogTimer.Stop();
+            var cts = watchDogCts;
+            if (cts != null && cts.IsCancellationRequested) return;
             if (OnCloseRequest != null)
             { OnCloseRequest(); }
         }
