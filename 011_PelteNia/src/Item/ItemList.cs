@@ -56,9 +56,7 @@ namespace PelteNia.Item {
                 else {
                     // Item Name
                     this.ItemName = key;
-                    // This test is case-sensitive, unlike the pickup checks in GetWriteReference
-                    // and ReadValue.
-                    if(this.ItemName.StartsWith("pickup")) {
+                    if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
                         // Pickup items are always addressed to device 1. PickpSlave keeps the
                         // parsed device number, which GetWriteReference and ReadValue use instead.
                         this.DeviceNo = 1;
@@ -95,7 +93,7 @@ namespace PelteNia.Item {
             else {
                 if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
                     int pickchIndex = 0;
-                    if(int.TryParse(this.ItemName.Replace("pickup", ""), out pickchIndex)) {
+                    if(int.TryParse(this.ItemName.Substring("pickup".Length), out pickchIndex)) {
                         // Pickup register = 48251 + (index-1) + (PickpSlave-1)*50. Example:
                         // pickup3 on Device2 gives 48251 + 2 + 50 = 48303.
                         return 48251 + (pickchIndex - 1) + ((this.PickpSlave - 1) * 50);
@@ -216,7 +214,7 @@ namespace PelteNia.Item {
         public string ReadValue(Parameter.AnalogConfigStorage storage) {
             if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
                 int pickchIndex = 0;
-                if(int.TryParse(this.ItemName.Replace("pickup", ""), out pickchIndex)) {
+                if(int.TryParse(this.ItemName.Substring("pickup".Length), out pickchIndex)) {
                     return storage.GetPickup(this.PickpSlave, pickchIndex);
                 }
             }
