@@ -53,9 +53,8 @@ namespace PelteNia
             else
             {
                 string culture = "en-US";
-                // The flag is checked on its own, but the value is read from the argument that
-                // contains "/CultureInfo=".
-                if (args.Any(r => r.Equals("/CultureInfo", StringComparison.CurrentCultureIgnoreCase)))
+                // The value is read from the argument that contains "/CultureInfo=".
+                if (args.Any(r => r.Contains("/CultureInfo=")))
                 {
                     try
                     {
