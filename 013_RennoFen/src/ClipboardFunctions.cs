@@ -46,10 +46,13 @@ namespace RennoFen
                         var control = grid[row, col] as IParameterControl;
                         if (control != null)
                         {
-                            // Only parameter cells contribute text; a cell holding any other value
-                            // is skipped entirely, not written as an empty field, so later values
-                            // in that row shift left.
+                            // Parameter cells contribute their own text; a cell holding any other
+                            // value contributes its raw text, so every visible column keeps a field.
                             rowValues.Add(control.ToString());
+                        }
+                        else
+                        {
+                            rowValues.Add(Convert.ToString(grid[row, col]));
                         }
                     }
                     // A visible row with no parameter cells still adds an empty line, keeping the
@@ -92,6 +95,10 @@ namespace RennoFen
                         {
                             rowValues.Add(control.ToString());
                         }
+                        else
+                        {
+                            rowValues.Add(Convert.ToString(grid[row, col]));
+                        }
                     }
                     values.Add(string.Join("\t", rowValues));
                 }
@@ -101,10 +108,12 @@ namespace RennoFen
                 // clipboard throws, no cell has been reset yet.
                 for (int row = cur.TopRow; row <= cur.BottomRow; row++)
                 {
-                    // Unlike the copy pass, this pass does not skip hidden rows or columns, so
-                    // cells hidden inside the selection are cleared as well.
+                    // Like the copy pass, this pass skips hidden rows and columns, so only the
+                    // cells that were copied are cleared.
+                    if (grid.Rows[row].IsVisible == false) { continue; }
                     for (int col = cur.LeftCol; col <= cur.RightCol; col++)
                     {
+                        if (grid.Cols[col].IsVisible == false) { continue; }
                         var control = grid[row, col] as IParameterControl;
                         if (control != null)
                         {
@@ -154,8 +163,8 @@ namespace RennoFen
                     // After the last grid row, the remaining lines are dropped; currRow is not
                     // advanced, so every following line also lands here.
                     if (grid.Rows.Count <= currRow) { continue; }
-                    // A read-only row uses up a grid row but not the text line, so that line goes
-                    // to the next editable row.
+                    // A read-only row uses up a grid row and its text line, as Copy gives every
+                    // visible row a line, so the following lines stay on their rows.
                     if (grid.Rows[currRow].AllowEditing == false) { currRow++; continue; }
 
                     // An empty line, such as the one after a trailing newline, writes nothing and
