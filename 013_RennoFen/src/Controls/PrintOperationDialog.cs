@@ -346,6 +346,7 @@ namespace RennoFen.Controls
                 if (this._allowPrintPage != value)
                 {
                     this._allowPrintPage = value;
+                    this.printpageComboBox.Visible = this._allowPrintPage;
                     this.OnAllowPrintPageChanged(EventArgs.Empty);
                 }
             }
@@ -690,8 +691,8 @@ namespace RennoFen.Controls
             this.printpageComboBox.Items.Add("ページ番号印刷あり");
             this.printpageComboBox.Items.Add("ページ番号印刷なし");
             this.printpageComboBox.SelectedIndex = 0;
-            // Visibility is taken from AllowPrintPage once, here at construction. The
-            // AllowPrintPage setter does not touch the combo box.
+            // Visibility is taken from AllowPrintPage here at construction. The
+            // AllowPrintPage setter updates it when the value changes later.
             this.printpageComboBox.Visible = this.AllowPrintPage;
         }
 
