@@ -24,7 +24,7 @@ namespace RennoFen.Controls
 
         public string C1EditorFormat(object value, string mask)
         {
-            return Text;
+            return Convert.ToString(value);
         }
 
         public System.Drawing.Design.UITypeEditorEditStyle C1EditorGetStyle()
