@@ -212,9 +212,11 @@ namespace RennoFen.Data
           foreach(var prm in Parameters)      
           {
             // Turns the relative code back into this pattern's address by adding the pattern
-            // offset and 40001; e.g. 4500 into pattern 2 gives 44589. Only the 40001 base is added
-            // back here.
-            var data = param.FirstOrDefault(r => r.ReferenceCode + patternOffset + 40001 == prm.ReferenceCode);
+            // offset and 40001; e.g. 4500 into pattern 2 gives 44589. Codes above 100000 after the
+            // offset use the 400001 base instead, matching Copy.
+            int code = prm.ReferenceCode - patternOffset;
+            int relative = 100000 < code ? code - 400001 : code - 40001;
+            var data = param.FirstOrDefault(r => r.ReferenceCode == relative);
             if (data != null) prm.Data = data.Data;
           }      
           break;
