@@ -300,20 +300,27 @@ namespace RennoFen.Data
                     }
 
                     // init
-                    var h = height[0];
+                    var h = 0;
                     top = startPoint.Y;
+                    var firstRow = true;
 
                     // horizontal lines
-                    for (int row = 1; row < grid.Rows.Count; row++)
+                    for (int row = 0; row < grid.Rows.Count; row++)
                     {
-                        // y-position of next line
-                        top += h;
+                        // Skipped rows take no space, matching the cells above.
+                        if (visibleOnly && (!grid.Rows[row].IsVisible))
+                            continue;
 
-                        // draw the line
-                        g.DrawLine(Pens.Black, bounds.Left, top, bounds.Right, top);
+                        // draw the line above every row but the first drawn
+                        if (!firstRow)
+                            g.DrawLine(Pens.Black, bounds.Left, top, bounds.Right, top);
+                        firstRow = false;
 
                         if (row < height.Length)
                             h = height[row]; // move to next
+
+                        // y-position of next line
+                        top += h;
                     }
                 }
             }
