@@ -154,9 +154,8 @@ namespace RennoFen.Data
             this.Panel = new SystemMonitorPanel(this);
             // The panel is initialized with no collection before the workspace is applied.
             this.Panel.Initialize(null);
-            // If ws has no master device, SetWorkSpace leaves Workspace, Device and Collection
-            // unassigned.
-            this.SetWorkSpace(ws);
+            // The workspace is applied with the requested device type.
+            this.SetWorkSpace(ws, type);
 
             this.Node = new TreeNode(this.NodeName);
             this.Node.Tag = this;
@@ -549,15 +548,18 @@ namespace RennoFen.Data
         {
             // Pending writes are keyed by ReferenceCode, so a later value for a code replaces an
             // earlier one that has not been sent yet.
-            foreach (IParameter param in @params)
+            lock (this.WriteParameters)
             {
-                if (this.WriteParameters.ContainsKey(param.ReferenceCode) == false)
+                foreach (IParameter param in @params)
                 {
-                    this.WriteParameters.Add(param.ReferenceCode, param);
-                }
-                else
-                {
-                    this.WriteParameters[param.ReferenceCode] = param;
+                    if (this.WriteParameters.ContainsKey(param.ReferenceCode) == false)
+                    {
+                        this.WriteParameters.Add(param.ReferenceCode, param);
+                    }
+                    else
+                    {
+                        this.WriteParameters[param.ReferenceCode] = param;
+                    }
                 }
             }
             // Each call queues a Write. A Write that runs after an earlier one has drained the
@@ -571,13 +573,16 @@ namespace RennoFen.Data
         /// <param name="param">書き込みを行うパラメータ情報</param>
         public void WriteParameter(IParameter param)
         {
-            if (this.WriteParameters.ContainsKey(param.ReferenceCode) == false)
+            lock (this.WriteParameters)
             {
-                this.WriteParameters.Add(param.ReferenceCode, param);
-            }
-            else
-            {
-                this.WriteParameters[param.ReferenceCode] = param;
+                if (this.WriteParameters.ContainsKey(param.ReferenceCode) == false)
+                {
+                    this.WriteParameters.Add(param.ReferenceCode, param);
+                }
+                else
+                {
+                    this.WriteParameters[param.ReferenceCode] = param;
+                }
             }
             this.AddComm(Write);
         }
