@@ -113,8 +113,9 @@ namespace RennoFen.Data2
                 Children.Add(realParam);
             }
             realParam.SetDevice(info);
-            // The child's tree node is added again on every call, even when the child was reused.
-            Node.Nodes.Add(realParam.Node);
+            // The child's tree node is added only when it is not already attached to this node.
+            if (!Node.Nodes.Contains(realParam.Node))
+                Node.Nodes.Add(realParam.Node);
             this.Panel.Initialize(info.Collection);
         }
 
