@@ -170,7 +170,7 @@ namespace RennoFen.LANMETIX
 
         private void InitializeGrid(ParameterCollection collection)
         {
-            this.flexGrid.Rows.Count = this.flexGrid.Rows.Count;
+            this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
 
             var parameterList = new[] {
                 new { Name = "Header_PowerOn",     Code = 400215, Readonly = false },
@@ -199,7 +199,7 @@ namespace RennoFen.LANMETIX
                 pedit.SetParameterRecord(collection);
                 row[1] = pedit;
 
-                this.Parameter.Parameters.AddRange(pedit.Parameters);
+                this.Parameter.Parameters.AddRange(pedit.Parameters.Where(x => !this.Parameter.Parameters.Contains(x)).ToList());
             }
         }
 
