@@ -56,6 +56,7 @@ namespace RennoFen.LANMETIX
         {
           return;
         }
+        this.ValidateWriteParameter();
         this.Parameter.Write();
       }
       catch ( Exception ex )
