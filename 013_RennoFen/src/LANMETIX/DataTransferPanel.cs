@@ -1150,7 +1150,7 @@ namespace RennoFen.LANMETIX
 					var reg = result.Item1;
 					// Only one-word registers (DataType 0) are accepted, matching the map built
 					// below.
-					if (reg.DataType != 0)
+					if (reg != null && reg.DataType != 0)
 						throw new InvalidOperationException(global::RennoFen.Properties.Resources.Exception_InvalidateType);
 
 					if (reg != null)
@@ -2052,10 +2052,12 @@ namespace RennoFen.LANMETIX
 
 			var row = grid.MouseRow;
 			var column = grid.MouseCol;
+			if (row < grid.Rows.Fixed || column < 0)
+				return;
 			if (column == NoColumn || column == TypeColumn || column == CountColumn || column == ResWriteTypeColumn || column == TriggerNoColumn)
 				return;
 
-			var cell = (IParameterCell)grid[row, column];
+			var cell = grid[row, column] as IParameterCell;
 			if (cell == null || !cell.Enable)
 				return;
 
