@@ -131,7 +131,7 @@ namespace RennoFen.LANMETIX
             child.DeviceList = DeviceList;
 
             child.SetDevice(info);
-            Node.Nodes.Add(child.Node);
+            if (!Node.Nodes.Contains(child.Node)) Node.Nodes.Add(child.Node);
 
             // TriggerList is replaced by the child's own list, so later reads see the child's
             // records.
