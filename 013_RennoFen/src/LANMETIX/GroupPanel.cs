@@ -22,6 +22,8 @@ namespace RennoFen.LANMETIX
         private C1FlexGrid FocusGrid;
         private int _printColNo;
         private int _printSubNo;
+        private string _groupHeaderCaption;
+        private string _timeHeaderCaption;
         #endregion
 
         #region "コンストラクタ・デストラクタ"
@@ -236,6 +238,8 @@ namespace RennoFen.LANMETIX
         {
             // Clears the collected parameters so the rebuild does not add them a second time.
             Parameter.Parameters.Clear();
+            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
+            timesignalFlexGrid.Rows.Count = timesignalFlexGrid.Rows.Fixed;
             InitializeGrid();
         }
 
@@ -254,7 +258,11 @@ namespace RennoFen.LANMETIX
                         // The first data column's caption is a format template and is read before
                         // it is overwritten. A template of "{0}" becomes "1" for DataIndex 0.
                         // Later columns reuse the template and copy the first column's layout.
-                        headerCaption = col.Caption;
+                        if (_groupHeaderCaption == null)
+                        {
+                            _groupHeaderCaption = col.Caption;
+                        }
+                        headerCaption = _groupHeaderCaption;
                         col.Caption = string.Format(headerCaption, col.DataIndex + 1);
                     }
                     else
@@ -283,7 +291,11 @@ namespace RennoFen.LANMETIX
                     {
                         preColumn = col;
                         // Same template handling as InitializeGroupColumns.
-                        headerCaption = col.Caption;
+                        if (_timeHeaderCaption == null)
+                        {
+                            _timeHeaderCaption = col.Caption;
+                        }
+                        headerCaption = _timeHeaderCaption;
                         col.Caption = string.Format(headerCaption, col.DataIndex + 1);
                     }
                     else
@@ -789,7 +801,15 @@ namespace RennoFen.LANMETIX
                 }
                 if (e.KeyCode == Keys.V)
                 {
-                    Paste(focusedControl);
+                    try
+                    {
+                        Paste(focusedControl);
+                    }
+                    catch (Exception ex)
+                    {
+                        Trace.WriteLine(ex);
+                        MessageBox.Show(this, ex.Message, Resources.General_ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                     e.Handled = true;
                 }
             }
