@@ -347,7 +347,7 @@ namespace RennoFen.LANMETIX
 
                 int totalSecond = info.TotalSeconds;
 
-                if (current <= tick && tick <= current + totalSecond)
+                if (steps.Count == i - 1 && current <= tick && tick <= current + totalSecond)
                 {
                     StepInfomation prev = new StepInfomation();
                     prev.SV = sv;
@@ -356,6 +356,7 @@ namespace RennoFen.LANMETIX
                     if (!steps.Any())
                     {
                         prev.GroupNo = info.GroupNo;
+                        prev.SlaveNo = info.SlaveNo;
                         info.GroupNo = 0;
                         info.SlaveNo = 0;
                     }
@@ -392,7 +393,7 @@ namespace RennoFen.LANMETIX
                     svValue.Value = info.SV;
                     hValue.Value = info.HValue;
                     lValue.Value = info.LValue;
-                    gNoValue.Value = info.GroupNo;
+                    gNoValue.Value = BitConverter.ToInt16(new[] { info.GroupNo, info.SlaveNo }, 0);
 
                     sNo++;
                 }
