@@ -173,7 +173,8 @@ namespace RennoFen.LANMETIX
         {
             // The panel is initialized from the device collection only when a device is given.
             // Otherwise Read and Write need SetDevice first.
-            SetDevice(info);
+            if (info != null)
+                SetDevice(info);
         }
 
         /// <summary>
