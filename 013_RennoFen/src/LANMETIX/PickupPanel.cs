@@ -1979,6 +1979,10 @@ namespace RennoFen.LANMETIX
 		                            ushort mask = (ushort)(0x0003 << shift);
 		                            value = (value & mask) >> shift;
 		                        }
+		                        else
+		                        {
+		                            value = value & 0x0003;
+		                        }
 
 		                        dic.Add(dev.Address, (value + 1) * 50);
 		                    }
