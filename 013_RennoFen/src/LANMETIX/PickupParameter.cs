@@ -154,7 +154,10 @@ namespace RennoFen.LANMETIX
             }
             realMonitor.SetDevice(info);
 
-            this.Node.Nodes.Add(realMonitor.Node);
+            if (!this.Node.Nodes.Contains(realMonitor.Node))
+            {
+                this.Node.Nodes.Add(realMonitor.Node);
+            }
 
             // The panel is rebuilt from the new device's collection, so info must not be null.
             this.Panel.Initialize(info.Collection);
