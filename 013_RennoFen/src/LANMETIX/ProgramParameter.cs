@@ -175,8 +175,9 @@ namespace RennoFen.LANMETIX
 
                 node.SetDevice(info);
 
-                // Each call adds the twenty child tree nodes to this node again.
-                this.Node.Nodes.Add(node.Node);
+                // A child tree node is added to this node only if it is not already under it.
+                if (node.Node.Parent != this.Node)
+                    this.Node.Nodes.Add(node.Node);
             }
         }
 
