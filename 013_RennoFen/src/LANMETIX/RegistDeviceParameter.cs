@@ -303,10 +303,10 @@ namespace RennoFen.LANMETIX
 						pmgr.WriteDevice(comm, Device.Address, stop);
 
 						Stopwatch sw = Stopwatch.StartNew();
-						// Only 0 keeps the loop polling. Any other value read before the pause
-						// takes effect ends the wait and proceeds with the writes. It polls every
+						// Polls until the gateway reports the paused state 1, then proceeds with
+						// the writes. It polls every
 						// 250 ms and gives up after 35 s, about 140 reads.
-						while(val == 0)
+						while(val != 1)
 						{
 							System.Threading.Thread.Sleep(250);
 							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
