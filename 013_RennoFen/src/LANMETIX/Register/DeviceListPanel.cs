@@ -103,6 +103,11 @@ namespace RennoFen.LANMETIX.Register
 
             this.AddGroup(groupName);
             this.Tables[groupName].Add(record);
+            if (record.TypeParameter != null)
+            {
+                record.TypeParameter.ValueChanged -= this.DeviceType_ParameterChanged;
+                record.TypeParameter.ValueChanged += this.DeviceType_ParameterChanged;
+            }
         }
 
         public void AddRecord(string groupName, IDeviceRecord record, bool isUniq)
@@ -121,6 +126,11 @@ namespace RennoFen.LANMETIX.Register
             }
 
             this.Tables[groupName].Add(record);
+            if (record.TypeParameter != null)
+            {
+                record.TypeParameter.ValueChanged -= this.DeviceType_ParameterChanged;
+                record.TypeParameter.ValueChanged += this.DeviceType_ParameterChanged;
+            }
         }
 
         public void Clear()
