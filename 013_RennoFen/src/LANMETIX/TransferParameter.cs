@@ -105,7 +105,8 @@ namespace RennoFen.LANMETIX
 				Children.Add(dev);
 			}
 			dev.SetDevice(info);
-			Node.Nodes.Add(dev.Node);
+			if (!Node.Nodes.Contains(dev.Node))
+				Node.Nodes.Add(dev.Node);
 
 			var tran = (DataTransferParameter)Children.FirstOrDefault(r => r is DataTransferParameter);
 			if (tran == null)
@@ -117,7 +118,8 @@ namespace RennoFen.LANMETIX
 			// must be set up before them.
 			tran.DeviceList = dev.DeviceList;
 			tran.SetDevice(info);
-			Node.Nodes.Add(tran.Node);
+			if (!Node.Nodes.Contains(tran.Node))
+				Node.Nodes.Add(tran.Node);
 
 			// The trigger child exists only on SB711 models. Later model changes are handled by
 			// SwitchProgramControlTrriger.
@@ -131,7 +133,8 @@ namespace RennoFen.LANMETIX
 				}
 				prog.DeviceList = dev.DeviceList;
 				prog.SetDevice(info);
-				Node.Nodes.Add(prog.Node);
+				if (!Node.Nodes.Contains(prog.Node))
+					Node.Nodes.Add(prog.Node);
 			}
 
 			Panel.Initialize(info.Collection);
