@@ -1764,7 +1764,7 @@ namespace RennoFen
             var files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             // Accepts exactly one file with the workspace extension. Any other drop shows the
             // no-drop cursor.
-            if(files.Length == 1 && Path.GetExtension(files[0]) == Resources.WorkSpace_Extension)
+            if(files != null && files.Length == 1 && Path.GetExtension(files[0]) == Resources.WorkSpace_Extension)
             {
                 effect = DragDropEffects.Copy;
             }
@@ -1776,11 +1776,22 @@ namespace RennoFen
         {
             var files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             // The check is repeated here because DragDrop can run whatever effect DragEnter set.
-            if (files.Length == 1 && Path.GetExtension(files[0]) == Resources.WorkSpace_Extension)
+            if (files != null && files.Length == 1 && Path.GetExtension(files[0]) == Resources.WorkSpace_Extension)
             {
-                LoadWorkSpace(files[0]);
-                var ws = SelectedWorkSpace();
-                UpdateTitle(ws);
+                try
+                {
+                    LoadWorkSpace(files[0]);
+                    var ws = SelectedWorkSpace();
+                    UpdateTitle(ws);
+                }
+                catch (TaskCanceledException)
+                {
+                }
+                catch (Exception ex)
+                {
+                    Trace.WriteLine(ex);
+                    MessageBox.Show(this, ex.Message, Resources.General_ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
     }
