@@ -35,6 +35,11 @@ namespace RennoFen.Panel
         private int _printRowNo;
 
         /// <summary>
+        /// 参照モードフラグ.
+        /// </summary>
+        private bool _readonly;
+
+        /// <summary>
         /// パラメータデータ.
         /// </summary>
         public GroupParameter Parameter { get; private set; }
@@ -44,11 +49,12 @@ namespace RennoFen.Panel
         /// </summary>
         public bool Readonly
         {
-            // Reference mode has no field of its own; it is the visibility of the back button, and
+            // Reference mode is kept in its own field and shown by the back button, and
             // the read/write buttons and grid editing follow its inverse.
-            get { return prevNoButton.Visible; }
+            get { return _readonly; }
             set
             {
+                _readonly = value;
                 prevNoButton.Visible = value;
                 readButton.Visible = !value;
                 writeButton.Visible = !value;
