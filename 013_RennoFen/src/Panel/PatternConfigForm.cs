@@ -50,16 +50,19 @@ namespace RennoFen.Panel {
 
         private void DisplayConfig(PatternConfig config) {
             autoSVCheckBox.Checked = config.AutoSV;
+            AutoSVCheckBox_CheckedChanged(autoSVCheckBox, EventArgs.Empty);
             minimumUpDown.SetValue(config.MinimumScale);
             maximumUpDown.SetValue(config.MaximumScale);
 
             autoTimeCheckBox.Checked = config.AutoTime;
+            AutoTimeCheckBox_CheckedChanged(autoTimeCheckBox, EventArgs.Empty);
             // Whole minutes include the hours, and Seconds keeps only the 0–59 part, so 1:05:30
             // shows as 65 min 30 s; fractional seconds are dropped.
             minUpDown.SetValue(Math.Floor(config.EndTime.TotalMinutes));
             secUpDown.SetValue(config.EndTime.Seconds);
 
             doCompareCheckBox.Checked = config.DoCompare;
+            DoCompareCheckBox_CheckedChanged(doCompareCheckBox, EventArgs.Empty);
             deviceNoUpDown.SetValue(config.DeviceNo);
             patternNoUpDown.SetValue(config.PatternNo);
         }
