@@ -312,7 +312,7 @@ namespace RennoFen.Panel {
 				// total length stays the same. With steps of 60 and 120 seconds and tick 100, the
 				// second step (60 to 180) becomes a 40-second step at sv followed by an 80-second
 				// step.
-				if (timeSpan <= tick && tick <= timeSpan + totalSeconds) {
+				if (steps.Count < i && timeSpan <= tick && tick <= timeSpan + totalSeconds) {
 					StepInfomation splitStep = new StepInfomation();
 					splitStep.SV = sv;
 					splitStep.TotalSeconds = tick - timeSpan;
