@@ -600,7 +600,7 @@ namespace RennoFen.Panel
             // アナログ入力検出設定
             for (int num = address; num <= address + 4; num++)
             {
-                work = parameters.FirstOrDefault(r => r.ReferenceCode == address).Data.ToUInt16();
+                work = parameters.FirstOrDefault(r => r.ReferenceCode == num).Data.ToUInt16();
 
                 for (int bytes = 0; bytes < 8; bytes++)
                 {
@@ -1670,13 +1670,13 @@ namespace RennoFen.Panel
                 return;
             }
 
-            int index = (device.Address - 1) + this.pickupFlexGrid.Cols.Fixed;
-            if (this.pickupFlexGrid.Cols.Count <= index)
+            foreach (C1.Win.C1FlexGrid.Column column in this.pickupFlexGrid.Cols)
             {
-                return;
+                if (column.UserData == device)
+                {
+                    column.Caption = device.NodeName;
+                }
             }
-
-            this.pickupFlexGrid.Cols[index].Caption = device.NodeName;
         }
         #endregion
 
