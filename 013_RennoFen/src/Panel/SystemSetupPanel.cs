@@ -38,9 +38,10 @@ namespace RennoFen.Panel
         {
             this.InitializeComponent();
             this.Device = dev;
-            // Device is dereferenced here without a check, so the parameterless constructor, which
-            // passes null, throws at this line.
-            this.Device.ModeChanged += new EventHandler(this.Device_ModeChanged);
+            // The handler is attached only when a device is given; the parameterless constructor
+            // passes null.
+            if (this.Device != null)
+                this.Device.ModeChanged += new EventHandler(this.Device_ModeChanged);
             this.titleLabel.BackgroundImage = Resources.sectionBG;
             this.titleLabel.BackgroundImageLayout = ImageLayout.Stretch;
         }
@@ -57,8 +58,9 @@ namespace RennoFen.Panel
         protected override void Dispose(bool disposing)
         {
             // The handler is removed before anything else so that mode changes on a device that
-            // lives longer do not reach a disposed panel. This assumes Device is not null.
-            this.Device.ModeChanged -= this.Device_ModeChanged;
+            // lives longer do not reach a disposed panel.
+            if (this.Device != null)
+                this.Device.ModeChanged -= this.Device_ModeChanged;
             if (disposing && (components != null))
             {
                 components.Dispose();
@@ -925,7 +927,7 @@ namespace RennoFen.Panel
             // A slave device has no grid to print, so printing goes straight past the grid stage.
             if (this._subNo == 0 && Device.Mode == RelationType.Slave)
             {
-                this._subNo = 1;
+                this._subNo = 3;
             }
 
             if (this._subNo == 0)
