@@ -123,7 +123,7 @@ namespace RennoFen.Panel2
             resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
             this.tableLayoutPanel1.Controls.Add(this.pickupExpandButton, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.programMonitorPanel, 0, 1);
-            this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panel1, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.panel2, 0, 2);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             // 
