@@ -274,7 +274,7 @@ namespace RennoFen.Panel2 {
                     rows.Add(string.Join(",", cells));
                 }
 
-                if(this.phaseFlexGrid.Visible) {
+                if(!this.outputSplitContainer.Panel2Collapsed) {
                     foreach(C1.Win.C1FlexGrid.Row row in this.phaseFlexGrid.Rows) {
                         var cells = new List<string>();
                         foreach(C1.Win.C1FlexGrid.Column col in this.phaseFlexGrid.Cols) {
@@ -285,7 +285,7 @@ namespace RennoFen.Panel2 {
                 }
             }
 
-            if(this.Parameter.Device.Device == DeviceType.DO && this.phaseFlexGrid.Visible) {
+            if(this.Parameter.Device.Device == DeviceType.DO && !this.outputSplitContainer.Panel2Collapsed) {
                 foreach(C1.Win.C1FlexGrid.Row row in this.phaseFlexGrid.Rows) {
                     var cells = new List<string>();
                     foreach(C1.Win.C1FlexGrid.Column col in this.phaseFlexGrid.Cols) {
