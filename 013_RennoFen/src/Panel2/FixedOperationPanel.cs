@@ -148,6 +148,7 @@ namespace RennoFen.Panel2 {
 		}
 		private void InitializeFixedGrid(ParameterCollection collection) {
 			C1FlexGrid grid = this.flexGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 
 			var pairs = new Tuple<string, int>[] {
 				Tuple.Create("Header_TimeUnit", 40210),
