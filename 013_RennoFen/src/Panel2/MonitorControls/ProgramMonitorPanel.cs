@@ -233,10 +233,10 @@ namespace RennoFen.Panel2.MonitorControls
                 if (prm == null) { return; }
 
                 var pno = prm.RawValue;
-                // A change is ignored until a pattern is loaded, or when it is already the loaded
-                // one. This handler only raises RequestPattern and does not reload the pattern;
+                // A change is ignored when it is already the loaded one. This handler only raises
+                // RequestPattern and does not reload the pattern;
                 // ResetPattern does that.
-                if (this.Pattern == null || this.Pattern.PatternNo == pno) { return; }
+                if (this.Pattern != null && this.Pattern.PatternNo == pno) { return; }
 
                 this.RequestPattern?.Invoke(this, EventArgs.Empty);
             };
