@@ -311,7 +311,7 @@ namespace RennoFen.Panel2 {
                 sItem.GroupNo = (short)parameterGroupNo.Value;
 
                 int seconds = sItem.TotalSeconds;
-                if (totalSeconds <= tick && tick <= (totalSeconds + seconds)) {
+                if (stepList.Count < i && totalSeconds <= tick && tick <= (totalSeconds + seconds)) {
                     var sItem2 = new StepInfomation();
                     sItem2.SV = sv;
                     sItem2.TotalSeconds = tick - totalSeconds;
