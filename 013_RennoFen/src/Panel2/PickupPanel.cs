@@ -118,6 +118,7 @@ namespace RennoFen.Panel2
       UpdateDevices ();
 
       Parameter.Device.ModeChanged -= Device_ModeChanged;
+      Parameter.Device.ModeChanged += Device_ModeChanged;
     }
 
     public void Start ()
