@@ -1119,7 +1119,7 @@ namespace RennoFen.Panel2
 			// A slave device has no unit table to print, so the table pages are skipped.
 			if ((_subNo == 0) && (this.Device.Mode == RelationType.Slave))
 			{
-				_subNo = 1;
+				_subNo = 3;
 			}
 			if (_subNo == 0)  //収録テーブル
 			{
@@ -1143,8 +1143,7 @@ namespace RennoFen.Panel2
 					_rowNo++;
 				}
 				// Once every device block has been printed, _subNo 3 ends the job. In Slave mode
-				// _subNo is set to 1 above, so no table is printed and more pages are requested
-				// until the counters change.
+				// _subNo is set to 3 above, so no table is printed and the job ends.
 				if (devCols <= _colNo)
 				{
 					_subNo = 3;
