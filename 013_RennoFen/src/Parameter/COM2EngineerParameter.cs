@@ -168,8 +168,7 @@ namespace RennoFen.Parameter
 			}
 			set
 			{
-				// An equal value returns early. This also means the initial field value is kept
-				// even though it lies outside 7 to 600.
+				// An equal value returns early, without a range check or a message.
 				if (_startupTime == value)
 				{
 					return;
@@ -361,7 +360,7 @@ namespace RennoFen.Parameter
         /// <summary>
         /// These initial values bypass the setters' range checks.
         /// </summary>
-        private ushort _startupTime = 5;
+        private ushort _startupTime = 7;
         private ushort _serialTimeout = 5000;
         private ushort _cycleWaitTime;
         private ushort _recordInterval;
