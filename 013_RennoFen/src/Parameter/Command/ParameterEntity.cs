@@ -85,9 +85,13 @@ namespace RennoFen.Parameter.Command
         /// </summary>
         public T1 GetValue<T1>()
         {
-            // This uses the TypeConverter of T, not T1, so ConvertFrom has to accept Value's
-            // runtime type.
-            return (T1)System.ComponentModel.TypeDescriptor.GetConverter(typeof(T)).ConvertFrom(Value);
+            // This uses the TypeConverter of T, not T1, when ConvertFrom accepts Value's
+            // runtime type; otherwise the value is changed to T1 directly.
+            object value = Value;
+            if (value is T1) return (T1)value;
+            var converter = System.ComponentModel.TypeDescriptor.GetConverter(typeof(T));
+            if (value != null && converter.CanConvertFrom(value.GetType())) return (T1)converter.ConvertFrom(value);
+            return (T1)Convert.ChangeType(value, typeof(T1));
         }
 
         /// <summary>
