@@ -180,12 +180,12 @@ namespace RennoFen.Parameter.Command
                 return;
 
             var writeCmds = GetWriteCommand(slave, parameters, comm.MaxDataCount);
-            // The port state is captured before the lock. The port is closed afterwards only if
+            // The port state is captured inside the lock. The port is closed afterwards only if
             // this call opened it, so a connection the caller already held stays open.
-            var wasOpen = comm.IsOpen;
 
             lock (comm)
             {
+                var wasOpen = comm.IsOpen;
                 try
                 {
                     if (!wasOpen) comm.Open();
@@ -363,7 +363,7 @@ namespace RennoFen.Parameter.Command
                 // A run is closed whenever the previous parameter is absent, a gap in reference
                 // codes appears, or the count condition holds. In every case the finished run is
                 // stored and a new one starts at this parameter.
-                if (before == null || before.ReferenceCode + 1 < param.ReferenceCode || count <= comm.MaxDataCount)
+                if (before == null || before.ReferenceCode + count != param.ReferenceCode || comm.MaxDataCount <= count)
                 {
                     if (before != null) tupleValues.Add(Tuple.Create(before, count));
                     before = param;
@@ -747,9 +747,9 @@ namespace RennoFen.Parameter.Command
 
             // The port is opened only if it was closed, and it is closed again only in that case.
             // The lock on comm serializes exchanges that share the same connection.
-            var wasOpen = comm.IsOpen;
             lock (comm)
             {
+                var wasOpen = comm.IsOpen;
                 try
                 {
                     if (!wasOpen) comm.Open();
@@ -783,6 +783,8 @@ namespace RennoFen.Parameter.Command
                         return (bool)control.Invoke(new Func<bool>(() => MessageBox.Show(control, Resources.ParameterManager.Confirm_MismatchModel,
                             Properties.Resources.General_ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK));
                     }
+                    return MessageBox.Show(control, Resources.ParameterManager.Confirm_MismatchModel,
+                        Properties.Resources.General_ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK;
                 }
 
                 // スレーブアドレスが符号しているか確認（違う場合はNGと判定し、確認画面を出す）
