@@ -163,14 +163,14 @@ namespace RennoFen.Parameter.Controls
         {
             // With no LastData the cell is always marked edited.
             var isEdited = true;
-            if (Parameter.LastData.Any())
+            if (Parameter != null && Parameter.LastData.Any())
             {
                 var value = Parameter.Data.ToUInt16();
                 var last = Parameter.LastData.ToUInt16();
                 var mask = (ushort)(1 << BitPosition);
                 // Only the shown bit is compared, so changes to other bits of the same word leave
                 // this cell's style as it is.
-                isEdited = (value & mask) == (last & mask);
+                isEdited = (value & mask) != (last & mask);
             }
             UpdateStyle(isEdited);
         }
@@ -220,6 +220,8 @@ namespace RennoFen.Parameter.Controls
             }
             // Once the grid is cleared, later value changes and UpdateStyle calls do nothing until
             // SetCell is called again.
+            Parameters.Clear();
+            Parameter = null;
             Grid = null;
             Row = 0;
             Column = 0;
