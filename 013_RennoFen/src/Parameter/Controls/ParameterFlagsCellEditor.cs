@@ -205,8 +205,8 @@ namespace RennoFen.Parameter.Controls
             {
                 return true;
             }
-            // Only Round mode is checked; Enter and Escape always pass here.
-            if (_mode != ConfirmMode.Round)
+            // Round and Enter modes are checked; Escape always passes here.
+            if (_mode == ConfirmMode.Escape)
             {
                 return true;
             }
