@@ -199,12 +199,13 @@ namespace RennoFen.Parameter.Controls
         /// </summary>
         public void ClearParameterRecord()
         {
-            // Unhooks the change handlers, but Parameters is kept. Because SetParameterRecord
-            // returns early when Parameters is non-null, a later call does not rebind.
-            foreach (var parameter in Parameters)
+            // Unhooks the change handlers and drops Parameters, so a later SetParameterRecord
+            // call binds again.
+            foreach (var parameter in Parameters ?? Enumerable.Empty<IParameterRecord>())
             {
                 parameter.ValueChanged -= Parameter_ValueChanged;
             }
+            Parameters = null;
             Grid = null;
             Row = 0;
             Column = 0;
