@@ -81,9 +81,8 @@ namespace RennoFen.Parameter.Controls
                     {
                         result = (double)_cell.FromConverter(_cell, result);
                     }
-                    // Validate is only re-run in Round mode; Enter and Tab rely on the earlier
-                    // C1EditorValueIsValid call.
-                    if (_mode == ConfirmMode.Round) _cell.Parameter.Validate(result);
+                    // Validate is re-run for every confirming mode, including Enter and Tab.
+                    _cell.Parameter.Validate(result);
 
                     _cell.Value = result;
                 }
