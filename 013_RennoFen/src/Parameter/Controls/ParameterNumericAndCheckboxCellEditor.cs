@@ -84,7 +84,7 @@ namespace RennoFen.Parameter.Controls
                             dblValue = _cell.FromConverter(_cell, dblValue);
                         }
 
-                        if (_mode == ConfirmMode.Round)
+                        if (_mode != ConfirmMode.Escape)
                         {
                             _cell.Parameter.Validate(dblValue);
                         }
@@ -187,13 +187,21 @@ namespace RennoFen.Parameter.Controls
             {
                 return true;
             }
-            if (_mode != ConfirmMode.Round)
+            if (_mode == ConfirmMode.Escape)
             {
                 return true;
             }
             try
             {
+                if (IsDefault)
+                {
+                    return true;
+                }
                 var value = Value;
+                if (_cell.FromConverter != null)
+                {
+                    value = _cell.FromConverter(_cell, value);
+                }
                 _cell.Parameter.Validate(value);
                 return true;
             }
