@@ -145,9 +145,9 @@ namespace RennoFen.Parameter.Controls
             }
             else
             {
-                // Without parameter properties the raw value is shown with no offset and no range
+                // Without parameter properties the value is shown with the offset but no range
                 // limits, which is unlike the branch above.
-                this.SetValue(this._cell.Value);
+                this.SetValue(this._cell.Value + this.Offset);
             }
 
             // テキストを選択状態にします。
@@ -162,8 +162,8 @@ namespace RennoFen.Parameter.Controls
                     Keys.Return,
                     Keys.Tab
             };
-            // Enter, Return and Tab all commit. The mode becomes Enter, so Validate is skipped in
-            // both C1EditorValueIsValid and C1EditorGetValue.
+            // Enter, Return and Tab all commit. The mode becomes Enter, so Validate runs in
+            // C1EditorValueIsValid and is skipped in C1EditorGetValue.
             if (keys.Contains(e.KeyData))
             {
                 this._mode = ConfirmMode.Enter;
@@ -192,8 +192,8 @@ namespace RennoFen.Parameter.Controls
                 return true;
             }
 
-            // The range check runs only in Round mode. Enter and Escape are always accepted.
-            if (this._mode != ConfirmMode.Round)
+            // The range check runs in Round and Enter modes. Escape is always accepted.
+            if (this._mode == ConfirmMode.Escape)
             {
                 return true;
             }
