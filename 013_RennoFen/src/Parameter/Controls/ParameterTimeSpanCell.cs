@@ -173,7 +173,10 @@ namespace RennoFen.Parameter.Controls
             }
 
             // With Grid cleared, style updates and value-change events stop touching the grid. The
-            // Parameters list is kept.
+            // Parameters list and both records are cleared.
+            this.Parameters.Clear();
+            this.H_Parameter = null;
+            this.L_Parameter = null;
             this.Grid = null;
             this.Row = 0;
             this.Column = 0;
