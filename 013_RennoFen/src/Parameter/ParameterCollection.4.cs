@@ -115,6 +115,12 @@ namespace RennoFen.Parameter {
             #region [门诊暂停测试下限]
             for (Int32 i = 0; i < 12; i++) {
                 _dictionary[40326 + i].ValueChanged += delegate(Object sender, EventArgs ev) {
+                    #region Fast Exit
+                    ParameterRecord shiftInHibernate = _dictionary[40042];
+                    if (shiftInHibernate != null && shiftInHibernate.RawValue == 0) {
+                        return;
+                    }
+                    #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40326;
                     ParameterRecord ggr = _dictionary[40325];
@@ -142,6 +148,12 @@ namespace RennoFen.Parameter {
             #region [门诊暂停测试上限]
             for (Int32 i = 0; i < 12; i++) {
                 _dictionary[40356 + i].ValueChanged += delegate(Object sender, EventArgs ev) {
+                    #region Fast Exit
+                    ParameterRecord shiftInHibernate = _dictionary[40042];
+                    if (shiftInHibernate != null && shiftInHibernate.RawValue == 0) {
+                        return;
+                    }
+                    #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40356;
                     ParameterRecord ggp = _dictionary[40355];
@@ -169,6 +181,12 @@ namespace RennoFen.Parameter {
             #region [住院暂停測試上限]
             for (Int32 i = 0; i < 12; i++) {
                 _dictionary[40376 + i].ValueChanged += delegate(Object sender, EventArgs ev) {
+                    #region Fast Exit
+                    ParameterRecord shiftInHibernate = _dictionary[40042];
+                    if (shiftInHibernate != null && shiftInHibernate.RawValue == 0) {
+                        return;
+                    }
+                    #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40376;
                     ParameterRecord gh = _dictionary[40375];
