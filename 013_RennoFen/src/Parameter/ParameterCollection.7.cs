@@ -105,10 +105,13 @@ namespace RennoFen.Parameter
 
             for (int i = 0; i < 12; i++)
             {
-                // Unlike the 40306 group, the three groups below do not check 40042 before copying
+                // Like the 40306 group, the three groups below check 40042 before copying
                 // back.
                 _dictionary[40326 + i].ValueChanged += (sender, ev) =>
                 {
+                    ParameterRecord pr = _dictionary[40042];
+                    if (null != pr && 0 == pr.RawValue) return;
+
                     ParameterRecord src = (ParameterRecord)sender;
                     const int orgAveNum = 40326;
                     int offset = src.ReferenceCode - orgAveNum;
@@ -137,6 +140,9 @@ namespace RennoFen.Parameter
             {
                 _dictionary[40356 + i].ValueChanged += (sender, ev) =>
                 {
+                    ParameterRecord pr = _dictionary[40042];
+                    if (null != pr && 0 == pr.RawValue) return;
+
                     ParameterRecord src = (ParameterRecord)sender;
                     const int orgNumCopy = 40356;
                     int offset = src.ReferenceCode - orgNumCopy;
@@ -163,6 +169,9 @@ namespace RennoFen.Parameter
             {
                 _dictionary[40376 + i].ValueChanged += (sender, ev) =>
                 {
+                    ParameterRecord pr = _dictionary[40042];
+                    if (null != pr && 0 == pr.RawValue) return;
+
                     ParameterRecord src = (ParameterRecord)sender;
                     const int orgDeltaCopy = 40376;
                     int offset = src.ReferenceCode - orgDeltaCopy;
