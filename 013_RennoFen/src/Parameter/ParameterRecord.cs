@@ -421,8 +421,8 @@ namespace RennoFen.Parameter
         // No Conversion
         public virtual object GetValue()
         {
-            // This always reads as signed Int16, whatever AllowMinus says.
-            return GetValue<double>(bin => (double)(BitConverter.ToInt16(bin, 0) / Math.Pow(10, DecimalPlace)));
+            // This reads as signed Int16 or unsigned UInt16, as AllowMinus says.
+            return GetValue<double>(bin => (double)((AllowMinus ? BitConverter.ToInt16(bin, 0) : BitConverter.ToUInt16(bin, 0)) / Math.Pow(10, DecimalPlace)));
         }
 
         public virtual T GetValue<T>()
