@@ -7,6 +7,7 @@ namespace RennoFen.Properties
 {
 	public static class PartialResourceManager
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetString(string name)
 		{
 			// Frame 1 is the caller, so this must be called directly from the class whose
