@@ -414,6 +414,7 @@ namespace RennoFen
             catch (Exception ex)
             {
                 Trace.WriteLine(ex);
+                RecordStop();
             }
         }
 
