@@ -124,7 +124,7 @@ namespace RennoFen.SB710
 
         private void InitializeGrid(ParameterCollection collection)
         {
-            flexGrid.Rows.Count = flexGrid.Rows.Count;
+            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
 
             var settings = new[] {
                 new { Name = "Header_PowerOn", Code = 400215, Readonly = false },
@@ -145,7 +145,7 @@ namespace RennoFen.SB710
                 row[1] = cell;
                 // Registers each row's parameters with Parameter so they take part in Read, Write
                 // and the PV lookups.
-                Parameter.Parameters.AddRange(cell.Parameters);
+                Parameter.Parameters.AddRange(cell.Parameters.Where(p => !Parameter.Parameters.Contains(p)).ToList());
             }
         }
 
