@@ -987,7 +987,7 @@ namespace RennoFen.SB710
                     var deviceRegister = rr.Item1;
                     // Error targets accept only registers of DataType 0; any other type aborts
                     // with the invalid-type message.
-                    if (deviceRegister.DataType != 0)
+                    if (deviceRegister != null && deviceRegister.DataType != 0)
                     {
                         throw new InvalidOperationException(Properties.Resources.Exception_InvalidateType);
                     }
@@ -1260,7 +1260,11 @@ namespace RennoFen.SB710
                 {
                     IParameterCell cell = this.flexGrid[row, column] as IParameterCell;
                     short devNo = cell.Parameters[0].Data[0];
-                    RegistDeviceType type = registDeviceDictionary[devNo];
+                    RegistDeviceType type;
+                    if (!registDeviceDictionary.TryGetValue(devNo, out type))
+                    {
+                        type = RegistDeviceType.None;
+                    }
 
                     if (cell != null)
                     {
