@@ -16,6 +16,7 @@ namespace RennoFen.SB710
 	public partial class GroupPanel : UserControl, RennoFen.Panel.IParameterPanel
 	{
 		private C1FlexGrid FocusGrid;
+		private readonly Dictionary<C1.Win.C1FlexGrid.Column, string> captionFormats = new Dictionary<C1.Win.C1FlexGrid.Column, string>();
 		public GroupParameter Parameter { get; private set; }
 
 		public GroupPanel()
@@ -211,6 +212,8 @@ namespace RennoFen.SB710
 		{
 			// The record list is cleared first, because both grid initializers append to it again.
 			this.Parameter.Parameters.Clear();
+			this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
+			this.timesignalFlexGrid.Rows.Count = this.timesignalFlexGrid.Rows.Fixed;
 			this.InitializeGrid();
 		}
 
@@ -231,7 +234,11 @@ namespace RennoFen.SB710
 						// The caption must be read before it is overwritten, because it is the
 						// format string ({0} becomes DataIndex + 1) for every later column. The
 						// first data column also serves as the layout template for the rest.
-						baseCaption = col.Caption;
+						if (!this.captionFormats.TryGetValue(col, out baseCaption))
+						{
+							baseCaption = col.Caption;
+							this.captionFormats[col] = baseCaption;
+						}
 						col.Caption = string.Format(baseCaption, col.DataIndex + 1);
 					}
 					else
@@ -260,7 +267,11 @@ namespace RennoFen.SB710
 					if (prototype == null)
 					{
 						prototype = col;
-						baseCaption = col.Caption;
+						if (!this.captionFormats.TryGetValue(col, out baseCaption))
+						{
+							baseCaption = col.Caption;
+							this.captionFormats[col] = baseCaption;
+						}
 						col.Caption = string.Format(baseCaption, col.DataIndex + 1);
 					}
 					else
@@ -780,7 +791,19 @@ namespace RennoFen.SB710
 
 				if (e.KeyCode == Keys.V)
 				{
-					this.Paste(grid);
+					try
+					{
+						this.Paste(grid);
+					}
+					catch (Exception ex)
+					{
+						System.Diagnostics.Trace.WriteLine(ex);
+						MessageBox.Show(this,
+											ex.Message,
+											RennoFen.Properties.Resources.General_ProductName,
+											MessageBoxButtons.OK,
+											MessageBoxIcon.Error);
+					}
 					e.Handled = true;
 				}
 			}
