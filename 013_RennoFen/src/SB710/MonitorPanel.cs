@@ -120,12 +120,12 @@ namespace RennoFen.SB710
 
 		public IEnumerable<IParameter> GetWriteParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		public IEnumerable<ParameterRecord> EnumerateParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		public void Reset()
