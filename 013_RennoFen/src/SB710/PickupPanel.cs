@@ -1072,6 +1072,8 @@ namespace RennoFen.SB710
                 }
             }
 
+            if (this._subNo == 1) { this._subNo = 3; }
+
             // PrintPage events keep coming while this is true. The fields carry the page position
             // from one event to the next.
             ev.HasMorePages = (this._subNo < 3);
