@@ -424,17 +424,17 @@ namespace RennoFen.SB710.Register
 			int index = 0;
 			if (Int32.TryParse(e.Text, out index))
 			{
-				// Numeric text is used directly as the row index. Otherwise the first address
-				// whose text starts with the typed text supplies its key as the index.
-				e.Index = index;
+				// Numeric text selects the row whose address key equals it. Otherwise the first
+				// row whose address text starts with the typed text is selected.
+				if (_cache != null)
+					e.Index = Array.FindIndex(_cache, r => r.Text == index.ToString());
 				return;
 			}
 			var register = registerComboBox.SelectedValue as SBSeries.Common.Register.Register;
-			if (register != null
-				&& register.AddressMap.Any(r => r.Value.StartsWith(e.Text)))
+			if (register != null && _cache != null
+				&& _cache.Any(r => r.SubItems[1].Text.StartsWith(e.Text)))
 			{
-				var addressMap = register.AddressMap.FirstOrDefault(r => r.Value.StartsWith(e.Text));
-				e.Index = addressMap.Key;
+				e.Index = Array.FindIndex(_cache, r => r.SubItems[1].Text.StartsWith(e.Text));
 				return;
 			}
 		}
