@@ -233,21 +233,21 @@ namespace RennoFen.Test
             MaximumChanged?.Invoke(this, EventArgs.Empty);
 
             if (AutoRounding)
-                Value.RoundingMaximum(Maximum);
+                Value = Value.RoundingMaximum(Maximum);
         }
 
         public void MinimumParameter_ValueChanged(object sender, EventArgs ev)
         {
             MinimumChanged?.Invoke(this, EventArgs.Empty);
             if (AutoRounding)
-                Value.RoundingMinimum(Minimum);
+                Value = Value.RoundingMinimum(Minimum);
         } 
         
         public void StatusParameter_ValueChanged(object sender, EventArgs ev)
         {
             StatusChanged?.Invoke(this, EventArgs.Empty);
             if (AutoRounding)
-                Value.RoundingRange(Minimum,Maximum);
+                Value = Value.RoundingRange(Minimum,Maximum);
         }
     }
 }
