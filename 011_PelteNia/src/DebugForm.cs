@@ -458,11 +458,10 @@ public class CollectForm : Form, IRemoteObject {
 			if (item.ItemName.Equals("alarm4-status", StringComparison.CurrentCultureIgnoreCase)) {
 				cmd.Value = alarm4Status.ToString("F0");
 			}
-			// StartsWith ignores case but Replace does not. "pickup3" gives id 3, while "Pickup3"
-			// or a bare "pickup" fails TryParse and leaves Value unchanged.
+			// A bare "pickup" fails TryParse and leaves Value unchanged.
 			if (item.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
 				int id = 0;
-				if (int.TryParse(item.ItemName.Replace("pickup", ""), out id)) {
+				if (int.TryParse(item.ItemName.Substring("pickup".Length), out id)) {
 					cmd.Value = Worker.ConfigStorage.GetPickup(item.PickpSlave, id);
 				}
 			}
