@@ -581,7 +581,7 @@ namespace PelteNia
 			else if (entry.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase))
 			{
 				int pickup = 0;
-				if (int.TryParse(entry.ItemName.Replace("pickup", ""), out pickup))
+				if (int.TryParse(entry.ItemName.Substring("pickup".Length), out pickup))
 				{
 					// Pickup items are read from configuration register 40825 + (n - 1) +
 					// (DeviceNo - 1) * 50. Example: pickup3 on device 2 reads 40877.
