@@ -84,7 +84,7 @@ namespace PelteNia.Parameter
                     .Concat((byte)Slave)
                     .Concat((byte)Function.GetWriteFunction(Count))
                     .Concat(BitConverter.GetBytes(Function.GetRelativeCode(ReferenceCode)).Reverse())
-                    .Concat(BitConverter.GetBytes(Count).Reverse())
+                    .Concat(BitConverter.GetBytes((short)Count).Reverse())
                     .Concat(BitConverter.GetBytes((short)(Count * 2)).Reverse())
                     .Concat(Data);
             }
