@@ -262,7 +262,7 @@ namespace SolleRix.KP2000
                 KP2000ParameterRecord.Parse("40464,3,6,-50,,-100,,0,,1,"),
                 KP2000ParameterRecord.Parse("40465,3,6,50,,0,,100,,1,"),
                 KP2000ParameterRecord.Parse("40466,3,6,50,,-100,,100,,1,"),
-                KP2000ParameterRecord.Parse("40468,3,6,2000,,1,,20000,,1,"),
+                KP2000ParameterRecord.Parse("40468,3,6,2000,,0.1,,2000,40008,1,"),
                 KP2000ParameterRecord.Parse("40469,3,6,0,,0,,999,,0,"),
                 KP2000ParameterRecord.Parse("40470,3,6,0,,0,,59,,0,"),
                 KP2000ParameterRecord.Parse("40471,3,6,0,,0,,999,,0,"),
