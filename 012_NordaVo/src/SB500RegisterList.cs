@@ -35,7 +35,7 @@ namespace NordaVo
       // optional write code in hex.
       string[] childregistertables = new string[]
       {
-        "03,0,10,0x03,10000,40001,47000,0x10",
+        "03,0,10,0x03,10000,40001,50000,0x10",
         "04,0,10,0x04,10000,30001,40000"
       };
 
