@@ -58,11 +58,11 @@ namespace PelneTia.DB600
                 {
                     // Default scaled by decimal places and stored as 2 bytes: -1.5 with 1 place
                     // gives -15 as short; 2.5 with 2 places gives 250 as UInt16.
-                    para.DefaultData = BitConverter.GetBytes((short)(defalut * Math.Pow(10, para.DecimalPlace)));
+                    para.DefaultData = BitConverter.GetBytes((short)Math.Round((defalut * Math.Pow(10, para.DecimalPlace)).Value));
                 }
                 else
                 {
-                    para.DefaultData = BitConverter.GetBytes((UInt16)(defalut * Math.Pow(10, para.DecimalPlace)));
+                    para.DefaultData = BitConverter.GetBytes((UInt16)Math.Round((defalut * Math.Pow(10, para.DecimalPlace)).Value));
                 }
                 para.Data = para.DefaultData;
             }
