@@ -82,11 +82,11 @@ namespace JWDevices.JW
 				// form is kept.
 				if(defaultValue < 0)
 				{
-					record.DefaultData = BitConverter.GetBytes((short)(defaultValue * Math.Pow(10, record.DecimalPlace)));
+					record.DefaultData = BitConverter.GetBytes((short)Math.Round((defaultValue * Math.Pow(10, record.DecimalPlace)).Value));
 				}
 				else
 				{
-					record.DefaultData = BitConverter.GetBytes((ushort)(defaultValue * Math.Pow(10, record.DecimalPlace)));
+					record.DefaultData = BitConverter.GetBytes((ushort)Math.Round((defaultValue * Math.Pow(10, record.DecimalPlace)).Value));
 				}
 				// Data starts equal to DefaultData only when a default is given.
 				record.Data = record.DefaultData;
