@@ -75,13 +75,13 @@ namespace LHDevices.LH100
                 // bytes. Example: -100 with one decimal place becomes -1000.
                 if (def.Value < 0)
                 {
-                    record.DefaultData = BitConverter.GetBytes((Int16)(def.Value * Math.Pow(10, record.DecimalPlace)));
+                    record.DefaultData = BitConverter.GetBytes((Int16)Math.Round(def.Value * Math.Pow(10, record.DecimalPlace)));
                 }
                 else
                 {
                     // Positive defaults are scaled by the decimal places. Example: 999.9 with one
-                    // place becomes 9999, and the cast truncates any remaining fraction.
-                    record.DefaultData = BitConverter.GetBytes((UInt16)(def.Value * Math.Pow(10, record.DecimalPlace)));
+                    // place becomes 9999, and any remaining fraction is rounded.
+                    record.DefaultData = BitConverter.GetBytes((UInt16)Math.Round(def.Value * Math.Pow(10, record.DecimalPlace)));
                 }
                 // The current data starts equal to the default. Records without a default leave
                 // both unset.
