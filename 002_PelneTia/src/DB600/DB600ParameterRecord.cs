@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using SBSeries.Common.Parameter;
 using System.Xml.Serialization;
 using System.Text;
@@ -43,12 +44,12 @@ namespace PelneTia.DB600
             if (para.AllowValidate)
             {
                 para.MinimumReference = contents[4].IsNullOrEmpty() ? default(int?) : int.Parse(contents[4]);
-                para.Minimum = double.Parse(contents[5]);
+                para.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
                 para.MaximumReference = contents[6].IsNullOrEmpty() ? default(int?) : int.Parse(contents[6]);
-                para.Maximum = double.Parse(contents[7]);
+                para.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
             }
             para.StatusReference = contents[10].IsNullOrEmpty() ? default(int?) : int.Parse(contents[10]);
-            double? defalut = contents[3].IsNullOrEmpty() ? default(double?) : double.Parse(contents[3]);
+            double? defalut = contents[3].IsNullOrEmpty() ? default(double?) : double.Parse(contents[3], CultureInfo.InvariantCulture);
             // && binds before ||, so a negative default, maximum or minimum each allow negative
             // input.
             para.AllowMinus = defalut.HasValue && defalut.Value < 0 || para.Maximum < 0 || para.Minimum < 0;
