@@ -1,5 +1,6 @@
 using SBSeries.Common.Parameter;
 using System;
+using System.Globalization;
 
 using PelneTia.Properties;
 using System.Xml.Serialization;
@@ -57,14 +58,14 @@ namespace PelneTia.DB1000
             if (instance.AllowValidate)
             {
                 instance.MinimumReference = contents[4].IsNullOrEmpty() ? (int?)null : int.Parse(contents[4]);
-                instance.Minimum = double.Parse(contents[5]);
+                instance.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
                 instance.MaximumReference = contents[6].IsNullOrEmpty() ? (int?)null : int.Parse(contents[6]);
-                instance.Maximum = double.Parse(contents[7]);
+                instance.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
             }
 
             instance.StatusReference = contents[10].IsNullOrEmpty() ? (int?)null : int.Parse(contents[10]);
 
-            double? d = contents[3].IsNullOrEmpty() ? (double?)null : double.Parse(contents[3]);
+            double? d = contents[3].IsNullOrEmpty() ? (double?)null : double.Parse(contents[3], CultureInfo.InvariantCulture);
             // A null default compares false, so only negative limits then decide this.
             instance.AllowMinus = d < 0 || instance.Maximum < 0 || instance.Minimum < 0;
 
