@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using SBSeries.Common.Parameter;
 using PelneTia.Properties;
 using System.Xml.Serialization;
@@ -43,13 +44,13 @@ namespace PelneTia.DB2000
             if (record.AllowValidate)
             {
                 record.MinimumReference = contents[4].IsNullOrEmpty() ? null as int? : int.Parse(contents[4]);
-                record.Minimum = double.Parse(contents[5]);
+                record.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
                 record.MaximumReference = contents[6].IsNullOrEmpty() ? null as int? : int.Parse(contents[6]);
-                record.Maximum = double.Parse(contents[7]);
+                record.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
             }
             record.StatusReference = contents[10].IsNullOrEmpty() ? null as int? : int.Parse(contents[10]);
 
-            var defaultValue = contents[3].IsNullOrEmpty() ? null as double? : double.Parse(contents[3]);
+            var defaultValue = contents[3].IsNullOrEmpty() ? null as double? : double.Parse(contents[3], CultureInfo.InvariantCulture);
 
             // Negative input is allowed when the default or either limit is below zero.
             record.AllowMinus = (defaultValue.HasValue && defaultValue.Value < 0) || record.Maximum < 0 || record.Minimum < 0;
