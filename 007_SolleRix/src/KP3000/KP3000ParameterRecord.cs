@@ -1,5 +1,6 @@
 using SBSeries.Common.Parameter;
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 
 namespace SolleRix.KP3000
@@ -57,14 +58,14 @@ namespace SolleRix.KP3000
             if (param.AllowValidate)
             {
                 param.MinimumReference = contents[4].IsNullOrEmpty() ? default(int?) : int.Parse(contents[4]);
-                param.Minimum = double.Parse(contents[5]);
+                param.Minimum = double.Parse(contents[5], CultureInfo.InvariantCulture);
                 param.MaximumReference = contents[6].IsNullOrEmpty() ? default(int?) : int.Parse(contents[6]);
-                param.Maximum = double.Parse(contents[7]);
+                param.Maximum = double.Parse(contents[7], CultureInfo.InvariantCulture);
             }
 
             param.StatusReference = contents[10].IsNullOrEmpty() ? default(int?) : int.Parse(contents[10]);
 
-            var defaultValue = contents[3].IsNullOrEmpty() ? default(double?) : double.Parse(contents[3]);
+            var defaultValue = contents[3].IsNullOrEmpty() ? default(double?) : double.Parse(contents[3], CultureInfo.InvariantCulture);
             // Negative values are permitted when the default or either bound is below zero.
             param.AllowMinus = (defaultValue.HasValue && defaultValue.Value < 0) || param.Maximum < 0 || param.Minimum < 0;
             if (defaultValue.HasValue)
