@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 
 using SBSeries.Common;
@@ -47,15 +48,15 @@ namespace NordaVo
       if (newRecord.AllowValidate) {
 #pragma warning disable IDE0004 // remove the redundant Explicit Cast
         newRecord.MinimumReference = String.IsNullOrEmpty(contents[4]) ? null : (Nullable<Int32>)Int32.Parse(contents[4]);
-        newRecord.Minimum = Double.Parse(contents[5]);
+        newRecord.Minimum = Double.Parse(contents[5], CultureInfo.InvariantCulture);
         newRecord.MaximumReference = String.IsNullOrEmpty(contents[6]) ? null : (Nullable<Int32>)Int32.Parse(contents[6]);
-        newRecord.Maximum = Double.Parse(contents[7]);
+        newRecord.Maximum = Double.Parse(contents[7], CultureInfo.InvariantCulture);
 #pragma warning restore IDE0004 // remove the redundant Explicit Cast
       }
 
 #pragma warning disable IDE0004 // remove the redundant Explicit Cast
       newRecord.StatusReference = String.IsNullOrEmpty(contents[10]) ? null : (Nullable<Int32>)Int32.Parse(contents[10]);
-      Nullable<Double> num = String.IsNullOrEmpty(contents[3]) ? null : (Nullable<Double>)Double.Parse(contents[3]);
+      Nullable<Double> num = String.IsNullOrEmpty(contents[3]) ? null : (Nullable<Double>)Double.Parse(contents[3], CultureInfo.InvariantCulture);
 #pragma warning restore IDE0004 // remove the redundant Explicit Cast
       // A null default compares false, so here only a negative limit can set AllowMinus.
       newRecord.AllowMinus = num < 0 || newRecord.Maximum < 0 || newRecord.Minimum < 0;
