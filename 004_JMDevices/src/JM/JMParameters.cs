@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using JMDevices.Properties;
@@ -76,15 +77,15 @@ namespace JMDevices.JM
                 // Limit addresses and limit values are read only when AllowValidate is true;
                 // otherwise they are left at their defaults.
                 record.MinimumReference = (contents[4].IsNullOrEmpty()) ? null : (int?)Int32.Parse(contents[4]); // 最小値の番地
-                record.Minimum = Double.Parse(contents[5]); // 最小値
+                record.Minimum = Double.Parse(contents[5], CultureInfo.InvariantCulture); // 最小値
 
                 record.MaximumReference = (contents[6].IsNullOrEmpty()) ? null : (int?)Int32.Parse(contents[6]); // 最大値の番地
-                record.Maximum = Double.Parse(contents[7]); // 最大値
+                record.Maximum = Double.Parse(contents[7], CultureInfo.InvariantCulture); // 最大値
             }
 
             // Default and status fields are read whether or not limits are present.
             record.StatusReference = (contents[10].IsNullOrEmpty()) ? null : (int?)Int32.Parse(contents[10]);
-            Double? defaultValue = (contents[3].IsNullOrEmpty()) ? null : (Double?)Double.Parse(contents[3]);
+            Double? defaultValue = (contents[3].IsNullOrEmpty()) ? null : (Double?)Double.Parse(contents[3], CultureInfo.InvariantCulture);
 
             // マイナス値が入力できるかどうかのチェックや設定
             // defaultValue がマイナスの場合は 確定で マイナス値入力
