@@ -32,6 +32,12 @@ namespace Tests
             Assert.Equal("30101:", b.Item1.ToString(b.Item2));
             Assert.True(sb100["03"].AddressMap.ContainsKey(40010));
             Assert.False(sb100["03"].AddressMap.ContainsKey(49551));
+            // The DI (SB500) and DO (SB600) lists hold their 495xx parameters in the holding area, as SB100 does.
+            foreach (var dio in lists.Where(r => r.Name == "SB500" || r.Name == "SB600"))
+            {
+                Assert.Equal("03", dio.FromString("49501").Item1?.Symbol);
+                Assert.True(dio["03"].AddressMap.ContainsKey(49501), dio.Name);
+            }
 
             var di = lists.First(r => r.Name == "DI");
             var c = di.FromString("DEV_05:B4");
