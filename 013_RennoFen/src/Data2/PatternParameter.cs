@@ -191,10 +191,9 @@ namespace RennoFen.Data2
             var offset = (this.PatternNo - 1) * 88;
             foreach(var prm in this.Parameters)
             {
-                // Only the five-digit base of 40001 is added back, so a code rebased from the
-                // six-digit range will not find a match here; records with no match keep their
-                // values.
-                var p = param.FirstOrDefault(r => (r.ReferenceCode + offset + 40001) == prm.ReferenceCode);
+                // The base Copy took off is added back: 400001 for six-digit codes, else 40001;
+                // records with no match keep their values.
+                var p = param.FirstOrDefault(r => (r.ReferenceCode + offset + (100000 < prm.ReferenceCode - offset ? 400001 : 40001)) == prm.ReferenceCode);
                 if(p != null)
                 {
                     prm.Data = p.Data;
