@@ -17,12 +17,9 @@ namespace RennoFen.Controls
         {
         }
 
-        /// <summary>
-        /// Shows the editor's own text, ignoring the cell value and mask.
-        /// </summary>
         public string C1EditorFormat(object value, string mask)
         {
-            return this.Text;
+            return Convert.ToString(value);
         }
 
         public UITypeEditorEditStyle C1EditorGetStyle()
