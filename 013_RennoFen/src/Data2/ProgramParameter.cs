@@ -162,9 +162,9 @@ namespace RennoFen.Data2
                     pattern.SetDevice(info);
                     ((PatternParameter)pattern).SetParent(this);
                 }
-                // Tree nodes are added on every call, so calling SetDevice twice adds each
-                // pattern's node again.
-                this.Node.Nodes.Add(pattern.Node);
+                // A pattern's tree node is added only when it is not already attached here.
+                if (!this.Node.Nodes.Contains(pattern.Node))
+                    this.Node.Nodes.Add(pattern.Node);
             }
         }
 
