@@ -229,7 +229,8 @@ namespace RennoFen.Data
 					(pattern as PatternParameter).SetParent(this);
 				}
 				// パターンノードを反映
-				this.Node.Nodes.Add(pattern.Node);
+				if (!this.Node.Nodes.Contains(pattern.Node))
+					this.Node.Nodes.Add(pattern.Node);
 			}
 		}
 		/// <summary>
