@@ -195,6 +195,22 @@ namespace Tests
                         trigger.Read(comm);
                         Assert.Equal("#2:SB100", rtu.GetDataDisplay(rtu.Rows.Fixed, 1));
                     }
+
+                    // Print of the transfer page of an SB710, whose Modbus rows are hidden: no row line runs below the grid's border.
+                    var ws710 = new WorkSpace(new CommunicationConfig());
+                    ws710.AddDevice(DeviceType.COM2, 1, RelationType.Master, "SB710-00-0");
+                    var transfer = Child<RennoFen.LANMETIX.TransferParameter>(ws710.RawDevices.Single());
+                    ((RennoFen.LANMETIX.TransferPanel)transfer.Panel).Start();
+                    using (var page = new Bitmap(600, 827))
+                    using (var g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        transfer.Print(new System.Drawing.Printing.PrintPageEventArgs(g, new Rectangle(50, 50, 500, 727), new Rectangle(0, 0, 600, 827), new System.Drawing.Printing.PageSettings()));
+                        Func<int, int, bool> dark = (x, y) => page.GetPixel(x, y).R < 128;
+                        // The line between the columns (x = 50 + 250) runs from the grid's top down to its border.
+                        var bottom = Enumerable.Range(100, page.Height - 100).First(y => !dark(300, y));
+                        Assert.DoesNotContain(Enumerable.Range(bottom, page.Height - bottom), y => dark(150, y));
+                    }
                 }
             });
         }
