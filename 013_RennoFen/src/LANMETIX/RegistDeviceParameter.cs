@@ -173,7 +173,7 @@ namespace RennoFen.LANMETIX
 						pmgr.WriteDevice(comm, Device.Address, stop);
 
 						Stopwatch sw = Stopwatch.StartNew();
-						while(val == 0)
+						while(val != 1)
 						{
 							System.Threading.Thread.Sleep(250);
 							lRead = pmgr.ReadDevice(comm, (int)Registers.Command_RegistComplete, DeviceFunction.AnalogConfigRead, Device.Address, 1);
