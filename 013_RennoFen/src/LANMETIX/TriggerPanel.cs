@@ -1130,7 +1130,7 @@ namespace RennoFen.LANMETIX
             var col = grid.MouseCol;
             if (col < DeviceNoColumn || DeviceColumn < col) return;
 
-            var row = grid.MouseRow;
+            var row = grid.MouseRow; if (row < 0) return;
             var cell = grid[row, DeviceColumn] as ParameterDeviceCell; if (cell == null || cell.Enable == false) return;
 
             e.Effect = DragDropEffects.Copy;
