@@ -2242,6 +2242,10 @@ namespace RennoFen.LANMETIX
             }
 
             int row = cGrid.MouseRow;
+            if (row < 0)
+            {
+                return;
+            }
             ParameterDeviceCell deviceCell = cGrid[row, col] as ParameterDeviceCell;
             if (deviceCell == null)
             {
