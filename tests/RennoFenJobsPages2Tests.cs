@@ -148,7 +148,8 @@ namespace Tests
         {
             RunSta(() =>
             {
-                using (var device = StartDevice("SB711-00-0", "400301 321", "400316 16", "430002 2"))
+                using (var device = StartDevice("SB711-00-0", "400301 321", "400316 16", "430002 2",
+                    "404501 2", "404510 1", "404512 515", "404514 1", "404516 1284"))
                 using (var comm = Connect(device))
                 {
                     // A version-2 COM module: the LANMETIX pages, among them the pickup and trigger pages with their register lists.
@@ -177,6 +178,28 @@ namespace Tests
                     Sta.Key(sync, Keys.Space);
                     control.Write(comm);
                     Assert.Equal(1, Register(device, 400410));
+
+                    // Program pattern 1: two steps of 1 minute, group 3 / slave 2 and group 4 / slave 5 (low / high byte).
+                    // A double click on the chart at 90 s inserts a step inside the second one; Write keeps both slaves.
+                    var pattern = Child<RennoFen.LANMETIX.ProgramParameter>(info).Children.OfType<RennoFen.LANMETIX.PatternParameter>().Single(p => p.PatternNo == 1);
+                    pattern.Read(comm);
+                    info.Collection[404501].Maximum = 22;  // the step count's limit, lost with the tables
+                    using (var form = new Form { Size = new Size(1000, 700) })
+                    {
+                        form.Controls.Add((Control)pattern.Panel);
+                        ((Control)pattern.Panel).Dock = DockStyle.Fill;
+                        form.Show();
+                        var chart = (System.Windows.Forms.DataVisualization.Charting.Chart)((Control)pattern.Panel).Controls.Find("chart", true).Single();
+                        chart.Refresh();
+                        var area = chart.ChartAreas[0];
+                        // The pixel of a value: the axis maps pixels to values linearly.
+                        Func<System.Windows.Forms.DataVisualization.Charting.Axis, double, int> pixel = (axis, value) =>
+                            (int)Math.Round(1000 * (value - axis.PixelPositionToValue(0)) / (axis.PixelPositionToValue(1000) - axis.PixelPositionToValue(0)));
+                        typeof(Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(chart, new object[] {
+                            new MouseEventArgs(MouseButtons.Left, 2, pixel(area.AxisX, 90), pixel(area.AxisY, (area.AxisY.Minimum + area.AxisY.Maximum) / 2), 0) });
+                        pattern.Write(comm);
+                    }
+                    Assert.Equal(new[] { 3, 0x0203, 0, 0x0504 }, new[] { 404501, 404512, 404516, 404520 }.Select(code => (int)Register(device, code)));
 
                     // Program control trigger page: Device No. offers the RTU controller 102 (an SB100 at 430002).
                     var trigger = Child<RennoFen.LANMETIX.TransferParameter>(info).Children.OfType<RennoFen.LANMETIX.ProgramControlTriggerParameter>().Single();
