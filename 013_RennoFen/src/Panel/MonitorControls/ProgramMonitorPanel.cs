@@ -186,8 +186,8 @@ namespace RennoFen.Panel.MonitorControls
 					return;
 				}
 				var no = prm.RawValue;
-				// Nothing is requested while no pattern is loaded or the number is unchanged.
-				if (this.Pattern == null || this.Pattern.PatternNo == no) {
+				// Nothing is requested while the number is unchanged.
+				if (this.Pattern != null && this.Pattern.PatternNo == no) {
 					return;
 				}
 				RequestPattern?.Invoke(this, EventArgs.Empty);
