@@ -91,14 +91,17 @@ namespace RennoFen.Panel2
         private void DisplayConfig(PatternConfig config)
         {
             autoSVCheckBox.Checked = config.AutoSV;
+            AutoSVCheckBox_CheckedChanged(autoSVCheckBox, EventArgs.Empty);
             minimumUpDown.SetValue(config.MinimumScale);
             maximumUpDown.SetValue(config.MaximumScale);
             autoTimeCheckBox.Checked = config.AutoTime;
+            AutoTimeCheckBox_CheckedChanged(autoTimeCheckBox, EventArgs.Empty);
             // Whole minutes come from TotalMinutes, not Minutes, so end times past an hour stay in
             // one field. For example, 1:30:15 shows as 90 min and 15 s.
             minUpDown.SetValue(Math.Floor(config.EndTime.TotalMinutes));
             secUpDown.SetValue(config.EndTime.Seconds);
             doCompareCheckBox.Checked = config.DoCompare;
+            DoCompareCheckBox_CheckedChanged(doCompareCheckBox, EventArgs.Empty);
             deviceNoUpDown.SetValue(config.DeviceNo);
             patternNoUpDown.SetValue(config.PatternNo);
         }
