@@ -28,18 +28,21 @@ namespace RennoFen.Panel2
 
         public GroupParameter Parameter { get; private set; }
 
+        private bool _readonly;
+
         /// <summary>
-        /// Read-only mode is stored only as the visibility of prevNoButton. Setting it shows the
+        /// Read-only mode is kept in its own field and shown by prevNoButton. Setting it shows the
         /// back button, hides read and write, and turns off grid editing.
         /// </summary>
         public bool Readonly
         {
             get
             {
-                return this.prevNoButton.Visible;
+                return this._readonly;
             }
             set
             {
+                this._readonly = value;
                 this.prevNoButton.Visible = value;
                 this.readButton.Visible  = !value;
                 this.writeButton.Visible = !value;
