@@ -108,6 +108,16 @@ namespace Tests
                     ((IParameterControl)steps[steps.Rows.Fixed, steps.Cols.Fixed]).Records.Single().Value = 25;
                     page.Write(comm);
                     Assert.Equal(25, Register(device, 4, 44509 - 40001));
+
+                    // Two steps of 1 min (step 2 SV 20); a double-click on the chart at 60 s, where step 1 ends, splits step 1
+                    // only: the new step (SV 15) takes its minute, and step 2 stays in the pattern as step 3.
+                    device.Map.Load(new[] { "44501 2", "44510 1", "44513 20", "44514 1" }, false);
+                    page.Read(comm);
+                    info.Collection[44501].Maximum = 20; // the pattern's 20 step slots (the table keeps no limit)
+                    typeof(RennoFen.Panel.PatternPanel).GetMethod("AddStep", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(page.Panel, new object[] { 15d, 60 });
+                    Assert.Equal(3, info.Collection[44501].Value);
+                    Assert.Equal(new[] { 15d, 25d, 20d }, new[] { 44509, 44513, 44517 }.Select(r => info.Collection[r].Value));
                 }
             });
         }
