@@ -175,6 +175,7 @@ namespace RennoFen.Panel
         private void InitializeFixedGrid(ParameterCollection collection)
         {
             var g = this.flexGrid;
+            g.Rows.Count = g.Rows.Fixed;
 
             foreach (var item in new[] {
                 new {Name = "Header_TimeUnit", Code = 40210 },
