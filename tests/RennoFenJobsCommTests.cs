@@ -114,6 +114,19 @@ namespace Tests
                         Assert.Equal(123, Read(device, 40052));
                         Assert.False(controller.Collection[40052].IsEdited);
 
+                        // A unit of another model at the address: All Write asks first, and Cancel writes nothing.
+                        device.Map.Load(new[] { "49551 \"SB112-00-0\"" }, false);
+                        string asked = null;
+                        var cancel = new System.Windows.Forms.Timer { Interval = 100 };
+                        cancel.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList().ForEach(f => { asked = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f); f.Close(); });
+                        cancel.Start();
+                        controller.Collection[40052].Value = 77;
+                        Menu(ws, ws.AllWriteDevice);
+                        cancel.Dispose();
+                        Assert.Equal(new System.Resources.ResourceManager("RennoFen.Parameter.Command.ParameterManager", typeof(WorkSpace).Assembly).GetString("Confirm_MismatchModel"), asked);
+                        Assert.Equal(123, Read(device, 40052));
+                        device.Map.Load(new[] { "49551 \"SB111-00-0\"" }, false);
+
                         // System Load reads the DI assignment block (40501..), System Save writes what was edited in it.
                         Menu(ws, ws.ReadDeviceConstruction);
                         Assert.Equal(7, controller.Collection[40502].RawValue);
