@@ -91,17 +91,14 @@ namespace RennoFen.SB710
 
 		#region Implements IParameterPanel
 
-		/// <summary>
-		/// This yields one null element rather than an empty sequence.
-		/// </summary>
 		public IEnumerable<IParameter> GetWriteParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		public IEnumerable<ParameterRecord> EnumerateParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		public void Initialize(ParameterCollection collection)
