@@ -46,11 +46,11 @@ namespace RennoFen.SB710
 
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
         public void Reset() { }
 
