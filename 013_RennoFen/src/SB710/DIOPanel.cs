@@ -838,6 +838,7 @@ namespace RennoFen.SB710
                     return;
                 }
 
+                ValidateWriteParameter();
                 Parameter.Write();
             }
             catch (Exception ex)
