@@ -1842,6 +1842,10 @@ namespace RennoFen.SB710
             }
             int row = grid.MouseRow;
             int column = grid.MouseCol;
+            if (row < grid.Rows.Fixed || column < 0)
+            {
+                return;
+            }
             if (column == 0 || column == 1 || column == CountColumn || column == ResWriteTypeColumn || column == TriggerNoColumn)
             {
                 return;
