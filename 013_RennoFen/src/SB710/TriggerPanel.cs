@@ -1172,6 +1172,10 @@ namespace RennoFen.SB710
             }
 
             int row = grid.MouseRow;
+            if (row < grid.Rows.Fixed)
+            {
+                return;
+            }
             ParameterDeviceCell cell = (ParameterDeviceCell)grid[row, DeviceColumn];
             if (cell == null || cell.Enable == false)
             {
