@@ -242,9 +242,9 @@ namespace RennoFen.SB710
                         manager.WriteDevice(comm, this.Device.Address, p2);
 
                         Stopwatch time = Stopwatch.StartNew();
-                        // The loop exits on any nonzero readback, not only on 1. Polling every 250
+                        // Polls until the controller reports the paused state 1. Polling every 250
                         // ms with a 35000 ms limit gives roughly 140 reads before the exception.
-                        while (value == 0)
+                        while (value != 1)
                         {
                             Thread.Sleep(250);
                             transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
@@ -409,9 +409,9 @@ namespace RennoFen.SB710
                         manager.WriteDevice(comm, this.Device.Address, p2);
 
                         Stopwatch time = Stopwatch.StartNew();
-                        // The loop ends on any nonzero value, and throws after 35000 ms of polling
+                        // The loop ends on the paused state 1, and throws after 35000 ms of polling
                         // at 250 ms intervals.
-                        while (value == 0)
+                        while (value != 1)
                         {
                             Thread.Sleep(250);
                             transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
@@ -557,8 +557,7 @@ namespace RennoFen.SB710
                 value = (short)param.GetValue();
 
                 Stopwatch time = Stopwatch.StartNew();
-                // Unlike the loops in WriteAll and Write, this loop waits for the exact value 1,
-                // not just any nonzero value.
+                // Like the loops in WriteAll and Write, this loop waits for the exact value 1.
                 while (value != 1)
                 {
                     Thread.Sleep(250);
