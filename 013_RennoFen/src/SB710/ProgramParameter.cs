@@ -134,8 +134,8 @@ namespace RennoFen.SB710
 				// 変更を通知
 				n.SetDevice(info);
 
-				// The tree node is attached on every call, including for reused children.
-				Node.Nodes.Add(n.Node);
+				// The tree node is attached only when it is not already under this node.
+				if (!Node.Nodes.Contains(n.Node)) Node.Nodes.Add(n.Node);
 			}
 		}
 		public void Initialize()
