@@ -134,7 +134,10 @@ namespace RennoFen.SB710
 				Children.Add(registPara);
 			}
 			registPara.SetDevice(info);
-			Node.Nodes.Add(registPara.Node);
+			if (!Node.Nodes.Contains(registPara.Node))
+			{
+				Node.Nodes.Add(registPara.Node);
+			}
 
 			var trigger = Children.FirstOrDefault(r => (r is TriggerParameter)) as TriggerParameter;
 			if (trigger == null)
@@ -146,7 +149,10 @@ namespace RennoFen.SB710
 			// see its edits without copying.
 			trigger.DeviceList = registPara.DeviceList;
 			trigger.SetDevice(info);
-			Node.Nodes.Add(trigger.Node);
+			if (!Node.Nodes.Contains(trigger.Node))
+			{
+				Node.Nodes.Add(trigger.Node);
+			}
 
 			var transfer = Children.FirstOrDefault(r => (r is DataTransferParameter)) as DataTransferParameter;
 			if (transfer == null)
@@ -159,7 +165,10 @@ namespace RennoFen.SB710
 			// be set up first.
 			transfer.TriggerList = trigger.Records;
 			transfer.SetDevice(info);
-			Node.Nodes.Add(transfer.Node);
+			if (!Node.Nodes.Contains(transfer.Node))
+			{
+				Node.Nodes.Add(transfer.Node);
+			}
 
 			// A null info passes the reference check when Device is already set and then fails
 			// here on info.Collection.
