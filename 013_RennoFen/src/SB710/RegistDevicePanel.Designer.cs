@@ -577,8 +577,10 @@ namespace RennoFen.SB710
                 if (!string.IsNullOrEmpty(clipboard)) Clipboard.SetText(clipboard);
                 for (int row = range.TopRow; row <= range.BottomRow; row++)
                 {
+                    if (!grid.Rows[row].IsVisible) continue;
                     for (int col = range.LeftCol; col <= range.RightCol; col++)
                     {
+                        if (!grid.Cols[col].IsVisible) continue;
                         var cell = grid[row, col] as Parameter.Controls.IParameterControl;
                         if (cell != null)
                         {
