@@ -210,6 +210,7 @@ namespace RennoFen.SB710
         private void InitializeFixedGrid(ParameterCollection collection)
         {
             var grid = flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             // The array order is the row order on screen, in the write and record scans, and on
             // the printout.
             var items = new[]
@@ -251,7 +252,7 @@ namespace RennoFen.SB710
                 cell.SetParameterRecord(collection);
                 row[1] = cell;
                 // Parameter is set only by the constructor that takes a parameter, so this panel
-                // must be built with it. Each call appends four rows and their parameters again.
+                // must be built with it. Each call appends the four parameters again.
                 Parameter.Parameters.AddRange(cell.Parameters);
             }
         }
