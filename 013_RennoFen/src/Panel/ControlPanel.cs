@@ -59,7 +59,7 @@ public class ControlPanel : UserControl, IParameterPanel
     
     private void InitializeGrid(ParameterCollection collection)
     {
-        flexGrid.Rows.Count = flexGrid.Rows.Count;
+        flexGrid.Rows.Count = flexGrid.Rows.Fixed;
 
         var records = new[]
         {
@@ -90,7 +90,7 @@ public class ControlPanel : UserControl, IParameterPanel
             cell.ReferenceCode = record.Code;
             cell.SetParameterRecord(collection);
             row[1] = cell;
-            Parameter.Parameters.AddRange(cell.Parameters.Cast<ParameterRecord>());
+            Parameter.Parameters.AddRange(cell.Parameters.Cast<ParameterRecord>().Where(p => !Parameter.Parameters.Contains(p)).ToList());
         }
 
         InitializeChannelGrid(collection);
@@ -142,7 +142,7 @@ public class ControlPanel : UserControl, IParameterPanel
                 cell.ReferenceCode = code;
                 cell.SetParameterRecord(collection);
                 row[col.Index] = cell;
-                Parameter.Parameters.AddRange(cell.Parameters);
+                Parameter.Parameters.AddRange(cell.Parameters.Where(p => !Parameter.Parameters.Contains(p)).ToList());
             }
         }
     }
