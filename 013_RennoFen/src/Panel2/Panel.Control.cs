@@ -201,7 +201,7 @@ namespace RennoFen.Panel2
 
 		private void InitializeGrid( ParameterCollection collection )
 		{
-			this.flexGrid.Rows.Count = this.flexGrid.Rows.Count;
+			this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
 			foreach ( var item in new[]
 			{
 				new { IsStrId = "Header_PowerOn", Code = 40215, Readonly = true, isCombo = false },
@@ -241,7 +241,7 @@ namespace RennoFen.Panel2
 				ParameterNumericTextCell cell = new ParameterNumericTextCell( flexGrid, row.Index, 1 ) { ReferenceCode = item.Code };
 				cell.SetParameterRecord( collection );
 				row[1] = cell;
-				this.Parameter.Parameters.AddRange( cell.Parameters.Cast<ParameterRecord>() );
+				this.Parameter.Parameters.AddRange( cell.Parameters.Cast<ParameterRecord>().Where( p => !this.Parameter.Parameters.Contains( p ) ).ToList() );
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace RennoFen.Panel2
 						ParameterNumericTextCell cell = new ParameterNumericTextCell( grid, row.Index, col.Index ) { ReferenceCode = itemCode };
 						cell.SetParameterRecord( collection );
 						row[col.Index] = cell;
-						this.Parameter.Parameters.AddRange( cell.Parameters );
+						this.Parameter.Parameters.AddRange( cell.Parameters.Where( p => !this.Parameter.Parameters.Contains( p ) ).ToList() );
 					}
 				}
 			}
