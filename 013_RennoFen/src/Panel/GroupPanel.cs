@@ -40,6 +40,11 @@ namespace RennoFen.Panel
         private bool _readonly;
 
         /// <summary>
+        /// 列見出しの書式.
+        /// </summary>
+        private string _captionFormat;
+
+        /// <summary>
         /// パラメータデータ.
         /// </summary>
         public GroupParameter Parameter { get; private set; }
@@ -101,8 +106,8 @@ namespace RennoFen.Panel
         /// <param name="collection">パラメータのコレクション</param>
         public void Initialize(ParameterCollection collection)
         {
-            // Unlike Initialize(), this does not clear Parameter.Parameters first, while AddRow
-            // appends to it.
+            //パラメータのクリア
+            Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
@@ -289,6 +294,7 @@ namespace RennoFen.Panel
         private void InitializeGrid(ParameterCollection collection)
         {
             var grid = flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             //ツリー表示設定
             grid.Tree.Column = 0;
@@ -312,7 +318,11 @@ namespace RennoFen.Panel
                     if(column == null)
                     {
                         column = col;
-                        originalCaption = col.Caption;
+                        if(_captionFormat == null)
+                        {
+                            _captionFormat = col.Caption;
+                        }
+                        originalCaption = _captionFormat;
                         col.Caption = String.Format(originalCaption, col.DataIndex + 1);
                     }
                     else
