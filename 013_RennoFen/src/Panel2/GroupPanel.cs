@@ -54,6 +54,7 @@ namespace RennoFen.Panel2
         private int _subNo;
         private int _printColNo;
         private int _printRowNo;
+        private string _captionFormat;
 
         public GroupPanel()
         {
@@ -69,6 +70,7 @@ namespace RennoFen.Panel2
 
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
 
@@ -204,6 +206,7 @@ namespace RennoFen.Panel2
         private void InitializeGrid(ParameterCollection collection)
         {
             var grid = this.flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             {
                 grid.Tree.Column = 0;
                 grid.Tree.Style = TreeStyleFlags.Symbols | TreeStyleFlags.Lines;
@@ -221,7 +224,11 @@ namespace RennoFen.Panel2
                         if (oldColumn == null)
                         {
                             oldColumn = column;
-                            caption = column.Caption;
+                            if (this._captionFormat == null)
+                            {
+                                this._captionFormat = column.Caption;
+                            }
+                            caption = this._captionFormat;
 
                             column.Caption = string.Format(caption, column.DataIndex + 1);
                         }
