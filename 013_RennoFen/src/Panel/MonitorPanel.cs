@@ -167,17 +167,14 @@ namespace RennoFen.Panel
         {
         }
 
-        /// <summary>
-        /// Yields a single null element, not an empty sequence.
-        /// </summary>
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public void Reset()
