@@ -67,17 +67,14 @@ namespace RennoFen.Panel
             this.splitContainer.Panel2Collapsed = visible;
         }
 
-        /// <summary>
-        /// Yields one null element, not an empty sequence.
-        /// </summary>
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public void Initialize(ParameterCollection collection)
