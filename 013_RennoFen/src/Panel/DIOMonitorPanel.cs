@@ -153,13 +153,9 @@ namespace RennoFen.Panel
 		{
 		}
 
-		/// <summary>
-		/// Yields one null element, not an empty sequence, so callers enumerating it receive a null
-		/// item.
-		/// </summary>
 		public IEnumerable<RennoFen.Parameter.IParameter> GetWriteParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		/// <summary>
@@ -168,7 +164,7 @@ namespace RennoFen.Panel
 		/// <returns></returns>
 		public IEnumerable<RennoFen.Parameter.ParameterRecord> EnumerateParameter()
 		{
-			yield return null;
+			yield break;
 		}
 
 		/// <summary>
