@@ -135,12 +135,11 @@ namespace RennoFen.Panel2
         }
         public System.Collections.Generic.IEnumerable<IParameter> GetWriteParameter()
         {
-            // Yields one null element, not an empty sequence.
-            yield return null;
+            yield break;
         }
         public System.Collections.Generic.IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
         public void Reset()
         {
