@@ -493,19 +493,21 @@ namespace RennoFen.LANMETIX.Register
         private void AddressListView_SearchForVirtualItem(object sender, SearchForVirtualItemEventArgs e)
         {
             var index = 0;
-            // Numeric text is taken directly as the item index. Other text jumps to the key of the
-            // first name starting with it.
+            // Numeric text selects the row whose address key equals it. Other text selects the
+            // first row whose name starts with it.
             if (int.TryParse(e.Text, out index))
             {
-                e.Index = index;
+                if (this._cache != null)
+                {
+                    e.Index = Array.FindIndex(this._cache, r => r.Text == index.ToString());
+                }
                 return;
             }
 
             var reg = this.registerComboBox.SelectedValue as Register;
-            if (reg != null && reg.AddressMap.Any(r => r.Value.StartsWith(e.Text)))
+            if (reg != null && this._cache != null && this._cache.Any(r => r.SubItems[1].Text.StartsWith(e.Text)))
             {
-                var kvp = reg.AddressMap.FirstOrDefault(r => r.Value.StartsWith(e.Text));
-                e.Index = kvp.Key;
+                e.Index = Array.FindIndex(this._cache, r => r.SubItems[1].Text.StartsWith(e.Text));
             }
         }
 
