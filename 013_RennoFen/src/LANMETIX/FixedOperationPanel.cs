@@ -136,6 +136,7 @@ namespace RennoFen.LANMETIX
 		private void InitializeFixedGrid( ParameterCollection collection )
 		{
 			var grid = flexGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 
 			// Each entry is the caption resource key, the reference code, and whether the row uses
 			// a combo box editor instead of a numeric editor.
