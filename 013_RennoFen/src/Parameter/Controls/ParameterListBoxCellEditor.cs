@@ -57,7 +57,7 @@ namespace RennoFen.Parameter.Controls
 
         public string C1EditorFormat(object value, string mask)
         {
-            return Text; // 終了時に表示する文字列を返す。
+            return Convert.ToString(value); // 終了時に表示する文字列を返す。
         }
 
         public UITypeEditorEditStyle C1EditorGetStyle()
