@@ -164,8 +164,7 @@ namespace RennoFen.Panel
         /// <returns>書き込み用パラメータ</returns>
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            // This yields one null element, not an empty sequence.
-            yield return null;
+            yield break;
         }
 
         /// <summary>
@@ -174,7 +173,7 @@ namespace RennoFen.Panel
         /// <returns>パラメーター</returns>
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
 
         /// <summary>
