@@ -91,13 +91,9 @@ namespace RennoFen.Panel2
             this.splitContainer.Panel2Collapsed = isCollapsed;
         }
 
-        /// <summary>
-        /// This yields one null element, not an empty sequence, so callers receive an item that is
-        /// null.
-        /// </summary>
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
 
         /// <summary>
@@ -105,8 +101,7 @@ namespace RennoFen.Panel2
         /// </summary>
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            // This also yields a single null element rather than nothing.
-            yield return null;
+            yield break;
         }
 
         /// <summary>
