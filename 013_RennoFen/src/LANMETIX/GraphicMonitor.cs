@@ -115,12 +115,12 @@ namespace RennoFen.LANMETIX
 
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public void Initialize(ParameterCollection collection)
