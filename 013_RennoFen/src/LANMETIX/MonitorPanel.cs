@@ -133,20 +133,14 @@ namespace RennoFen.LANMETIX
         {
         }
 
-        /// <summary>
-        /// Yields one null element, not an empty sequence.
-        /// </summary>
         public IEnumerable<IParameter> GetWriteParameter()
         {
-            yield return null;
+            yield break;
         }
 
-        /// <summary>
-        /// Yields one null element, not an empty sequence.
-        /// </summary>
         public IEnumerable<ParameterRecord> EnumerateParameter()
         {
-            yield return null;
+            yield break;
         }
 
         public void Reset()
