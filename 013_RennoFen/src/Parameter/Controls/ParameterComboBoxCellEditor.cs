@@ -30,7 +30,7 @@ namespace RennoFen.Parameter.Controls
             this.DropDownStyle = ComboBoxStyle.DropDownList;
         }
 
-        public string C1EditorFormat(object value, string mask) => this.Text;
+        public string C1EditorFormat(object value, string mask) => Convert.ToString(value);
 
         public UITypeEditorEditStyle C1EditorGetStyle() => UITypeEditorEditStyle.DropDown;
 
