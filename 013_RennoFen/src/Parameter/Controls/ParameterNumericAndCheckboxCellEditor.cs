@@ -43,7 +43,7 @@ namespace RennoFen.Parameter.Controls
 
         public string C1EditorFormat(object value, string mask)
         {
-            return Text;
+            return Convert.ToString(value);
         }
 
         public UITypeEditorEditStyle C1EditorGetStyle()
