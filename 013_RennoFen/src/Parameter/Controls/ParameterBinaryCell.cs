@@ -77,7 +77,7 @@ namespace RennoFen.Parameter.Controls
             this.MaxLength = 16;
         }
 
-        public string C1EditorFormat(object value, string mask) => this.Text;
+        public string C1EditorFormat(object value, string mask) => Convert.ToString(value);
 
         public UITypeEditorEditStyle C1EditorGetStyle() => UITypeEditorEditStyle.None;
 
