@@ -49,7 +49,7 @@ namespace RennoFen.Parameter.Controls
         private ParameterTextCell _cell;
         private ConfirmMode _mode = ConfirmMode.Round;
 
-        public string C1EditorFormat(object value, string mask) => this.Text;
+        public string C1EditorFormat(object value, string mask) => Convert.ToString(value);
 
         public UITypeEditorEditStyle C1EditorGetStyle() => UITypeEditorEditStyle.None;
 
