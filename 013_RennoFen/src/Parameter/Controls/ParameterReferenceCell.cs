@@ -53,7 +53,7 @@ namespace RennoFen.Parameter.Controls
 
         #region " IC1EmbeddedEditor 実装メソッド "
 
-        public string C1EditorFormat(object value, string mask) => this.Text;
+        public string C1EditorFormat(object value, string mask) => Convert.ToString(value);
 
         public UITypeEditorEditStyle C1EditorGetStyle() => UITypeEditorEditStyle.None;
 
