@@ -51,6 +51,9 @@ namespace RennoFen.LANMETIX
         #region "メソッド"
         public void Initialize(ParameterCollection collection)
         {
+            Parameter.Parameters.Clear();
+            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
+            timesignalFlexGrid.Rows.Count = timesignalFlexGrid.Rows.Fixed;
             // The time signal table has to be built first. Building the group grid fills the
             // read-only ON/OFF rows by looking up time signal parameters in Parameter.Parameters,
             // and only this call adds them.
