@@ -39,6 +39,9 @@ namespace RennoFen.SB710
 
 		public void Initialize(ParameterCollection collection)
 		{
+			this.Parameter.Parameters.Clear();
+			this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
+			this.timesignalFlexGrid.Rows.Count = this.timesignalFlexGrid.Rows.Fixed;
 			this.InitializeTimesignalGrid(collection);
 			this.InitializeGroupGrid(collection);
 		}
