@@ -32,6 +32,7 @@ namespace RennoFen.Panel
 
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
         public void Start() { }
