@@ -26,6 +26,7 @@ namespace RennoFen.Panel2 {
 		public FixedOperationParameter Parameter { get; private set; }
 
 		public void Initialize(ParameterCollection collection) {
+			this.Parameter.Parameters.Clear();
 			this.InitializeGrid(collection);
 		}
 
