@@ -52,6 +52,7 @@ namespace RennoFen.SB710
         /// <param name="collection">対象のコレクション</param>
         public void Initialize(ParameterCollection collection)
         {
+            Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
@@ -252,7 +253,7 @@ namespace RennoFen.SB710
                 cell.SetParameterRecord(collection);
                 row[1] = cell;
                 // Parameter is set only by the constructor that takes a parameter, so this panel
-                // must be built with it. Each call appends the four parameters again.
+                // must be built with it.
                 Parameter.Parameters.AddRange(cell.Parameters);
             }
         }
