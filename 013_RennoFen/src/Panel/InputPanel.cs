@@ -32,6 +32,7 @@ namespace RennoFen.Panel {
 		}
 
 		public void Initialize(ParameterCollection collection) {
+			Parameter.Parameters.Clear();
 			InitializeGrid(collection);
 			InitializeChannelGrid(collection);
 		}
@@ -195,6 +196,7 @@ namespace RennoFen.Panel {
 
 		private void InitializeChannelGrid(ParameterCollection collection) {
 			var grid = channelFlexGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			// One editor with 5 decimals is shared by every numeric row.
 			var ed = new ParameterNumericTextCellEditor() { DecimalDigits = 5 };
 			var sheet = new[]{
@@ -281,8 +283,6 @@ namespace RennoFen.Panel {
 					}
 
 					row[col] = cell;
-					// Added without a duplicate check, so this method must run only once per
-					// panel, through Initialize.
 					Parameter.Parameters.AddRange(cell.Parameters);
 				}
 			}
