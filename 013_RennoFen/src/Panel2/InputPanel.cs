@@ -61,11 +61,11 @@ namespace RennoFen.Panel2
         }
 
         /// <summary>
-        /// Builds both grids. Call it once per panel, because the channel grid appends rows and
-        /// records on every call.
+        /// Builds both grids.
         /// </summary>
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
             this.InitializeChannelGrid(collection);
         }
@@ -298,6 +298,7 @@ namespace RennoFen.Panel2
         private void InitializeChannelGrid(ParameterCollection collection)
         {
             var flexGrid = this.channelFlexGrid;
+            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
 
             // One editor with 5 decimal digits is shared by every row that is not a combo box row.
             var decimalPlaceEditor = new ParameterNumericTextCellEditor { DecimalDigits = 5 };
@@ -423,9 +424,6 @@ namespace RennoFen.Panel2
                     }
 
                     row[i] = parameter;
-                    // Unlike the general grid, nothing is deduplicated here and the rows are not
-                    // cleared first. This method must therefore run only once, which happens
-                    // through Initialize.
                     this.Parameter.Parameters.AddRange(parameter.Parameters);
                 }
             }
