@@ -48,6 +48,7 @@ namespace RennoFen.Panel {
 		#region Public Method
 
 		public void Initialize( ParameterCollection collection ) {
+			this.Parameter.Parameters.Clear();
 			this.InitializeGrid( collection );
 		}
 
@@ -152,7 +153,7 @@ namespace RennoFen.Panel {
 
 		void InitializeChannelGrid( ParameterCollection collection ) {
 			var g = this.channelFlexGrid;
-			g.Rows.Count = g.Rows.Count;
+			g.Rows.Count = g.Rows.Fixed;
 
 			List<Tuple<string, int>> confs = new List<Tuple<string, int>>();
 			confs.Add( Tuple.Create( "Header_OutputType", 40030 ) );
