@@ -66,6 +66,7 @@ namespace RennoFen.Panel2
         /// </summary>        
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
 
@@ -242,7 +243,7 @@ namespace RennoFen.Panel2
             var grid = this.channelFlexGrid;
             //---------------------------------------------------------------------------------
             //行設定
-            grid.Rows.Count = grid.Rows.Count;
+            grid.Rows.Count = grid.Rows.Fixed;
             //名前
             var podNames = new[]
             {
