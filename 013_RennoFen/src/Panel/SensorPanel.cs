@@ -48,6 +48,7 @@ namespace RennoFen.Panel
 
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
@@ -161,6 +162,7 @@ namespace RennoFen.Panel
         private void InitializeGrid(ParameterCollection collection)
         {
             var grid = this.flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             foreach (Column c in grid.Cols)
             {
