@@ -59,6 +59,7 @@ namespace RennoFen.Panel2
         public void Initialize(RennoFen.Parameter.ParameterCollection collection)
         {
             // Builds rows and cells and binds each cell to records in collection.
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
 
@@ -202,6 +203,7 @@ namespace RennoFen.Panel2
         private void InitializeGrid(RennoFen.Parameter.ParameterCollection collection)
         {
             C1FlexGrid grid = this.flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             #region エディタを登録
 
@@ -268,8 +270,7 @@ namespace RennoFen.Panel2
                     cellP.SetParameterRecord(collection);
                     row[col] = cellP;
                     // Parameter must be set by the SensorParameter constructor; built with the
-                    // parameterless one, this line throws. Each call to Initialize appends nine
-                    // more rows and registers their parameters again.
+                    // parameterless one, this line throws.
                     Parameter.Parameters.AddRange(cellP.Parameters);
 
                     ParameterNumericTextCell cellV = new ParameterNumericTextCell(grid, row.Index, col + 1)
