@@ -134,6 +134,7 @@ namespace RennoFen.Panel
             this.serialNumberParameterLabel.SetParameterRecord(collection);
             this.romVersionParameterLabel.SetParameterRecord(collection);
 
+            this.Monitor.Parameters.Clear();
             // Both grids are built after the labels. The program grid also hooks drive-type
             // changes that act on the channel grid.
             this.InitializeProgramGrid(collection);
@@ -609,6 +610,7 @@ namespace RennoFen.Panel
         private void InitializeChannelGrid(ParameterCollection collection)
         {
             C1FlexGrid grid = this.channelGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             // Columns 1 to 4 are the channel columns, and the code offset below relies on column 1
             // being the first channel.
