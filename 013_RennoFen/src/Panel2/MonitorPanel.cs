@@ -152,6 +152,7 @@ namespace RennoFen.Panel2
             this.serialNumberParameterLabel.SetParameterRecord(collection);
             this.romVersionParameterLabel.SetParameterRecord(collection);
 
+            this.Monitor.Parameters.Clear();
             this.InitializeProgramGrid(collection);
             this.InitializeChannelGrid(collection);
         }
@@ -703,6 +704,7 @@ namespace RennoFen.Panel2
         private void InitializeChannelGrid(ParameterCollection collection)
         {
             C1FlexGrid grid = this.channelGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             grid.Cols[1].DataType = typeof(ParameterNumericTextCell);
             grid.Cols[1].TextAlign = TextAlignEnum.RightCenter;
