@@ -43,6 +43,7 @@ namespace RennoFen.Panel
 
 		public void Initialize(ParameterCollection collection)
 		{
+			this.Parameter.Parameters.Clear();
 			InitializeGrid(collection);
 		}
 
