@@ -83,6 +83,7 @@ namespace RennoFen.Panel2
         /// <param name="collection">パラメーターコレクション。</param>
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
 
@@ -291,8 +292,7 @@ namespace RennoFen.Panel2
         {
             var flexGrid = this.flexGrid;
             // Dropping all rows below the fixed ones makes a repeat call rebuild the grid instead
-            // of stacking rows. Parameter.Parameters is not cleared here, so a repeat call appends
-            // its parameters again.
+            // of stacking rows.
             flexGrid.Rows.Count = flexGrid.Rows.Fixed;
 
             foreach( var item in new[]
@@ -382,8 +382,7 @@ namespace RennoFen.Panel2
         private void InitializeChannelGrid(ParameterCollection collection)
         {
             var flexGrid = this.channelFlexGrid;
-            // Same clearing as the running grid; a repeat call also adds the editable rows'
-            // parameters again.
+            // Same clearing as the running grid.
             flexGrid.Rows.Count = flexGrid.Rows.Fixed;
 
             var targets = new[]
