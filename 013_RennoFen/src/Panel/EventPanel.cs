@@ -30,6 +30,7 @@ namespace RennoFen.Panel {
         }
 
         public void Initialize(ParameterCollection collection) {
+            Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
