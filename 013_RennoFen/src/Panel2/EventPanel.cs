@@ -35,6 +35,7 @@ namespace RennoFen.Panel2 {
 		#region Public Method
 
 		public void Initialize(ParameterCollection collection) {
+			this.Parameter.Parameters.Clear();
 			this.InitializeGrid(collection);
 
 		}
