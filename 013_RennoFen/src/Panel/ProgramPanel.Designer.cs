@@ -69,6 +69,7 @@ namespace RennoFen.Panel
 			//
 			// グリッド初期化
 			//
+			Parameter.Parameters.Clear();
 			InitializeGrid( collection );
 		}
 		
