@@ -45,6 +45,7 @@ namespace RennoFen.Panel2
         /// <param name="collection">パラメータ定義リスト。</param>
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
 
