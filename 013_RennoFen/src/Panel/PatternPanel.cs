@@ -93,6 +93,7 @@ namespace RennoFen.Panel {
 		public void Initialize(ParameterCollection collection) {
 			titleLabel.Text = String.Format(_patternNameFormat, this.Parameter.PatternNo);
 
+			this.Parameter.Parameters.Clear();
 			InitializePatternGrid(collection);
 			InitializeStepGrid(collection);
 			UpdateChart();
@@ -377,6 +378,7 @@ namespace RennoFen.Panel {
 		/// <summary>パターンパラメータグリッドの初期化</summary>
 		private void InitializePatternGrid(ParameterCollection collection) {
 			C1FlexGrid grid = this.patternGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			Int32 offset = (this.Parameter.PatternNo - 1) * 0x0058;
 
 			try {
@@ -410,6 +412,7 @@ namespace RennoFen.Panel {
 		/// <summary>ステップパラメータグリッドの初期化</summary>
 		private void InitializeStepGrid(ParameterCollection collection) {
 			C1FlexGrid grid = this.stepGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			Int32 offset = (this.Parameter.PatternNo - 1) * 0x0058;
 
 			// The row order here fixes the step grid layout used elsewhere: row 1 is SV, row 2 is
