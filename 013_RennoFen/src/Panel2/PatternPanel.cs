@@ -107,6 +107,7 @@ namespace RennoFen.Panel2 {
             // Maximum and DecimalPoint read. Both grids add their parameters to
             // Parameter.Parameters, which AddStep and InsertStep search by reference code.
             // UpdateChart needs both grids filled.
+            this.Parameter.Parameters.Clear();
             InitializePatternGrid(collection);
             InitializeStepGrid(collection);
             UpdateChart();
@@ -368,6 +369,7 @@ namespace RennoFen.Panel2 {
         /// <summary>PatternGridを初期化します。</summary>
         private void InitializePatternGrid(ParameterCollection collection) {
             var grid = this.patternGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             int patternOffset = (Parameter.PatternNo - 1) * 88;
 
             try {
@@ -394,6 +396,7 @@ namespace RennoFen.Panel2 {
         /// <summary>StepGridを初期化します。</summary>
         private void InitializeStepGrid(ParameterCollection collection) {
             var grid = this.stepGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             var patternOffset = (Parameter.PatternNo - 1) * 88;
             // Each step uses four consecutive codes from 44509: SV, H, L and group. 44511 has no
             // row here, yet InsertStep looks it up in Parameter.Parameters, so it has to come in
