@@ -210,6 +210,7 @@ namespace RennoFen.SB710
 			// The pattern grid is built first because UpdateChart reads step count and start SV
 			// from it.
 			titleLabel.Text = string.Format(_patternNameFormat, Parameter.PatternNo);
+			Parameter.Parameters.Clear();
 			InitializePatternGrid(collection);
 			InitializeStepGrid(collection);
 			UpdateChart();
@@ -485,6 +486,7 @@ namespace RennoFen.SB710
 		private void InitializePatternGrid(ParameterCollection collection)
 		{
 			C1FlexGrid grid = patternGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			int patternOffset = (Parameter.PatternNo - 1) * 88;
 			try
 			{
@@ -518,6 +520,7 @@ namespace RennoFen.SB710
 		private void InitializeStepGrid(ParameterCollection collection)
 		{
 			C1FlexGrid grid = stepGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			int patternOffset = (Parameter.PatternNo - 1) * 88;
 			// This order fixes the step grid rows used elsewhere: row 1 SV, row 2 time, row 3
 			// group number. The group row does not redraw the chart on change, because the chart
