@@ -140,6 +140,7 @@ namespace RennoFen.LANMETIX
         {
             this.titleLabel.Text = string.Format(this._patternNameFormat, this.Parameter.PatternNo);
 
+            this.Parameter.Parameters.Clear();
             this.InitializePatternGrid(collection);
             this.InitializeStepGrid(collection);
             this.UpdateChart();
@@ -408,6 +409,7 @@ namespace RennoFen.LANMETIX
         private void InitializePatternGrid(RennoFen.Parameter.ParameterCollection collection)
         {
             C1FlexGrid grid = this.patternGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
 
             int patternBase = (this.Parameter.PatternNo - 1) * 88;
 
@@ -439,6 +441,7 @@ namespace RennoFen.LANMETIX
         private void InitializeStepGrid(RennoFen.Parameter.ParameterCollection collection)
         {
             C1FlexGrid grid = this.stepGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             int patternOffset = (this.Parameter.PatternNo - 1) * 88;
             var firstRows = new[]{
                     new { Name = "Header_SV", Code = 404509, DoAction = true},
