@@ -32,6 +32,7 @@ namespace RennoFen.SB710
 
         public void Initialize(ParameterCollection collection)
         {
+            this.Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
