@@ -42,6 +42,7 @@ namespace RennoFen.LANMETIX
 
         public void Initialize(ParameterCollection collection)
         {
+            Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
