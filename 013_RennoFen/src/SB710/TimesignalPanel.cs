@@ -43,6 +43,7 @@ namespace RennoFen.SB710
 
         public void Initialize(ParameterCollection collection)
         {
+            Parameter.Parameters.Clear();
             InitializeGrid(collection);
         }
 
