@@ -33,6 +33,7 @@ namespace RennoFen.LANMETIX
         {
             // Parameter must already be set, because InitializeGrid adds each cell's parameters to
             // it.
+            this.Parameter.Parameters.Clear();
             this.InitializeGrid(collection);
         }
         public void Start()
@@ -162,7 +163,7 @@ namespace RennoFen.LANMETIX
                 controller1.ReferenceCode = 401651 + (i * 4);
                 controller1.SetParameterRecord(collection);
                 // Each cell's parameters are appended to Parameter.Parameters. This method does
-                // not clear that list; the parameterless Initialize clears it first.
+                // not clear that list; both Initialize overloads clear it first.
                 this.Parameter.Parameters.AddRange(controller1.Parameters);
 
                 row[1] = controller1;
