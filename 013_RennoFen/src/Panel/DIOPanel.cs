@@ -689,7 +689,10 @@ namespace RennoFen.Panel
             var phaseGrid = phaseFlexGrid;
             var phaseParameter = collection[40203];
             phaseParameter.ValueChanged += PhaseParameter_ValueChanged;
-            Parameter.Parameters.Add(phaseParameter);
+            if (!Parameter.Parameters.Contains(phaseParameter))
+            {
+                Parameter.Parameters.Add(phaseParameter);
+            }
             // The grid's Tag carries the parameter. PhaseFlexGrid_CellChecked and PrintPhaseGrid
             // read it back from there.
             phaseGrid.Tag = phaseParameter;
