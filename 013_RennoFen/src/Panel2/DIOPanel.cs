@@ -781,7 +781,9 @@ namespace RennoFen.Panel2 {
             // The phase record drives the check boxes in both directions: ValueChanged repaints
             // them, and CellChecked writes them back.
             parameter.ValueChanged += this.PhaseParameter_ValueChanged;
-            this.Parameter.Parameters.Add(parameter);
+            if(!this.Parameter.Parameters.Contains(parameter)) {
+                this.Parameter.Parameters.Add(parameter);
+            }
             // Tag is how CellChecked and PrintPhaseGrid find the record; both do nothing without
             // it.
             grid.Tag = parameter;
