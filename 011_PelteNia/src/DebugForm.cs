@@ -462,7 +462,7 @@ public class CollectForm : Form, IRemoteObject {
 			if (item.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
 				int id = 0;
 				if (int.TryParse(item.ItemName.Substring("pickup".Length), out id)) {
-					cmd.Value = Worker.ConfigStorage.GetPickup(item.PickpSlave, id);
+					cmd.Value = Worker.ConfigStorage.GetPickup(item.PickupSlave, id);
 				}
 			}
 			// receives is null on the storage-only read path, so alarm values are filled in only

@@ -11,7 +11,7 @@ namespace PelteNia.Item {
         public int Channel { get; private set; } = 0;
         public string ItemName { get; private set; } = string.Empty;
         public bool IsFloat { get; private set; } = true;
-        public int PickpSlave { get; private set; } = 0;
+        public int PickupSlave { get; private set; } = 0;
 
         /// <summary>
         /// 기본 생성자
@@ -47,7 +47,7 @@ namespace PelteNia.Item {
                 if(lower.Contains("device")) {
                     // DeviceX
                     this.DeviceNo = int.Parse(lower.Replace("device", ""));
-                    this.PickpSlave = this.DeviceNo;
+                    this.PickupSlave = this.DeviceNo;
                 }
                 else if(lower.Contains("ch")) {
                     // CH1
@@ -57,7 +57,7 @@ namespace PelteNia.Item {
                     // Item Name
                     this.ItemName = key;
                     if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
-                        // Pickup items are always addressed to device 1. PickpSlave keeps the
+                        // Pickup items are always addressed to device 1. PickupSlave keeps the
                         // parsed device number, which GetWriteReference and ReadValue use instead.
                         this.DeviceNo = 1;
                     }
@@ -94,9 +94,9 @@ namespace PelteNia.Item {
                 if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
                     int pickchIndex = 0;
                     if(int.TryParse(this.ItemName.Substring("pickup".Length), out pickchIndex)) {
-                        // Pickup register = 48251 + (index-1) + (PickpSlave-1)*50. Example:
+                        // Pickup register = 48251 + (index-1) + (PickupSlave-1)*50. Example:
                         // pickup3 on Device2 gives 48251 + 2 + 50 = 48303.
-                        return 48251 + (pickchIndex - 1) + ((this.PickpSlave - 1) * 50);
+                        return 48251 + (pickchIndex - 1) + ((this.PickupSlave - 1) * 50);
                     }
                 }
                 // Any name not listed above, or a pickup name without a numeric suffix, is not
@@ -215,7 +215,7 @@ namespace PelteNia.Item {
             if(this.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
                 int pickchIndex = 0;
                 if(int.TryParse(this.ItemName.Substring("pickup".Length), out pickchIndex)) {
-                    return storage.GetPickup(this.PickpSlave, pickchIndex);
+                    return storage.GetPickup(this.PickupSlave, pickchIndex);
                 }
             }
             return string.Empty;
