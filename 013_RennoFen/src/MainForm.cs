@@ -36,7 +36,7 @@ namespace RennoFen
         /// Holds the nodes taken by the last Copy or Cut. _dataType describes their kind, and the
         /// two are always set together.
         /// </summary>
-        private IEnumerable<IParameter> _clipborard;
+        private IEnumerable<IParameter> _clipboard;
 
         bool _isFirst = true;
 
@@ -803,7 +803,7 @@ namespace RennoFen
 
                 // The node sets _dataType to tell what kind of data it copied. Paste passes the
                 // same pair back so the target node can decide whether it accepts them.
-                _clipborard = inode.Copy(ref _dataType);
+                _clipboard = inode.Copy(ref _dataType);
             }
             catch (Exception ex)
             {
@@ -841,7 +841,7 @@ namespace RennoFen
                     return;
                 }
 
-                _clipborard = inode.Cut(ref _dataType);
+                _clipboard = inode.Cut(ref _dataType);
             }
             catch (Exception ex)
             {
@@ -881,8 +881,8 @@ namespace RennoFen
                 }
 
                 // Paste runs even when nothing has been copied yet. The node receives whatever
-                // _dataType and _clipborard hold at that moment.
-                inode.Paste(_dataType, _clipborard);
+                // _dataType and _clipboard hold at that moment.
+                inode.Paste(_dataType, _clipboard);
             }
             catch (Exception ex)
             {

@@ -1348,12 +1348,12 @@ namespace RennoFen.Data
           return;
         }
 
-        foreach (var slve in RawDevices.ToList())
+        foreach (var slave in RawDevices.ToList())
         {
           requestInfo.WorkAmounnt += 1;
           requestInfo.SetState(false);
-          if (slve.Device == DeviceType.COM || slve.Device == DeviceType.COM2
-            || slve.Device == DeviceType.CTRL)
+          if (slave.Device == DeviceType.COM || slave.Device == DeviceType.COM2
+            || slave.Device == DeviceType.CTRL)
           {
             // 通信端末・コントローラの場合は検出をスキップ
             continue;
@@ -1364,12 +1364,12 @@ namespace RennoFen.Data
           // Existing non-controller slaves are probed again at their own address; when the version
           // found differs, a fresh object of the matching version class is created as the one to
           // replace.
-          var target = this.SearchModule(comm, slve.Address, token);
+          var target = this.SearchModule(comm, slave.Address, token);
 
           if (target != null)
           {
-            var sv = target.Version == slve.Version
-                        ? slve
+            var sv = target.Version == slave.Version
+                        ? slave
                         : this.CreateDevice(target);
             //その上で追加や変更を実施
             this.InsUpdDevice(target, sv);

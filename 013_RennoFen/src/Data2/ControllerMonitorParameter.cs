@@ -186,10 +186,10 @@ namespace RennoFen.Data2
 
                 // A master device returns 50 registers from this block and other devices return
                 // 200; the same count is used for the pickup block in PeriodicRead.
-                int and_tune = 200;
+                int pickupCount = 200;
                 if (this.Device.IsMasterDevice == true)
-                    and_tune = 50;
-                IEnumerable<IParameter> pickup = man.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Device.Address, and_tune, Device.Collection);
+                    pickupCount = 50;
+                IEnumerable<IParameter> pickup = man.ReadDevice(comm, 47001, DeviceFunction.AnalogConfigRead, Device.Address, pickupCount, Device.Collection);
 
                 ReadProgramPattern(comm, man);
 
@@ -305,10 +305,10 @@ namespace RennoFen.Data2
                 // Pickup Tag
                 if (this.VisiblePickup == true)
                 {
-                    int and_tune = 200;
+                    int pickupCount = 200;
                     if (this.Device.IsMasterDevice == true)
-                        and_tune = 50;
-                    man.ReadDevice(comm, 48251, DeviceFunction.AnalogConfigRead, Device.Address, and_tune, Device.Collection);
+                        pickupCount = 50;
+                    man.ReadDevice(comm, 48251, DeviceFunction.AnalogConfigRead, Device.Address, pickupCount, Device.Collection);
                 }
 
 

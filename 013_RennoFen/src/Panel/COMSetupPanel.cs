@@ -284,10 +284,10 @@ namespace RennoFen.Panel
 
                     if (device.Device == DeviceType.COM)
                     {
-                        WorkSpace wpace = device.ParentWorkSpace;
-                        if (wpace is null || wpace.CommunicationType != ConnectionType.Ethernet) { continue; }
+                        WorkSpace workSpace = device.ParentWorkSpace;
+                        if (workSpace is null || workSpace.CommunicationType != ConnectionType.Ethernet) { continue; }
 
-                        using (ICommunication engComm = wpace.ConnectConfig.Ethernet.CreateEngineer())
+                        using (ICommunication engComm = workSpace.ConnectConfig.Ethernet.CreateEngineer())
                         {
                             // COM devices are read over a fresh engineering connection at address
                             // 1, and only in an Ethernet workspace; other devices are read through
@@ -319,8 +319,8 @@ namespace RennoFen.Panel
                 DeviceInfo device = Parameters.Keys.FirstOrDefault(r => r.Device == DeviceType.COM);
                 if (device is null) { return; }
 
-                WorkSpace wpace = device.ParentWorkSpace;
-                if (wpace is null || wpace.CommunicationType != ConnectionType.Ethernet) { return; }
+                WorkSpace workSpace = device.ParentWorkSpace;
+                if (workSpace is null || workSpace.CommunicationType != ConnectionType.Ethernet) { return; }
 
                 ParameterManager manager = new ParameterManager();
                 var records = Parameters[device];
@@ -346,7 +346,7 @@ namespace RennoFen.Panel
                 // engineering connection is opened for the second write of the same entities.
                 Thread.Sleep(5000);
 
-                using (ICommunication tCom = wpace.ConnectConfig.Ethernet.CreateEngineer())
+                using (ICommunication tCom = workSpace.ConnectConfig.Ethernet.CreateEngineer())
                 {
                     manager.WriteDevice(tCom, 1, entities);
                 }

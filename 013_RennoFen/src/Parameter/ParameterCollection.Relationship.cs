@@ -85,12 +85,12 @@ namespace RennoFen.Parameter {
 
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40306; // 0, 1, 2, ..., 11
-                    ParameterRecord howmany = _dictionary[40305];
-                    Int32 rawValue = howmany.RawValue;
+                    ParameterRecord condition = _dictionary[40305];
+                    Int32 rawValue = condition.RawValue;
                     #region Record Rang Check
-                    if (!((Double)rawValue).IsRanged(howmany.Minimum, howmany.Maximum)) {
-                        String message = String.Format(Properties.Resources.Exception_OutOfRange, howmany.Minimum, howmany.Maximum);
-                        throw new ArgumentOutOfRangeException(howmany.ReferenceCode.ToString(), message);
+                    if (!((Double)rawValue).IsRanged(condition.Minimum, condition.Maximum)) {
+                        String message = String.Format(Properties.Resources.Exception_OutOfRange, condition.Minimum, condition.Maximum);
+                        throw new ArgumentOutOfRangeException(condition.ReferenceCode.ToString(), message);
                     }
                     #endregion
 
@@ -123,12 +123,12 @@ namespace RennoFen.Parameter {
                     #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40326;
-                    ParameterRecord ggr = _dictionary[40325];
-                    Int32 rawValue = ggr.RawValue;
+                    ParameterRecord condition = _dictionary[40325];
+                    Int32 rawValue = condition.RawValue;
                     #region Record Rang Check
-                    if (!((Double)rawValue).IsRanged(ggr.Minimum, ggr.Maximum)) {
-                        String message = String.Format(Properties.Resources.Exception_OutOfRange, ggr.Minimum, ggr.Maximum);
-                        throw new ArgumentOutOfRangeException(ggr.ReferenceCode.ToString(), message);
+                    if (!((Double)rawValue).IsRanged(condition.Minimum, condition.Maximum)) {
+                        String message = String.Format(Properties.Resources.Exception_OutOfRange, condition.Minimum, condition.Maximum);
+                        throw new ArgumentOutOfRangeException(condition.ReferenceCode.ToString(), message);
                     }
                     #endregion
                     ParameterRecord source = _dictionary[41813 + (rawValue - 1) * 53 + uvBase];
@@ -156,12 +156,12 @@ namespace RennoFen.Parameter {
                     #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40356;
-                    ParameterRecord ggp = _dictionary[40355];
-                    Int32 rawValue = ggp.RawValue;
+                    ParameterRecord condition = _dictionary[40355];
+                    Int32 rawValue = condition.RawValue;
                     #region Record Rang Check
-                    if (!((Double)rawValue).IsRanged(ggp.Minimum, ggp.Maximum)) {
-                        String message = String.Format(Properties.Resources.Exception_OutOfRange, ggp.Minimum, ggp.Maximum);
-                        throw new ArgumentOutOfRangeException(ggp.ReferenceCode.ToString(), message);
+                    if (!((Double)rawValue).IsRanged(condition.Minimum, condition.Maximum)) {
+                        String message = String.Format(Properties.Resources.Exception_OutOfRange, condition.Minimum, condition.Maximum);
+                        throw new ArgumentOutOfRangeException(condition.ReferenceCode.ToString(), message);
                     }
                     #endregion
                     ParameterRecord source = _dictionary[41825 + (rawValue - 1) * 53 + uvBase];
@@ -189,12 +189,12 @@ namespace RennoFen.Parameter {
                     #endregion
                     ParameterRecord pr = sender as ParameterRecord;
                     Int32 uvBase = pr.ReferenceCode - 40376;
-                    ParameterRecord gh = _dictionary[40375];
-                    Int32 rawValue = gh.RawValue;
+                    ParameterRecord condition = _dictionary[40375];
+                    Int32 rawValue = condition.RawValue;
                     #region Record Rang Check
-                    if (!((Double)rawValue).IsRanged(gh.Minimum, gh.Maximum)) {
-                        String message = String.Format(Properties.Resources.Exception_OutOfRange, gh.Minimum, gh.Maximum);
-                        throw new ArgumentOutOfRangeException(gh.ReferenceCode.ToString(), message);
+                    if (!((Double)rawValue).IsRanged(condition.Minimum, condition.Maximum)) {
+                        String message = String.Format(Properties.Resources.Exception_OutOfRange, condition.Minimum, condition.Maximum);
+                        throw new ArgumentOutOfRangeException(condition.ReferenceCode.ToString(), message);
                     }
                     #endregion
                     ParameterRecord source = _dictionary[41837 + (rawValue - 1) * 53 + uvBase];

@@ -42,18 +42,18 @@ namespace RennoFen.Parameter
             if (String.IsNullOrEmpty(file) == true) return;
 
             string[] lines = File.ReadAllLines(file);
-            var octss = new List<ParameterRecord>();
+            var records = new List<ParameterRecord>();
 
             foreach (var line in lines)
             {
                 // Lines that Parse rejects with null are skipped.
                 var record = ParameterRecord.Parse(line);
-                if (record != null) octss.Add(record);
+                if (record != null) records.Add(record);
             }
-            if (octss.Any() == false) return;
+            if (records.Any() == false) return;
 
             Collection.Clear();
-            Collection.AddRange(octss);
+            Collection.AddRange(records);
             // Loaded records are always prepared for the CTRL device type.
             InitializeCollection(DeviceType.CTRL);
         }
