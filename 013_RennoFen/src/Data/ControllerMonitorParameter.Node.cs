@@ -512,7 +512,7 @@ namespace RennoFen.Data
         {
             var man = new ParameterManager();
 
-            var record = Device.Collection[49999]; //リブート
+            var record = Device.Collection[DeviceCode.SystemReboot]; //リブート
             // Reboot and init use WriteOnlyDevice, unlike the alarm reset.
             record.Data = BitConverter.GetBytes((ushort)9998);
 

@@ -483,7 +483,7 @@ namespace RennoFen.Data
             //パラメータ管理オブジェクト生成
             var command = new ParameterManager();
             //再始動パラメータ設定
-            var param = this.Device.Collection[49999];
+            var param = this.Device.Collection[DeviceCode.SystemReboot];
             //再始動値設定
             param.Data = BitConverter.GetBytes((ushort)9998);
             //コマンドリストオブジェクト生成

@@ -467,7 +467,7 @@ namespace RennoFen.Data2
         {
             ParameterManager man = new ParameterManager();
 
-            ParameterRecord record = Device.Collection[49999];
+            ParameterRecord record = Device.Collection[DeviceCode.SystemReboot];
             record.Data = BitConverter.GetBytes((ushort)9998);
             IParameter param = record.CreateCommand(false);
 

@@ -358,7 +358,7 @@ namespace RennoFen.Data2
         public void WriteReboot(ICommunication comm)
         {
             ParameterManager m = new ParameterManager();
-            var p = Device.Collection[49999];
+            var p = Device.Collection[DeviceCode.SystemReboot];
             // Uses WriteOnlyDevice like WriteInit, whereas WriteResetAlarm uses WriteDevice.
             p.Data = BitConverter.GetBytes((ushort)9998);
             var cmd = p.CreateCommand(false);

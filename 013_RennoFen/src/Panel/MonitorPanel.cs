@@ -825,7 +825,7 @@ namespace RennoFen.Panel
                 return;
 
             ParameterManager manager = new ParameterManager();
-            IParameter command = this.Monitor.Device.Collection[49999].CreateCommand();
+            IParameter command = this.Monitor.Device.Collection[DeviceCode.SystemReboot].CreateCommand();
             // 9998 is 0x270E, sent as 0x0E, 0x27 on a little-endian machine.
             command.Data = BitConverter.GetBytes((ushort)9998);
             this.Monitor.Write(command);

@@ -909,7 +909,7 @@ namespace RennoFen.Panel2
                 return;       // オフラインの場合は実行しない
             }
             var cmdm = new ParameterManager();
-            var dat = this.Monitor.Device.Collection[49999].CreateCommand(false);
+            var dat = this.Monitor.Device.Collection[DeviceCode.SystemReboot].CreateCommand(false);
             // 9998 is 0x270E, sent as 0E 27 on a little-endian machine.
             dat.Data = BitConverter.GetBytes((ushort)9998);
 
