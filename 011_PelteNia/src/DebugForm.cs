@@ -640,11 +640,11 @@ public class CollectForm : Form, IRemoteObject {
 			// register data starts at byte 4, two big-endian bytes per register, so the bytes are
 			// swapped before BitConverter reads them. The first block whose range reaches the
 			// address wins.
-			var count = (Int16)BitConverter.ToInt16(new byte[] { kvp.Value[3], kvp.Value[2] }, 0);
+			var count = BitConverter.ToInt16(new byte[] { kvp.Value[3], kvp.Value[2] }, 0);
 			if (address <= refNo + count / 2) {
 				// Example: a block keyed 40004 and address 40010 gives offset 4 + 6 * 2 = 16.
 				var offset = 4 + (address - refNo) * 2;
-				return (Int16)BitConverter.ToInt16(new byte[] { kvp.Value[offset + 1], kvp.Value[offset] }, 0);
+				return BitConverter.ToInt16(new byte[] { kvp.Value[offset + 1], kvp.Value[offset] }, 0);
 			}
 		}
 		return null;

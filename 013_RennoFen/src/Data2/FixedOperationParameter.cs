@@ -165,7 +165,7 @@ namespace RennoFen.Data2
             type = ClipBoardDataType.Node;
             // Commands are taken before the reset below; reversing the order would hand back the
             // reset values instead of the cut ones.
-            var param = this.Parameters.Select(r => r.CreateCommand() as IParameter).ToArray();
+            var param = this.Parameters.Select(r => r.CreateCommand()).ToArray();
             this.Parameters.ForEach(r => r.ResetValue());
             this.Panel.UpdateGrid();
             return param;

@@ -166,7 +166,7 @@ namespace RennoFen.Data2
             type = ClipBoardDataType.Node;
             // Commands are taken before the reset below, so the values that were cut are the ones
             // returned.
-            var param = this.Parameters.Select(r => r.CreateCommand() as IParameter).ToArray();
+            var param = this.Parameters.Select(r => r.CreateCommand()).ToArray();
             this.Parameters.ForEach(r => r.ResetValue());
             this.Panel.UpdateGrid();
             return param;

@@ -166,7 +166,7 @@ namespace RennoFen.LANMETIX
 
                 // Only edited records are sent, each turned into a write command; untouched values
                 // are never written.
-                command.Parameters.AddRange(Parameters.Where(r => r.IsEdited).Select(r => (IParameter)r.CreateCommand(false)));
+                command.Parameters.AddRange(Parameters.Where(r => r.IsEdited).Select(r => r.CreateCommand(false)));
                 command.WriteDevice(comm, Device.Address, command.Parameters);
                 
                 Panel?.BeginUpdate();

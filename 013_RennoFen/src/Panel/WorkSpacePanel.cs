@@ -1047,7 +1047,7 @@ namespace RennoFen.Panel
             var col = this.deviceGrid.Cols[e.Col];
             if (e.Col == 2)
             {
-                string model = (string)grid.Editor.Text;
+                string model = grid.Editor.Text;
 
                 var device = grid.Rows[e.Row].DataSource as DeviceInfo;
                 if (device != null)

@@ -856,7 +856,7 @@ namespace RennoFen.SB710
 				return;
 
 			// toggle operation value
-			var command = button.Parameter.CreateCommand(false) as IParameter;
+			var command = button.Parameter.CreateCommand(false);
 			var rec = button.Tag as ParameterRecord;
 			// If 300104 is currently 0x0002, this writes 1; otherwise it writes 0.
 			var value = rec.RawValue == 0x0002;
@@ -875,7 +875,7 @@ namespace RennoFen.SB710
 				return;
 
 			// set error reset value
-			var command = button.Parameter.CreateCommand(false) as IParameter;
+			var command = button.Parameter.CreateCommand(false);
 			// Error reset always writes 1.
 			command.Data = BitConverter.GetBytes((short)0x0001);
 

@@ -126,7 +126,7 @@ namespace RennoFen.SB710
         public IEnumerable<IParameter> Copy(ref ClipBoardDataType type)
         {
             type = ClipBoardDataType.Node;
-            return this.Parameters.Select(r => (IParameter)r.CreateCommand(false)).ToArray();
+            return this.Parameters.Select(r => r.CreateCommand(false)).ToArray();
         }
 
         public IEnumerable<IParameter> Cut(ref ClipBoardDataType type)
@@ -134,7 +134,7 @@ namespace RennoFen.SB710
             type = ClipBoardDataType.Node;
             // The values are captured before they are reset, so the returned commands hold the
             // pre-cut data.
-            var parameters = this.Parameters.Select(r => (IParameter)r.CreateCommand(false)).ToArray();
+            var parameters = this.Parameters.Select(r => r.CreateCommand(false)).ToArray();
             this.Parameters.ForEach(r => r.ResetValue());
             this.Panel.UpdateGrid();
             return parameters;
