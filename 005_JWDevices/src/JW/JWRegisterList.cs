@@ -77,10 +77,10 @@ namespace JWDevices.JW
 				register.AddressMap.Clear();
 				foreach (var r in record)
 				{
-					if (register.IsRange(((IParameter)r).ReferenceCode) == true)
+					if (register.IsRange(r.ReferenceCode) == true)
 					{
 						// Add throws if a reference code appears twice within the same range.
-						register.AddressMap.Add(((IParameter)r).ReferenceCode, r.DataName);
+						register.AddressMap.Add(r.ReferenceCode, r.DataName);
 					}
 				}
 

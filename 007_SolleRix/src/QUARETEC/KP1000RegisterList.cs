@@ -109,16 +109,16 @@ namespace SolleRix.QUARETEC
                 {
                     // Parameters with a reference code above 49550 never enter any bank's address
                     // map, even when the bank range would cover them.
-                    if ((49550 < ((IParameter)p).ReferenceCode))
+                    if ((49550 < p.ReferenceCode))
                     {
                         continue;
                     }
                     // Each parameter lands in every bank whose reference range contains its code,
                     // so banks must not overlap if a code is to map once.
-                    if (reg.IsRange(((IParameter)p).ReferenceCode))     //レジスタ範囲内
+                    if (reg.IsRange(p.ReferenceCode))     //レジスタ範囲内
                     {
                         //アドレスマップ作成
-                        reg.AddressMap.Add(((IParameter)p).ReferenceCode, p.DataName);
+                        reg.AddressMap.Add(p.ReferenceCode, p.DataName);
                     }
                 }
 

@@ -735,7 +735,7 @@ namespace RennoFen.LANMETIX
 				// no map entry show "---".
 				var deviceNo = (Int16)BitConverter.GetBytes((Int16)Math.Round(value))[0];
 				var text = deviceNo.ToString();
-				var dataMap = ((Column)grid.Cols[editor.Column]).DataMap;
+				var dataMap = grid.Cols[editor.Column].DataMap;
 				if (dataMap.Contains(deviceNo))
 				{
 					text = (String)dataMap[deviceNo];
@@ -749,7 +749,7 @@ namespace RennoFen.LANMETIX
 			cell.FromStringConverter = (editor, text) =>
 			{
 				Byte? deviceNo = null;
-				var dataMap = ((Column)grid.Cols[editor.Column]).DataMap;
+				var dataMap = grid.Cols[editor.Column].DataMap;
 				foreach (Int16 key in dataMap.Keys)
 				{
 					if ((String)dataMap[key] == text)
@@ -1050,7 +1050,7 @@ namespace RennoFen.LANMETIX
 				// failure texts. 0 shows DataMap_None.
 				var type = (UInt16)Math.Round(value);
 				var text = String.Empty;
-				var dataMap = ((Column)grid.Cols[c.Column]).DataMap;
+				var dataMap = grid.Cols[c.Column].DataMap;
 				foreach (var pair in dataMap.Keys)
 				{
 					var key = Convert.ToUInt16(pair);
@@ -1069,7 +1069,7 @@ namespace RennoFen.LANMETIX
 			};
 			cell.FromStringConverter = (c, text) =>
 			{
-				var dataMap = ((Column)grid.Cols[c.Column]).DataMap;
+				var dataMap = grid.Cols[c.Column].DataMap;
 				var all = false;
 				UInt16 result = 0;
 

@@ -375,7 +375,7 @@ namespace RennoFen.LANMETIX
                         string data = this.pickupRealGrid.GetDataDisplay(row.Index, column.Index);
                         // Only non-empty data cells of string columns are quoted. Header cells
                         // have a negative DataIndex and stay bare.
-                        if (0 <= row.DataIndex && 0 <= column.DataIndex && ((RowCol)column).DataType == typeof(string) && !data.IsNullOrEmpty())
+                        if (0 <= row.DataIndex && 0 <= column.DataIndex && column.DataType == typeof(string) && !data.IsNullOrEmpty())
                             data = string.Format("\"{0}\"", data);
 
                         list.Add(data);
@@ -388,7 +388,7 @@ namespace RennoFen.LANMETIX
                     {
                         Row row = this.slaveFlexGrid.Rows[index];
                         string data = this.slaveFlexGrid.GetDataDisplay(row.Index, column.Index);
-                        if (0 <= row.DataIndex && 0 <= column.DataIndex && ((RowCol)column).DataType == typeof(string) && !data.IsNullOrEmpty())
+                        if (0 <= row.DataIndex && 0 <= column.DataIndex && column.DataType == typeof(string) && !data.IsNullOrEmpty())
                             data = string.Format("\"{0}\"", data);
 
                         list.Add(data);
@@ -1167,7 +1167,7 @@ namespace RennoFen.LANMETIX
                 ModuleNo = deviceIndex,
                 ToConverter = (c, r) =>
                 {
-                    DeviceInfo device = ((RowCol)c.Grid.Cols[c.Column]).UserData as DeviceInfo;
+                    DeviceInfo device = c.Grid.Cols[c.Column].UserData as DeviceInfo;
                     if (device == null)
                     {
                         return r;
@@ -1183,7 +1183,7 @@ namespace RennoFen.LANMETIX
                 },
                 ToStringConverter = (c, v) =>
                 {
-                    DeviceInfo device = ((RowCol)c.Grid.Cols[c.Column]).UserData as DeviceInfo;
+                    DeviceInfo device = c.Grid.Cols[c.Column].UserData as DeviceInfo;
                     if (device == null)
                     {
                         return v.ToString();
@@ -1718,12 +1718,12 @@ namespace RennoFen.LANMETIX
                 return;
             }
 
-            if (((RowCol) grid.Cols[colIndex]).DataType != typeof (ParameterReferenceCell))
+            if (grid.Cols[colIndex].DataType != typeof (ParameterReferenceCell))
             {
                 return;
             }
 
-            if (!(((RowCol) grid.Cols[colIndex]).UserData is DeviceInfo))
+            if (!(grid.Cols[colIndex].UserData is DeviceInfo))
             {
                 return;
             }
@@ -1813,7 +1813,7 @@ namespace RennoFen.LANMETIX
                 return;
             }
 
-            if (((RowCol)grid.Cols[colIndex]).DataType != typeof(ParameterReferenceCell))
+            if (grid.Cols[colIndex].DataType != typeof(ParameterReferenceCell))
             {
                 return;
             }
@@ -2133,7 +2133,7 @@ namespace RennoFen.LANMETIX
                             string text = grid.GetDataDisplay(y, x);
                             if (grid.Rows.Fixed <= y)
                             {
-                                if (((RowCol)grid.Cols[x]).DataType == typeof(bool))
+                                if (grid.Cols[x].DataType == typeof(bool))
                                 {
                                     text = ((bool)grid[y, x] == true) ? "〇" : "×";
                                     format = fmt_center;
@@ -2289,7 +2289,7 @@ namespace RennoFen.LANMETIX
                             string text = grid.GetDataDisplay(y, x);
                             // The null check covers cells that were never filled, such as rows
                             // past a unit's count.
-                            if (grid[y, x] != null && grid.Rows.Fixed <= y && ((RowCol)grid.Cols[x]).DataType == typeof(bool))
+                            if (grid[y, x] != null && grid.Rows.Fixed <= y && grid.Cols[x].DataType == typeof(bool))
                             {
                                 text = ((bool)grid[y, x] == true) ? "〇" : "×";
                                 format = fmt_center;
