@@ -1193,7 +1193,7 @@ namespace RennoFen.LANMETIX
       var LocationDIGridPoint = MarginBounds.Location.ToPointF();
       // The grids start 30 below the top margin, leaving 8 under the 22-high title box.
       LocationDIGridPoint.Y += 30;
-      var drawAreability = this.PrintDIGrid( g,
+      var drawnArea = this.PrintDIGrid( g,
         LocationDIGridPoint,
         new[]{
           160, 80, 80,
@@ -1201,8 +1201,8 @@ namespace RennoFen.LANMETIX
 
       var positionGridDO = LocationDIGridPoint;
       // The output grid starts 9 to the right of the input grid's printed width.
-      positionGridDO.X += drawAreability.Width + 9;
-      drawAreability = this.PrintDOGrid( g,
+      positionGridDO.X += drawnArea.Width + 9;
+      drawnArea = this.PrintDOGrid( g,
         positionGridDO,
         new[]{
           160, 80, 80,
@@ -1367,18 +1367,18 @@ namespace RennoFen.LANMETIX
         // Output rows print in two side-by-side halves, and this is the number of data rows per
         // half, rounded up. With one fixed row and 48 data rows it is 24, so rows 1 to 24 print on
         // the left and rows 25 to 48 on the right.
-        var psHextupleRows = (int)Math.Ceiling( ( this.outputFlexGrid.Rows.Count - this.outputFlexGrid.Rows.Fixed ) / 2.0d );
+        var halfRows = (int)Math.Ceiling( ( this.outputFlexGrid.Rows.Count - this.outputFlexGrid.Rows.Fixed ) / 2.0d );
         y += boundsTitle.Height;
         // The bound is inclusive because pass 0 prints the fixed header row, leaving passes 1 to
-        // psHextupleRows for data rows.
-        for(int outerIndex = 0;outerIndex <= psHextupleRows;outerIndex++)
+        // halfRows for data rows.
+        for(int outerIndex = 0;outerIndex <= halfRows;outerIndex++)
         {
           // A header pass prints the same fixed row on both sides. A data pass pairs row
           // outerIndex with row outerIndex plus the half count.
           int innerIndex = outerIndex;
           if(this.outputFlexGrid.Rows.Fixed <= outerIndex)
           {
-            innerIndex += psHextupleRows;
+            innerIndex += halfRows;
           }
 
           var Rows_Array = new int[] { outerIndex, innerIndex };

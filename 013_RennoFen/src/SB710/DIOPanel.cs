@@ -1232,7 +1232,7 @@ namespace RennoFen.SB710
 
                     int[] indexList = { index, pos };
                     x = startPoint.X;
-                    foreach (var clos in indexList)
+                    foreach (var rowIndex in indexList)
                         foreach (var col in outputFlexGrid.Cols.OfType<Column>())
                         {
                             var w = width[col.Index];
@@ -1249,11 +1249,11 @@ namespace RennoFen.SB710
                             if (isFixedRow)
                             {
                                 g.FillRectangle(PrintAssembly.HeaderBrush, bounds);
-                                g.DrawString(outputFlexGrid.GetDataDisplay(clos, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
+                                g.DrawString(outputFlexGrid.GetDataDisplay(rowIndex, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
                             }
                             else
                             {
-                                var row = outputFlexGrid.Rows[clos] as Row;
+                                var row = outputFlexGrid.Rows[rowIndex] as Row;
                                 if (row != null)
                                 {
                                     var p = row.UserData as ParameterRecord;
@@ -1266,7 +1266,7 @@ namespace RennoFen.SB710
                                                 g.FillRectangle(PrintAssembly.ChangedBrush, bounds);
                                             }
 
-                                            g.DrawString(outputFlexGrid.GetDataDisplay(clos, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
+                                            g.DrawString(outputFlexGrid.GetDataDisplay(rowIndex, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
                                         }
                                         if (col.Index == TerminalColumn)
                                         {
@@ -1275,12 +1275,12 @@ namespace RennoFen.SB710
                                                 g.FillRectangle(PrintAssembly.ChangedBrush, bounds);
                                             }
 
-                                            g.DrawString(outputFlexGrid.GetDataDisplay(clos, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
+                                            g.DrawString(outputFlexGrid.GetDataDisplay(rowIndex, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
                                         }
                                     }
                                     else
                                     {
-                                        g.DrawString(outputFlexGrid.GetDataDisplay(clos, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
+                                        g.DrawString(outputFlexGrid.GetDataDisplay(rowIndex, col.Index), PrintAssembly.Font, PrintAssembly.TextBrush, bounds, format);
                                     }
                                 }
                             }
