@@ -183,12 +183,12 @@ namespace RennoFen.SB710
                 if (!manager.ValidateDevice(comm, this.Device.Address, this.Device.Model, panel))
                     return;
 
-                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                transfer = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1);
 
                 // A single register is read. A value of 1 selects the direct path, and any other
                 // value selects the path that switches the register first.
-                short value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
+                short value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer).GetValue();
                 if (value == 1)
                 {
                     manager.Parameters.Clear();
@@ -236,7 +236,7 @@ namespace RennoFen.SB710
                     panel?.Wait(source.Token);
                     try
                     {
-                        IParameter p2 = this.Device.Collection[(int)TransferParameter.RegistAllTransfer].CreateCommand(false);
+                        IParameter p2 = this.Device.Collection[TransferParameter.RegistAllTransfer].CreateCommand(false);
 
                         p2.SetValue((short)1);
                         manager.WriteDevice(comm, this.Device.Address, p2);
@@ -247,11 +247,11 @@ namespace RennoFen.SB710
                         while (value != 1)
                         {
                             Thread.Sleep(250);
-                            transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
+                            transfer = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer,
                                 DeviceFunction.AnalogConfigRead,
                                 this.Device.Address, 1);
 
-                            value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
+                            value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer).GetValue();
                             if (time.ElapsedMilliseconds >= 35000)
                                 throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped);
                         }
@@ -338,7 +338,7 @@ namespace RennoFen.SB710
                 manager.ReadDevice(comm, 400251, DeviceFunction.AnalogConfigRead, this.Device.Address,
                     30, this.Device.Collection);
 
-                manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 13, this.Device.Collection);
 
                 manager.ReadDevice(comm, 410001, DeviceFunction.AnalogConfigRead, this.Device.Address,
@@ -372,10 +372,10 @@ namespace RennoFen.SB710
                 if (!manager.ValidateDevice(comm, this.Device.Address, this.Device.Model, this.Panel))
                     return;
 
-                transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                transfer = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
                     this.Device.Address, 1);
 
-                short value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
+                short value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer).GetValue();
                 if (value == 1)
                 {
                     manager.Parameters.Clear();
@@ -403,7 +403,7 @@ namespace RennoFen.SB710
                     (this.Panel as RegistDevicePanel)?.Wait(source.Token);
                     try
                     {
-                        IParameter p2 = this.Device.Collection[(int)TransferParameter.RegistAllTransfer].CreateCommand(false);
+                        IParameter p2 = this.Device.Collection[TransferParameter.RegistAllTransfer].CreateCommand(false);
 
                         p2.SetValue((short)1);
                         manager.WriteDevice(comm, this.Device.Address, p2);
@@ -414,11 +414,11 @@ namespace RennoFen.SB710
                         while (value != 1)
                         {
                             Thread.Sleep(250);
-                            transfer = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer,
+                            transfer = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer,
                                 DeviceFunction.AnalogConfigRead,
                                 this.Device.Address, 1);
 
-                            value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer).GetValue();
+                            value = (short)transfer.FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer).GetValue();
                             if (time.ElapsedMilliseconds >= 35000)
                                 throw new InvalidOperationException(Properties.Resources.Exception_Donotstoped); //take too long
                         }
@@ -495,12 +495,12 @@ namespace RennoFen.SB710
                 (this.Panel as RegistDevicePanel)?.Wait(source.Token);
 
                 short value = 0;
-                IParameter param = this.Device.Collection[(int)TransferParameter.RegistAllTransfer].CreateCommand(false);
+                IParameter param = this.Device.Collection[TransferParameter.RegistAllTransfer].CreateCommand(false);
                 param.SetValue(value);
                 manager.WriteDevice(comm, this.Device.Address, param);
 
-                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
-                   this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
+                param = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                   this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer);
                 // The readback is checked once before the loop, so no sleep happens if the
                 // controller already reports the requested value.
                 value = (short)param.GetValue();
@@ -509,8 +509,8 @@ namespace RennoFen.SB710
                 while (value != 0)
                 {
                     Thread.Sleep(250);
-                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
-                        this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
+                    param = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                        this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer);
 
                     value = (short)param.GetValue();
                     if (time.ElapsedMilliseconds >= 35000)
@@ -548,12 +548,12 @@ namespace RennoFen.SB710
                 (this.Panel as RegistDevicePanel)?.Wait(source.Token);
 
                 short value = 1;
-                IParameter param = this.Device.Collection[(int)TransferParameter.RegistAllTransfer].CreateCommand(false);
+                IParameter param = this.Device.Collection[TransferParameter.RegistAllTransfer].CreateCommand(false);
                 param.SetValue(value);
                 manager.WriteDevice(comm, this.Device.Address, param);
 
-                param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
-                    this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
+                param = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                    this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer);
                 value = (short)param.GetValue();
 
                 Stopwatch time = Stopwatch.StartNew();
@@ -561,8 +561,8 @@ namespace RennoFen.SB710
                 while (value != 1)
                 {
                     Thread.Sleep(250);
-                    param = manager.ReadDevice(comm, (int)TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
-                        this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == (int)TransferParameter.RegistAllTransfer);
+                    param = manager.ReadDevice(comm, TransferParameter.RegistAllTransfer, DeviceFunction.AnalogConfigRead,
+                        this.Device.Address, 1).FirstOrDefault(r => r.ReferenceCode == TransferParameter.RegistAllTransfer);
 
                     value = (short)param.GetValue();
                     if (time.ElapsedMilliseconds >= 35000)
