@@ -52,8 +52,6 @@ namespace RennoFen.LANMETIX
         public void Initialize(ParameterCollection collection)
         {
             Parameter.Parameters.Clear();
-            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
-            timesignalFlexGrid.Rows.Count = timesignalFlexGrid.Rows.Fixed;
             // The time signal table has to be built first. Building the group grid fills the
             // read-only ON/OFF rows by looking up time signal parameters in Parameter.Parameters,
             // and only this call adds them.
@@ -241,8 +239,6 @@ namespace RennoFen.LANMETIX
         {
             // Clears the collected parameters so the rebuild does not add them a second time.
             Parameter.Parameters.Clear();
-            flexGrid.Rows.Count = flexGrid.Rows.Fixed;
-            timesignalFlexGrid.Rows.Count = timesignalFlexGrid.Rows.Fixed;
             InitializeGrid();
         }
 
@@ -318,6 +314,7 @@ namespace RennoFen.LANMETIX
         private void InitializeGroupGrid(ParameterCollection collection)
         {
             var grid = this.flexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             InitializeGroupColumns(grid);
 
             // Each TimeSignal entry must be followed directly by its ReadonlyON and ReadonlyOFF
@@ -448,6 +445,7 @@ namespace RennoFen.LANMETIX
         private void InitializeTimesignalGrid(ParameterCollection collection)
         {
             var grid = this.timesignalFlexGrid;
+            grid.Rows.Count = grid.Rows.Fixed;
             InitializeTimeColumns(grid);
             var refs = new[]
             {

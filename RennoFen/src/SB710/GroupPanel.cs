@@ -40,8 +40,6 @@ namespace RennoFen.SB710
 		public void Initialize(ParameterCollection collection)
 		{
 			this.Parameter.Parameters.Clear();
-			this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
-			this.timesignalFlexGrid.Rows.Count = this.timesignalFlexGrid.Rows.Fixed;
 			this.InitializeTimesignalGrid(collection);
 			this.InitializeGroupGrid(collection);
 		}
@@ -215,8 +213,6 @@ namespace RennoFen.SB710
 		{
 			// The record list is cleared first, because both grid initializers append to it again.
 			this.Parameter.Parameters.Clear();
-			this.flexGrid.Rows.Count = this.flexGrid.Rows.Fixed;
-			this.timesignalFlexGrid.Rows.Count = this.timesignalFlexGrid.Rows.Fixed;
 			this.InitializeGrid();
 		}
 
@@ -294,6 +290,7 @@ namespace RennoFen.SB710
 		private void InitializeGroupGrid(ParameterCollection collection)
 		{
 			C1FlexGrid grid = this.flexGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			this.InitializeGroupColumns(grid);
 
 			var parameters = new[] {
@@ -413,6 +410,7 @@ namespace RennoFen.SB710
 		private void InitializeTimesignalGrid(ParameterCollection collection)
 		{
 			C1FlexGrid grid = this.timesignalFlexGrid;
+			grid.Rows.Count = grid.Rows.Fixed;
 			this.InitializeTimeColumns(grid);
 
 			var parameters = new[] {
