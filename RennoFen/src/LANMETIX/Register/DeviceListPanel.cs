@@ -505,9 +505,10 @@ namespace RennoFen.LANMETIX.Register
             }
 
             var reg = this.registerComboBox.SelectedValue as Register;
-            if (reg != null && this._cache != null && this._cache.Any(r => r.SubItems[1].Text.StartsWith(e.Text)))
+            var found = reg != null && this._cache != null ? Array.FindIndex(this._cache, r => r.SubItems[1].Text.StartsWith(e.Text)) : -1;
+            if (found >= 0)
             {
-                e.Index = Array.FindIndex(this._cache, r => r.SubItems[1].Text.StartsWith(e.Text));
+                e.Index = found;
             }
         }
 

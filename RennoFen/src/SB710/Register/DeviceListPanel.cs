@@ -431,10 +431,10 @@ namespace RennoFen.SB710.Register
 				return;
 			}
 			var register = registerComboBox.SelectedValue as SBSeries.Common.Register.Register;
-			if (register != null && _cache != null
-				&& _cache.Any(r => r.SubItems[1].Text.StartsWith(e.Text)))
+			var found = register != null && _cache != null ? Array.FindIndex(_cache, r => r.SubItems[1].Text.StartsWith(e.Text)) : -1;
+			if (found >= 0)
 			{
-				e.Index = Array.FindIndex(_cache, r => r.SubItems[1].Text.StartsWith(e.Text));
+				e.Index = found;
 				return;
 			}
 		}
