@@ -32,15 +32,14 @@ namespace RennoFen.Type
         }
 
         /// <summary>
-        /// Despite the name ToRelationType, this returns a DeviceVersion, and no range check is
-        /// made.
+        /// No range check is made.
         /// </summary>
-        public static DeviceVersion ToRelationType(this int source)
+        public static DeviceVersion ToDeviceVersion(this int source)
         {
             return (DeviceVersion)source;
         }
 
-        public static DeviceVersion ToRelationType(this byte source)
+        public static DeviceVersion ToDeviceVersion(this byte source)
         {
             return (DeviceVersion)source;
         }

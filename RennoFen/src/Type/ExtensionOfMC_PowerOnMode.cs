@@ -35,15 +35,14 @@ namespace RennoFen.Type
         }
 
         /// <summary>
-        /// Despite the name ToModbusType, this returns an MC_PowerOnMode. It truncates to 16 bits
-        /// first and makes no range check.
+        /// It truncates to 16 bits first and makes no range check.
         /// </summary>
-        public static MC_PowerOnMode ToModbusType(this int source)
+        public static MC_PowerOnMode ToMC_PowerOnMode(this int source)
         {
             return (MC_PowerOnMode)(ushort)source;
         }
 
-        public static MC_PowerOnMode ToModbusType(this byte source)
+        public static MC_PowerOnMode ToMC_PowerOnMode(this byte source)
         {
             return (MC_PowerOnMode)source;
         }

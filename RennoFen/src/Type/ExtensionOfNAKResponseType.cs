@@ -32,15 +32,14 @@ namespace RennoFen.Type
         }
 
         /// <summary>
-        /// Despite the name ToDeviceType, this returns a NAKResponseType. It truncates to 16 bits
-        /// and makes no range check.
+        /// It truncates to 16 bits and makes no range check.
         /// </summary>
-        public static NAKResponseType ToDeviceType(this int source)
+        public static NAKResponseType ToNAKResponseType(this int source)
         {
             return (NAKResponseType)(ushort)source;
         }
 
-        public static NAKResponseType ToDeviceType(this byte source)
+        public static NAKResponseType ToNAKResponseType(this byte source)
         {
             return (NAKResponseType)source;
         }

@@ -31,15 +31,14 @@ namespace RennoFen.Type
         }
 
         /// <summary>
-        /// Despite the name ToOutputType, this returns a PredictionType. It truncates to 16 bits
-        /// and makes no range check.
+        /// It truncates to 16 bits and makes no range check.
         /// </summary>
-        public static PredictionType ToOutputType(this int source)
+        public static PredictionType ToPredictionType(this int source)
         {
             return (PredictionType)(ushort)source;
         }
 
-        public static PredictionType ToOutputType(this byte source)
+        public static PredictionType ToPredictionType(this byte source)
         {
             return (PredictionType)source;
         }

@@ -70,10 +70,9 @@ namespace RennoFen.Type
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TransferType ToDeviceType(this int source)
+        public static TransferType ToTransferType(this int source)
         {
-            // Despite the method name, this yields a TransferType. The int is truncated to 16 bits
-            // first, so 65538 becomes 2.
+            // The int is truncated to 16 bits first, so 65538 becomes 2.
             return (TransferType)(short)source;
         }
 
@@ -82,7 +81,7 @@ namespace RennoFen.Type
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TransferType ToDeviceType(this byte source)
+        public static TransferType ToTransferType(this byte source)
         {
             // The raw byte is used as it is, so undefined members can result.
             return (TransferType)source;

@@ -70,10 +70,9 @@ namespace RennoFen.Type
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TriggerResetType ToDeviceType(this int source)
+        public static TriggerResetType ToTriggerResetType(this int source)
         {
-            // Despite the method name, this yields a TriggerResetType. The int wraps into 0 to
-            // 65535 first: -2 becomes 65534.
+            // The int wraps into 0 to 65535 first: -2 becomes 65534.
             return (TriggerResetType)(UInt16)source;
         }
 
@@ -82,7 +81,7 @@ namespace RennoFen.Type
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TriggerResetType ToDeviceType(this byte source)
+        public static TriggerResetType ToTriggerResetType(this byte source)
         {
             // Every byte is accepted, and there is no check against the defined members.
             return (TriggerResetType)source;

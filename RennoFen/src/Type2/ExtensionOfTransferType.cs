@@ -53,12 +53,12 @@ namespace RennoFen.Type2
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TransferType ToDeviceType(this Int32 source) { return (TransferType)(Int16)source; }
+        public static TransferType ToTransferType(this Int32 source) { return (TransferType)(Int16)source; }
         /// <summary>
         /// TransferType型に変換
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TransferType ToDeviceType(this Byte source) { return (TransferType)source; }
+        public static TransferType ToTransferType(this Byte source) { return (TransferType)source; }
     }
 }

@@ -55,12 +55,12 @@ namespace RennoFen.Type2
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TriggerResetType ToDeviceType(this Int32 source) { return (TriggerResetType)(UInt16)source; }
+        public static TriggerResetType ToTriggerResetType(this Int32 source) { return (TriggerResetType)(UInt16)source; }
         /// <summary>
         /// TriggerResetType型に変換
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static TriggerResetType ToDeviceType(this Byte source) { return (TriggerResetType)source; }
+        public static TriggerResetType ToTriggerResetType(this Byte source) { return (TriggerResetType)source; }
     }
 } 
