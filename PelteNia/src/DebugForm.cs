@@ -529,8 +529,11 @@ public class CollectForm : Form, IRemoteObject {
 			entry.Data = BitConverter.GetBytes((Int16)(mv));
 		}
 		else if (item.ItemName.StartsWith("pickup", StringComparison.CurrentCultureIgnoreCase)) {
-			var pickup = (Int16)Math.Round(ParseValue(cmd.Value));
-			entry.Data = BitConverter.GetBytes(pickup);
+			int pickup = (int)Math.Round(ParseValue(cmd.Value));
+			if (pickup.IsRanged(-32768, 32767) == false) {
+				throw new InvalidOperationException($"The value is out of the configurable range. [{cmd.Value}] [-32768 ～ 32767]");
+			}
+			entry.Data = BitConverter.GetBytes((Int16)pickup);
 		}
 		return entry;
 	}
