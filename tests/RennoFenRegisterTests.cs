@@ -32,6 +32,21 @@ namespace Tests
             Assert.Equal("DI", RennoFen.SB710.Register.DeviceRecord.DIRecord.GetRegisterList().Name);
             Assert.Equal("SB100", RennoFen.SB710.Register.DeviceRecord.ControllerRecord.GetRegisterList().Name);
 
+            // A device cell built from an address binds the address, the register (address - 1) and the device number (address - 2).
+            var table = new RennoFen.Parameter.ParameterCollection();
+            table.CreateParameters();
+            Sta.Run(() =>
+            {
+                using (var form = new System.Windows.Forms.Form())
+                {
+                    var grid = new C1.Win.C1FlexGrid.C1FlexGrid { Parent = form };
+                    var cell = new ParameterDeviceCell(grid, 1, 1, 40003, table);
+                    var cell2 = new RennoFen.SB710.Register.ParameterDeviceCell(grid, 1, 1, 40003, table);
+                    Assert.Equal(new[] { table[40003], table[40002], table[40001] }, new[] { cell.AddressParameter, cell.RegisterParameter, cell.DeviceNoParameter });
+                    Assert.Equal(new[] { table[40003], table[40002], table[40001] }, new[] { cell2.AddressParameter, cell2.RegisterParameter, cell2.DeviceNoParameter });
+                }
+            });
+
             Assert.Throws<DirectoryNotFoundException>(() => RegisterFactory.Load(Path.Combine(devices, "missing"), SearchOption.TopDirectoryOnly));
         }
     }

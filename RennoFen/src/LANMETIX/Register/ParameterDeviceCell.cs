@@ -107,6 +107,8 @@ namespace RennoFen.LANMETIX.Register
 		public ParameterDeviceCell(C1FlexGrid grid, int row, int col, int address, ParameterCollection collection) : this(grid, row, col)
 		{
 			ReferenceCode = address;
+			RegisterReferenceCode = address - 1;
+			DeviceNoReferenceCode = address - 2;
 			SetParameterRecord(collection);
 		}
 		public void SetCell(C1FlexGrid grid, int row, int col)
@@ -232,8 +234,8 @@ namespace RennoFen.LANMETIX.Register
 			if(AddressParameter != null) { return; }
 			try
 			{
-				// All three reference codes must be set before this call; in the constructor only
-				// ReferenceCode is set from the address argument.
+				// All three reference codes must be set before this call; the constructor sets them
+				// from the address argument (device number = address - 2, register = address - 1).
 				AddressParameter  = collection[ReferenceCode];
 				RegisterParameter = collection[RegisterReferenceCode];
 				DeviceNoParameter = collection[DeviceNoReferenceCode];

@@ -123,6 +123,8 @@ namespace RennoFen.SB710.Register
             ParameterCollection collection) :this(grid,row,col)
         {
             ReferenceCode = address;
+            RegisterReferenceCode = address - 1;
+            DeviceNoReferenceCode = address - 2;
             SetParameterRecord(collection);            
         }
 
@@ -283,8 +285,8 @@ namespace RennoFen.SB710.Register
             }
             try
             {
-                // The three reference codes must be set first; ReferenceCode comes from the
-                // constructor, the other two from the caller.
+                // The three reference codes must be set first; the constructor sets them from the
+                // address (device number = address - 2, register = address - 1), other callers themselves.
                 AddressParameter = collection[ReferenceCode];
                 RegisterParameter = collection[RegisterReferenceCode];
                 DeviceNoParameter = collection[DeviceNoReferenceCode];
