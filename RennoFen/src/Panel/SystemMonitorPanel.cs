@@ -1412,8 +1412,8 @@ namespace RennoFen.Panel
                     return "-OVR";
                 }
 
-                // "----" is only shown for the parameter at exactly 300301, which is module 1.
-                if (data.SequenceEqual(new byte[] { 0xfe, 0x7f }) && cell1.Parameter.ReferenceCode == 300301)
+                // "----" (0x7FFE) is shown for the communicator at any module, as in the controller rows.
+                if (data.SequenceEqual(new byte[] { 0xfe, 0x7f }))
                 {
                     return "----";
                 }
