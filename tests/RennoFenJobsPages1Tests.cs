@@ -150,6 +150,27 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void SystemMonitorShowsEachModuleTheMasterReports()
+        {
+            RunSta(() =>
+            {
+                // A COM2 master's system block: a controller at module 1 and a communicator at module 2 that has no data (0x7FFE).
+                using (var device = StartDevice("301001 1", "301002 6", "300311 32766"))
+                using (var comm = Connect(device))
+                {
+                    var ws = new WorkSpace(new CommunicationConfig());
+                    ws.AddDevice(DeviceType.COM2, 1, RelationType.Master, "SB711-00-0");
+                    // The reads the Monitor button and then the timer queue on the workspace link.
+                    foreach (var read in new[] { "ReadSpec", "PeriodicRead" })
+                        typeof(SystemMonitor).GetMethod(read, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(ICommunication) }, null).Invoke(ws.SystemMonitor, new object[] { comm });
+                    var grid = Grid(ws.SystemMonitor.Panel, "controllerParameterGrid");
+                    var row = Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Single(r => Equals(grid[r, 0], 2));
+                    Assert.Equal("----", grid.GetDataDisplay(row, 2));
+                }
+            });
+        }
+
         [Theory]
         [InlineData(DeviceVersion.Ver1)]
         [InlineData(DeviceVersion.Ver2)]
