@@ -280,6 +280,14 @@ namespace Tests
                             WaitFor(() => user.Messages.Count == 3, 60000);
                             Assert.Equal(string.Join(", ", Enumerable.Range(1, 25).Select(a => $"DI{a}:Slave")), devices());
                             Assert.All(ws.RawDevices, d => Assert.IsType<RennoFen.Data2.DeviceInfo>(d));
+
+                            // The auto search, after the modules came to report ROM version 1: each stored Ver2 module is replaced by one Ver1 module.
+                            device.Map.Load(new[] { "30004 \"1.00  \"" }, false);
+                            using (var comm = config.Create(ConnectionType.Serial))
+                                ws.AllAutoSearchDevice(comm, new AsyncStateChangedEventArgs(), CancellationToken.None);
+                            Assert.Equal(string.Join(", ", Enumerable.Range(1, 25).Select(a => $"DI{a}:Slave")), devices());
+                            Assert.All(ws.RawDevices, d => Assert.IsType<DeviceInfo>(d));
+                            Assert.Equal(25, ws.Node.Nodes.Count);
                         }
                     }
                     finally

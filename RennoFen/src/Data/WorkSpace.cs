@@ -1361,18 +1361,18 @@ namespace RennoFen.Data
           //スレーブデバイスをひとつづつ検索
           token.ThrowIfCancellationRequested();
 
-          // Existing non-controller slaves are probed again at their own address; when the version
-          // found differs, a fresh object of the matching version class is created as the one to
-          // replace.
+          // Existing non-controller slaves are probed again at their own address and replaced by the
+          // device found; when the version found differs, a fresh object of the matching version
+          // class replaces them.
           var target = this.SearchModule(comm, slave.Address, token);
 
           if (target != null)
           {
             var sv = target.Version == slave.Version
-                        ? slave
+                        ? target
                         : this.CreateDevice(target);
             //その上で追加や変更を実施
-            this.InsUpdDevice(target, sv);
+            this.InsUpdDevice(sv, slave);
           }
         }
 
