@@ -45,6 +45,12 @@ namespace Tests
                     // The reopened devices are built again: their tree nodes hang under the workspace node.
                     Assert.All(opened.RawDevices, d => Assert.Same(opened.Node, d.Node.Parent));
                     Assert.NotEmpty(controller.Children);
+
+                    // A file whose device list holds an empty (nil) entry fails after it is read: an empty workspace made with the config comes back.
+                    File.WriteAllText(path, File.ReadAllText(path).Replace("<Devices />", "<Devices><DeviceInfo xsi:nil=\"true\" /></Devices>"));
+                    var empty = WorkSpace.Load(path, config);
+                    Assert.Same(config, empty.ConnectConfig);
+                    Assert.Empty(empty.RawDevices);
                 }
                 finally
                 {

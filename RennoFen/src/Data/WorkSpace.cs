@@ -1982,6 +1982,7 @@ namespace RennoFen.Data
       catch (Exception x)
       {
         Trace.WriteLine(new InvalidOperationException(Properties.Resources.FileIO_ReadError, x));
+        ws = null;
       }
 
       // A read failure is only traced and yields an empty workspace, so a bad file never throws to
