@@ -158,6 +158,8 @@ namespace Tests
                     var info = ws.RawDevices.Single();
                     Assert.IsType<RennoFen.Data2.DeviceInfo>(info);
                     Assert.NotNull(Child<RennoFen.LANMETIX.PickupParameter>(info).Panel);
+                    // Trigger 2's device number set before its condition ever changed: the trigger page takes it.
+                    info.Collection[411001 + 1 * 5 + 1].Value = 1;
 
                     var running = Child<RennoFen.LANMETIX.RunningParameter>(info);
                     running.Read(comm);
@@ -218,6 +220,12 @@ namespace Tests
                         trigger.Read(comm);
                         Assert.Equal("#2:SB100", rtu.GetDataDisplay(rtu.Rows.Fixed, 1));
                     }
+
+                    // The SB710 (version 1) trigger page: trigger 2's device number set before its condition ever changed.
+                    var ws1 = new WorkSpace(new CommunicationConfig());
+                    ws1.AddDevice(ws1.CreateDevice(DeviceType.COM2, 1, RelationType.Master, "SB710-00-0", DeviceVersion.Ver1));
+                    var triggers1 = Child<RennoFen.SB710.TransferParameter>(ws1.RawDevices.Single()).Children.OfType<RennoFen.SB710.TriggerParameter>().Single().Panel;
+                    ws1.RawDevices.Single().Collection[411001 + 1 * 5 + 1].Value = 1;
 
                     // Print of the transfer page of an SB710, whose Modbus rows are hidden: no row line runs below the grid's border.
                     var ws710 = new WorkSpace(new CommunicationConfig());

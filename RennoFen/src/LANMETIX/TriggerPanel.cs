@@ -607,6 +607,9 @@ namespace RennoFen.LANMETIX
                     }
                 }
 
+                // DeviceNoCell_ParameterChanged reads the trigger type from the row's UserData.
+                row.UserData = rowEnable;
+
                 #region Implementation Detail
 
                 // Runs only after every column of the row exists, because it reads the
@@ -1253,7 +1256,7 @@ namespace RennoFen.LANMETIX
             //  パラの描画切り替え
             var type = (Type2.TriggerType)(short)ev.Value?.RawValue;
             // The trigger type is kept in the row's UserData, and DeviceNoCell_ParameterChanged
-            // reads it back to decide whether reset may be edited. Only this handler writes it.
+            // reads it back to decide whether reset may be edited. InitializeGrid writes it first.
             target.Grid.Rows[target.Row].UserData = type;
             RowChangeEnable(target.Grid, target.Row, type);
         }

@@ -569,6 +569,9 @@ namespace RennoFen.SB710
                     }
                 }
 
+                // DeviceNoCell_ParameterChanged reads the condition from the row's UserData.
+                gridRow.UserData = triggerType;
+
                 // This runs once per row, after all its cells exist, because it reads the device
                 // number cell and updates the cells to its right.
                 RowChangeEnable(grid, gridRow.Index, triggerType);
@@ -1403,7 +1406,7 @@ namespace RennoFen.SB710
             var paramCell = cell.Grid[cell.Row, ResetColumn] as IParameterCell;
             if (paramCell != null)
             {
-                // UserData holds the trigger type stored for this row by
+                // UserData holds the trigger type stored for this row by InitializeGrid and
                 // TypeParameter_ParameterChanged.
                 var type = (TriggerType)cell.Grid.Rows[cell.Row].UserData;
                 bool enable = type != TriggerType.Unuse && devEnable;
