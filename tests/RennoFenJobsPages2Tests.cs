@@ -46,6 +46,14 @@ namespace Tests
 
         static C1FlexGrid Grid(object panel, string name) => (C1FlexGrid)((Control)panel).Controls.Find(name, true).Single();
 
+        /// <summary>The page's paste (Ctrl+V) of the text at the first data row's given column.</summary>
+        static void Paste(object panel, C1FlexGrid grid, int col, string text)
+        {
+            grid.Select(grid.Rows.Fixed, col);
+            Clipboard.SetText(text);
+            panel.GetType().GetMethod("Paste", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(panel, new object[] { grid });
+        }
+
         [Fact]
         public void ControllerPagesShowTheDeviceAndWriteEditedValues()
         {
@@ -219,6 +227,13 @@ namespace Tests
                         Assert.Equal(102, Register(device, 430101));
                         trigger.Read(comm);
                         Assert.Equal("#2:SB100", rtu.GetDataDisplay(rtu.Rows.Fixed, 1));
+
+                        // A paste of more items than columns are left: the last ones are dropped, the others pasted.
+                        Paste(trigger.Panel, rtu, 19, "ON\t-\t1");
+                        Assert.Equal("ON", rtu.GetDataDisplay(rtu.Rows.Fixed, 19));
+                        var triggers = Child<RennoFen.LANMETIX.TransferParameter>(info).Children.OfType<RennoFen.LANMETIX.DataTransferParameter>().Single().Children.Single().Panel;
+                        Paste(triggers, Grid(triggers, "flexGrid"), 7, "ON\t1");
+                        Assert.Equal("ON", Grid(triggers, "flexGrid").GetDataDisplay(Grid(triggers, "flexGrid").Rows.Fixed, 7));
                     }
 
                     // The SB710 (version 1) trigger page: trigger 2's device number set before its condition ever changed.
@@ -226,6 +241,9 @@ namespace Tests
                     ws1.AddDevice(ws1.CreateDevice(DeviceType.COM2, 1, RelationType.Master, "SB710-00-0", DeviceVersion.Ver1));
                     var triggers1 = Child<RennoFen.SB710.TransferParameter>(ws1.RawDevices.Single()).Children.OfType<RennoFen.SB710.TriggerParameter>().Single().Panel;
                     ws1.RawDevices.Single().Collection[411001 + 1 * 5 + 1].Value = 1;
+                    // Its paste of more items than columns are left.
+                    Paste(triggers1, Grid(triggers1, "flexGrid"), 7, "ON\t1");
+                    Assert.Equal("ON", Grid(triggers1, "flexGrid").GetDataDisplay(Grid(triggers1, "flexGrid").Rows.Fixed, 7));
 
                     // Print of the transfer page of an SB710, whose Modbus rows are hidden: no row line runs below the grid's border.
                     var ws710 = new WorkSpace(new CommunicationConfig());

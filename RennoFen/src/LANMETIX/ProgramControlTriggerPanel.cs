@@ -1988,7 +1988,7 @@ namespace RennoFen.LANMETIX
 
                     foreach (string txt in texts)
                     {
-                        while (grid.Cols[column].IsVisible == false)
+                        while (grid.Cols.Count > column && grid.Cols[column].IsVisible == false)
                         {
                             column++;
                         }

@@ -885,7 +885,7 @@ namespace RennoFen.LANMETIX
                     int currentCol = range.LeftCol;
                     foreach (var col in cols)
                     {
-                        while (!grid.Cols[currentCol].IsVisible) currentCol++;
+                        while (grid.Cols.Count > currentCol && !grid.Cols[currentCol].IsVisible) currentCol++;
 
                         if (grid.Cols.Count > currentCol)
                         {

@@ -898,7 +898,7 @@ namespace RennoFen.SB710
 
                     foreach (var item in items)
                     {
-                        while (grid.Cols[colNo].IsVisible == false)
+                        while (grid.Cols.Count > colNo && grid.Cols[colNo].IsVisible == false)
                         {
                             // 表示状態でない列は貼り付けない
                             colNo++;
