@@ -232,8 +232,9 @@ namespace Tests
                         Paste(trigger.Panel, rtu, 19, "ON\t-\t1");
                         Assert.Equal("ON", rtu.GetDataDisplay(rtu.Rows.Fixed, 19));
                         var triggers = Child<RennoFen.LANMETIX.TransferParameter>(info).Children.OfType<RennoFen.LANMETIX.DataTransferParameter>().Single().Children.Single().Panel;
-                        Paste(triggers, Grid(triggers, "flexGrid"), 7, "ON\t1");
-                        Assert.Equal("ON", Grid(triggers, "flexGrid").GetDataDisplay(Grid(triggers, "flexGrid").Rows.Fixed, 7));
+                        var triggerGrid = Grid(triggers, "flexGrid");
+                        Paste(triggers, triggerGrid, 7, "ON\t1");
+                        Assert.Equal("ON", triggerGrid.GetDataDisplay(triggerGrid.Rows.Fixed, 7));
                     }
 
                     // The SB710 (version 1) trigger page: trigger 2's device number set before its condition ever changed.
@@ -242,8 +243,9 @@ namespace Tests
                     var triggers1 = Child<RennoFen.SB710.TransferParameter>(ws1.RawDevices.Single()).Children.OfType<RennoFen.SB710.TriggerParameter>().Single().Panel;
                     ws1.RawDevices.Single().Collection[411001 + 1 * 5 + 1].Value = 1;
                     // Its paste of more items than columns are left.
-                    Paste(triggers1, Grid(triggers1, "flexGrid"), 7, "ON\t1");
-                    Assert.Equal("ON", Grid(triggers1, "flexGrid").GetDataDisplay(Grid(triggers1, "flexGrid").Rows.Fixed, 7));
+                    var triggerGrid1 = Grid(triggers1, "flexGrid");
+                    Paste(triggers1, triggerGrid1, 7, "ON\t1");
+                    Assert.Equal("ON", triggerGrid1.GetDataDisplay(triggerGrid1.Rows.Fixed, 7));
 
                     // Print of the transfer page of an SB710, whose Modbus rows are hidden: no row line runs below the grid's border.
                     var ws710 = new WorkSpace(new CommunicationConfig());
